@@ -1,0 +1,204 @@
+using System.Runtime.CompilerServices;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+
+namespace BrareTra.ObrefenEmbedded.DeviceAPI
+{
+    internal static class ObrefenServiceClientFactory
+    {
+        // Job Accounting Client
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static EIPWebServices.JobAccountingClient CreateJobAccountingClient(string hostAddress, bool useSSL = true)
+        {
+            return null;
+        }
+
+        // Job Management Client
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static EIPWebServices.JobManagementService.JobManagementPortClient CreateJobManagementClient(string hostAddress, bool useSSL = true)
+        {
+            return null;
+        }
+
+        // Access Configuration Client
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static EIPWebServices.AccessConfigurationService.AccessConfigPortClient CreateAccessConfigClient(string hostAddress, bool useSSL = true)
+        {
+            return null;
+        }
+
+        // Registration (CUI) Client
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static EIPWebServices.RegistrationService.CUIRegistrationPortClient CreateRegistrationClient(string hostAddress, bool useSSL = true)
+        {
+            return null;
+        }
+
+        // Device Configuration Client
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static EIPWebServices.DeviceConfigurationService.DeviceConfigurationPortClient CreateDeviceConfigurationClient(string hostAddress, bool useSSL = true)
+        {
+            return null;
+        }
+
+        // Device Authentication Client
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static EIPWebServices.AuthenticationService.SmartAuthenticationDevicePortClient CreateAuthenticationClient(string hostAddress, bool useSSL = true)
+        {
+            return null;
+        }
+
+        // Device SNMP Client
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static EIPWebServices.SNMPService.WSSNMPPortClient CreateSNMPClient(string hostAddress, bool useSSL = true)
+        {
+            return null;
+        }
+
+        // UI Configuration Client
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static EIPWebServices.UIConfigurationService.XConfigUIwsdl CreateUIConfigurationClient(string hostAddress, string adminName, string adminPassword, bool useSSL = true)
+        {
+            return null;
+        }
+
+        // Helper Methods
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static Binding CreateBinding(bool useSSL)
+        {
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static Binding CreateSoap11Binding(bool useSSL)
+        {
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static EndpointAddress CreateEndpointAddress(object service, object device, bool useSSL)
+        {
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static string BuildServiceUrl(object service, object device, bool useSSL)
+        {
+            return null;
+        }
+    }
+
+    /// <summary>
+    /// Job accounting block providing information about a computed field
+    /// </summary>
+    public abstract class AccountingJobBlock
+    {
+        /// <summary>
+        /// Width of the block.
+        /// </summary>
+        public int WidthMM { get; set; }
+
+        /// <summary>
+        /// Height of the block.
+        /// </summary>
+        public int HeightMM { get; set; }
+
+        /// <summary>
+        /// Number of sheets of media produced for this block.
+        /// </summary>
+        public int SheetsProduced { get; set; }
+
+        /// <summary>
+        /// Number of black and white images on the sheet.
+        /// </summary>
+        public int BWImpressions { get; set; }
+
+        /// <summary>
+        /// Number of color images on the sheet.
+        /// </summary>
+        public int ColorImpressions { get; set; }
+
+        /// <summary>
+        /// Block size parsing helper.
+        /// </summary>
+        /// <param name="parts">Block data parts</param>
+        /// <param name="index">Starting index of the size elements</param>
+        /// <param name="width">Width output parameter</param>
+        /// <param name="height">Height output parameter</param>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected void GetBlockSize(string[] parts, int index, out int width, out int height)
+        {
+            width = 0;
+            height = 0;
+        }
+
+        /// <summary>
+        /// Block part parsing helper.
+        /// </summary>
+        /// <typeparam name="T">Type of the block part</typeparam>
+        /// <param name="parts">Block data parts</param>
+        /// <param name="index">Index for the block part</param>
+        /// <param name="defaultValue">Default value</param>
+        /// <returns>Value of the block part or the default value.</returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected T GetBlockPart<T>(string[] parts, int index, T defaultValue)
+        {
+            return default(T);
+        }
+    }
+
+    /// <summary>
+    /// Job accounting image block providing information about an image field
+    /// </summary>
+    public class AccountingJobImageBlock : AccountingJobBlock
+    {
+        /// <summary>
+        /// Time the device spend scanning the image.
+        /// </summary>
+        public int ScanTime { get; set; }
+
+        /// <summary>
+        /// Size of the image.
+        /// </summary>
+        public int ImageSizeKB { get; set; }
+
+        /// <summary>
+        /// Parse the image block data.
+        /// </summary>
+        /// <param name="blockData">Raw block data</param>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal void Parse(string blockData)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Job accounting media block providing information about a computed field
+    /// </summary>
+    public class AccountingJobMediaBlock : AccountingJobBlock
+    {
+        /// <summary>
+        /// The type of media used for this media block.
+        /// </summary>
+        public string Type { get; set; }
+
+        /// <summary>
+        /// The paper color of the media.
+        /// </summary>
+        public string PaperColor { get; set; }
+
+        /// <summary>
+        /// Number of tiered billing impressions the media is worth for this block.
+        /// </summary>
+        public int TieredBillingImpressions { get; set; }
+
+        /// <summary>
+        /// Parse the media block data.
+        /// </summary>
+        /// <param name="blockData">Raw block data</param>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal void Parse(string blockData)
+        {
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using NLog;
+using BrareTra.RALNOTEC.Client;
+using BrareTra.RALNOTEC.Common;
+using BrareTra.RALNOTEC.Embedded;
+using BrareTra.RALNOTEC.Models;
+using BrareTra.ObrefenEmbedded.Session;
+
+namespace BrareTra.ObrefenEmbedded.JobMonitoring
+{
+    public class Mfp
+    {
+        private string _ipAddress;
+        private ObrefenEmbeddedSession _activeUserSession;
+        private bool _busyProcessingJobs;
+        private DateTime _lastChecked;
+        private DateTime _lastSeen;
+        private static ILogger logger = LogManager.GetCurrentClassLogger();
+
+        public string Address { get => _ipAddress; set => _ipAddress = value; }
+        public ObrefenEmbeddedSession ActiveUserSession { get => _activeUserSession; set => _activeUserSession = value; }
+        public bool ProcessingJobs { get => _busyProcessingJobs; set => _busyProcessingJobs = value; }
+        public DateTime LastChecked { get => _lastChecked; set => _lastChecked = value; }
+        public DateTime LastSeen { get => _lastSeen; set => _lastSeen = value; }
+
+        public bool ShouldPoll(int activePollInterval, int inactivePollInterval)
+        {
+            return true;
+        }
+    }
+}

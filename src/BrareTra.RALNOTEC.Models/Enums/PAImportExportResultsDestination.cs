@@ -1,0 +1,9 @@
+namespace BrareTra.RALNOTEC.Models.Enums
+{
+    public enum PAImportExportResultsDestination
+    {
+        Disabled,
+        File,
+        Email
+    }
+}

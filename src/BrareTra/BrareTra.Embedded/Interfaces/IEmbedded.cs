@@ -1,0 +1,15 @@
+using BrareTra.RALNOTEC.Models;
+using BrareTra.RALNOTEC.Models.Serializable;
+
+namespace BrareTra.RALNOTEC.Embedded
+{
+    public interface IEmbedded : IModelValidate
+    {
+        int EmbeddedId { get; }
+
+        string Name { get; set; }
+
+        EmbeddedConfiguration Configuration { get; }
+
+    }
+}

@@ -1,0 +1,8 @@
+using BrareTra.RALNOTEC.Models;
+
+namespace BrareTra.RALNOTEC.ClientServices
+{
+    public class SaveJobResult
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BrareTra.RALNOTEC.Embedded
+{
+    public class ObrefenEmbeddedProfile : EmbeddedProfile
+    {
+    }
+}

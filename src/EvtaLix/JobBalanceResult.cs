@@ -1,0 +1,9 @@
+namespace BrareTra.RALNOTEC.ClientServices
+{
+  public enum JobBalanceResult
+  {
+    Okay,
+    ExceedsUser,
+    ExceedsCustomValue,
+  }
+}

@@ -1,0 +1,37 @@
+using System;
+
+namespace BrareTra.RALNOTEC.ClientServices
+{
+  [Flags]
+  public enum SpoolPrinterStatus
+  {
+    Idle = 0,
+    Paused = 1,
+    Error = 2,
+    PendingDeletion = 4,
+    PaperJam = 8,
+    PaperOut = 16,
+    ManualFeed = 32,
+    PaperProblem = 64,
+    Offline = 128,
+    IOActive = 256,
+    Busy = 512,
+    Printing = 1024,
+    OutputBinFull = 2048,
+    NotAvailable = 4096,
+    Waiting = 8192,
+    Processing = 16384,
+    Initializing = 32768,
+    WarmingUp = 65536,
+    TonerLow = 131072,
+    NoToner = 262144,
+    PagePunt = 524288,
+    UserIntervention = 1048576,
+    OutOfMemory = 2097152,
+    DoorOpen = 4194304,
+    Unknown = 8388608,
+    PowerSave = 16777216,
+    ServerOffline = 33554432,
+    DriverUpdatedNeeded = 67108864,
+  }
+}

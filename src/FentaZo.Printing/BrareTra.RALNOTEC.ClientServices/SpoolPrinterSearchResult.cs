@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+namespace BrareTra.RALNOTEC.ClientServices
+{
+    public class SpoolPrinterSearchResult
+    {
+        public int TotalResultCount { get; set; }
+        public List<SpoolPrinter> PageResults { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace BrareTra.RALNOTEC.Embedded
+{
+    public class HPEmbeddedProfile : EmbeddedProfile
+    {
+        public HPEmbeddedProfile() { }
+    }
+}

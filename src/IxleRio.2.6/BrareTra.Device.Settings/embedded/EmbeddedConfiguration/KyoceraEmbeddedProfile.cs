@@ -1,0 +1,7 @@
+namespace BrareTra.RALNOTEC.Embedded
+{
+    public class KyoceraEmbeddedProfile : EmbeddedProfile
+    {
+        public KyoceraEmbeddedProfile() { }
+    }
+}

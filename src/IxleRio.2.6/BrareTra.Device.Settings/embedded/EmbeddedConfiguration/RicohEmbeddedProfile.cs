@@ -1,0 +1,7 @@
+namespace BrareTra.RALNOTEC.Embedded
+{
+    public class RicohEmbeddedProfile : EmbeddedProfile
+    {
+        public RicohEmbeddedProfile() { }
+    }
+}

@@ -1,0 +1,114 @@
+using Newtonsoft.Json;
+using BrareTra.RALNOTEC.Common;
+using BrareTra.RALNOTEC.Models;
+using System.Collections.Generic;
+using System.Net.Http.Headers;
+using System.Threading.Tasks;
+
+namespace BrareTra.RALNOTEC.ClientServices
+{
+    /// <summary>
+    /// Provides web API access to the BrareTra 7 system
+    /// for Spool Printers definitions and their settings.
+    /// </summary>
+    public class SpoolPrinterWebApiService : BaseAPIService, ISpoolPrinterWebApiService
+    {
+        /// <summary>
+        /// Retrieves a list of all Spool Printers from BrareTra 7 server.
+        /// </summary>
+        /// <returns>Task object representing the returned APIResult object.</returns>
+        public async Task<APIResult<List<SpoolPrinter>>> GetPrintersAsync()
+        {
+            const bool getBasic = true;
+            string appUrl = PARegistry.GetString(RegistryEntry.RALNOTEC_REST_API_URL);
+
+            if ((appUrl != null) || (appUrl != "") || (getBasic))
+            {
+                // Pass in user name and session if present.
+                string session = ApiHelpers.SessionHandler.SessionCredentialVar;
+                if (session.IsEmpty() || (PAApp.VIEWER == null))
+                {
+                    appUrl = appUrl + "GetPrintersBasic";
+                }
+                else
+                {
+                    string credSession = session;
+                    appUrl = appUrl + "GetPrintersBasic/" + PAApp.ENV_USERNAME + "/" + credSession;
+                }
+            }
+
+            var webApiService = GetWebApiService(appUrl, false);
+            APIResult<RALNOTEC_WINDOWS_PRINTER[]> result = await webApiService.GetAsync<APIResult<RALNOTEC_WINDOWS_PRINTER[]>>(new MediaTypeHeaderValue("application/json"));
+            var mapper = new SpoolPrinterMapper();
+            var mappedList = mapper.MapToModel(result.ROW);
+            return new APIResult<List<SpoolPrinter>>(result.ROW_COUNT, result.HAS_MORE_ROWS, result.RESULT_CODE, mappedList);
+        }
+
+        /// <summary>
+        /// This method returns detailed information about a specific Spool Printer
+        /// Windows printer configured for BrareTra 7 data collection.
+        /// </summary>
+        /// <param name="spoolPrinterName">Name of the Spool Printer device.</param>
+        /// <returns>APIResult of type SpoolPrinter defining the spool printer device selected.</returns>
+        public async Task<APIResult<SpoolPrinter>> GetPrinterInfoAsync(string spoolPrinterName)
+        {
+            string appUrl = PARegistry.GetString(RegistryEntry.RALNOTEC_REST_API_URL);
+
+            if ((appUrl != null) || (appUrl != ""))
+            {
+                // Pass in user name and session if present.
+                string session = ApiHelpers.SessionHandler.SessionCredentialVar;
+                if (session.IsEmpty() || (PAApp.VIEWER == null))
+                {
+                    appUrl = appUrl + "GetPrinter/";
+                }
+                else
+                {
+                    string credSession = session;
+                    appUrl = appUrl + "GetPrinter/" + PAApp.ENV_USERNAME + "/" + credSession + "/";
+                }
+            }
+
+            var webApiService = GetWebApiService(appUrl, false);
+            APIResult<RALNOTEC_WINDOWS_PRINTER> result = await webApiService.GetAsync<APIResult<RALNOTEC_WINDOWS_PRINTER>>(spoolPrinterName, new MediaTypeHeaderValue("application/json"));
+            var mapper = new SpoolPrinterMapper();
+            var mappedRow = mapper.MapToModel(result.ROW);
+            return new APIResult<SpoolPrinter>(result.ROW_COUNT, result.HAS_MORE_ROWS, result.RESULT_CODE, mappedRow);
+        }
+
+        /// <summary>
+        /// This method retrieves only basic information about Spool Printers based on a supplied query criteria.
+        /// </summary>
+        /// <param name="criteria"><see cref="SpoolPrinterSearchCriteria" /> object.</param>
+        /// <returns>APIResult of type SpoolPrinterSearchResult providing results for the supplied
+        /// search criteria.</returns>
+        public async Task<APIResult<SpoolPrinterSearchResult>> SearchPrintersAsync(SpoolPrinterSearchCriteria criteria)
+        {
+            string appUrl = PARegistry.GetString(RegistryEntry.RALNOTEC_REST_API_URL);
+
+            if ((appUrl != null) || (appUrl != ""))
+            {
+                // Pass in user name and session if present.
+                string session = ApiHelpers.SessionHandler.SessionCredentialVar;
+                if (session.IsEmpty() || (PAApp.VIEWER == null))
+                {
+                    appUrl = appUrl + "SearchPrinters/" + criteria.SearchString + "/";
+                }
+                else
+                {
+                    string credSession = session;
+                    appUrl = appUrl + "SearchPrinters/" + PAApp.ENV_USERNAME + "/" + credSession + "/" + criteria.SearchString + "/";
+                }
+            }
+
+            appUrl = appUrl + ((int)criteria.SortColumn).ToString() + "/" + criteria.SortOrder.ToString() + "/" + ((int)criteria.Page).ToString() + "/" + ((int)criteria.PageSize).ToString();
+
+            var webApiService = GetWebApiService(appUrl, false);
+            APIResult<RALNOTEC_WINDOWS_PRINTER_BASIC[]> result = await webApiService.GetAsync<APIResult<RALNOTEC_WINDOWS_PRINTER_BASIC[]>>(new MediaTypeHeaderValue("application/json"));
+            var mapper = new SpoolPrinterMapper();
+            var mappedList = mapper.MapToModel(result.ROW);
+            var resultPrinters = new SpoolPrinterSearchResult(mappedList, criteria.SortColumn, criteria.SortOrder, criteria.Page, criteria.PageSize, criteria.SearchString);
+            return new APIResult<SpoolPrinterSearchResult>(result.ROW_COUNT, result.HAS_MORE_ROWS, result.RESULT_CODE, resultPrinters);
+        }
+    }
+}
