@@ -1,3 +1,5 @@
+using BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.ObrefenApp;
+
 namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.AccessConfigurationService
 {
 

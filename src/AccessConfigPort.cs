@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.ServiceModel;
 using System.Threading.Tasks;
+using BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.ObrefenApp;
 
 namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.AccessConfigurationService
 {

@@ -1,6 +1,7 @@
 using System;
 
 using System.Xml.Serialization;
+using BrareTra.RALNOTEC.Embedded;
 
 namespace BrareTra.RALNOTEC.ClientServices
 {
@@ -106,6 +107,53 @@ namespace BrareTra.RALNOTEC.ClientServices
             bwUnitsRemaining = 0;
             colorUnitsRemaining = 0;
             return 0;
+        }
+
+        /// <summary>
+        /// Adds an empty page set for an activity to the job
+        /// </summary>
+        /// <param name="forActivityType">The activity the page set is used for</param>
+        /// <param name="forSize">The paper size of the page set, if known</param>
+        /// <returns>The page set added</returns>
+        public Models.PageSet AddPageSetToJob(ActivityTypes forActivityType, PricingPaperSize forSize = null)
+        {
+            return AddPageSetToJob(forActivityType, null, forSize);
+        }
+
+        /// <summary>
+        /// Adds an empty page set for an activity to the job, priced at a pricing level of the copier
+        /// </summary>
+        /// <param name="forActivityType">The activity the page set is used for; the colour activities give colour pages</param>
+        /// <param name="pricingLevel">The pricing level of the paper size, if any: it gives the pricing size and the unit cost</param>
+        /// <param name="forSize">The paper size of the page set, if known</param>
+        /// <returns>The page set added</returns>
+        public Models.PageSet AddPageSetToJob(ActivityTypes forActivityType, PricingLevel pricingLevel, PricingPaperSize forSize)
+        {
+            bool colour = forActivityType == ActivityTypes.SESSION_COPY_COLOUR
+                || forActivityType == ActivityTypes.SESSION_SCAN_COLOUR
+                || forActivityType == ActivityTypes.SESSION_FAX_COLOUR;
+
+            var set = new Models.PageSet();
+            set.IsColor = colour;
+            if (forSize != null)
+            {
+                set.Width = forSize.Width;
+                set.Height = forSize.Height;
+                set.PageUnits = forSize.PageUnits;
+                set.PaperSize = forSize.SizeName;
+            }
+            if (pricingLevel != null)
+            {
+                set.PricingPaperSize = pricingLevel.PricingPaperSize != null ? pricingLevel.PricingPaperSize.SizeName : set.PaperSize;
+                set.UnitCost = colour ? pricingLevel.UnitCostColor : pricingLevel.UnitCostMono;
+            }
+
+            if (this.Costing == null)
+            {
+                this.Costing = new Models.JobCostDrivers();
+            }
+            this.Costing.PageSets.Add(set);
+            return set;
         }
     }
 }

@@ -55,7 +55,7 @@ namespace BrareTra.RALNOTEC.Embedded
                     continue;
                 }
 
-                var lastUsed = lastUsedList.FirstOrDefault(v => v.CustomFieldId == fieldPrompt.CustomFieldId);
+                var lastUsed = lastUsedList.FirstOrDefault(v => v.FieldId == fieldPrompt.CustomFieldId);
 
                 // no last used value, cannot backfil this prompt
                 if (lastUsed == null)
@@ -259,6 +259,15 @@ namespace BrareTra.RALNOTEC.Embedded
           get { return _promptIndex; }
           set { _promptIndex = value; }
         }
+
+        /// <summary>Gets the custom field prompts</summary>
+        public List<EmbeddedPromptCustomField> CustomFields
+        {
+            get { return this.OfType<EmbeddedPromptCustomField>().ToList(); }
+        }
+
+        /// <summary>Gets or sets if the last used custom field values are applied to the prompts</summary>
+        public bool UseLastUsedCodes { get; set; }
 
         #endregion
     }

@@ -6,8 +6,18 @@ namespace BrareTra.RALNOTEC.Embedded
         All = 0,
         Print = 1,
         Copy = 2,
-        Scan = 3,
+        Scanning = 3,
         Fax = 4,
+        BWPrinter = 5,
+        SESSION_COPY = 6,
+        SESSION_COPY_MONO = 7,
+        SESSION_COPY_COLOUR = 8,
+        SESSION_SCAN = 9,
+        SESSION_SCAN_MONO = 10,
+        SESSION_SCAN_COLOUR = 11,
+        SESSION_FAX = 12,
+        SESSION_FAX_MONO = 13,
+        SESSION_FAX_COLOUR = 14,
     }
     public enum CopierAuthOption
     {
@@ -17,33 +27,29 @@ namespace BrareTra.RALNOTEC.Embedded
         CardReaderOrPin = 3,
         Network = 4,
     }
-    public enum EmbeddedAuthenticationResult
+    public class EmbeddedAuthenticationResult
     {
-        Failed,
-        ResetPassword,
-        RegisterCard,
-        AutoReleaseSecureJobs,
-        Authenticated,
-        InactiveUser,
+        public bool Success { get; set; }
+        public bool MustResetPassword { get; set; }
+        public string Message { get; set; }
+        public int ErrorCode { get; set; }
     }
-    public enum EmbeddedCopyJobStartResult
+    public class EmbeddedCopyJobStartResult
     {
-        StartPrompts,
-        NoBalance,
-        UnlockCopier
+        public bool Success { get; set; }
     }
 
-    public enum EmbeddedPromptResult
+    public class EmbeddedPromptResult
     {
-        Logout,
-        ChangePrompt,
-        UnlockCopier
+        public bool Success { get; set; }
+        public EmbeddedPrompt NextPrompt { get; set; }
+        public bool PromptUpdated { get; set; }
     }
 
     public enum EmbeddedPromptType
     { 
         CustomField,
-        Comments,
+        Comment,
         Summary
     }
 
@@ -59,12 +65,10 @@ namespace BrareTra.RALNOTEC.Embedded
         StartOrLogout
     }
 
-    public enum HaveBalanceResult
+    public class HaveBalanceResult
     {
-        Ok,
-        NoBW,
-        NoColor,
-        None
+        public bool HaveColor { get; set; }
+        public bool HaveNonColor { get; set; }
     }
 
     public enum KyoceraLogLevel
@@ -79,13 +83,14 @@ namespace BrareTra.RALNOTEC.Embedded
         ErrorsOnly = 0,
         Simple = 1,
         Full = 2,
-        NoLogging = 3,
+        off = 3,
     }
 
     public enum ReleaseSortOption
     {
         OldestJobsFirst,
-        NewestJobsFirst
+        NewestJobsFirst,
+        BySubmission
     }
 
     public enum RestrictionActionType
@@ -97,15 +102,19 @@ namespace BrareTra.RALNOTEC.Embedded
     public enum RestrictionFunctionType
     {
         All,
-        MonoPrints,
-        ColorPrints,
-        AllPrints,
-        MonoCopies,
-        ColorCopies,
-        AllCopies,
-        AllScans,
-        AllFaxes,
-        AllColor
+        PrintBW,
+        PrintColor,
+        Print,
+        CopyBW,
+        CopyColor,
+        Copy,
+        Scan,
+        Fax,
+        AllColor,
+        ScanBW,
+        ScanColor,
+        Email,
+        PrintColorAny13
     }
 
     public enum RicohEmbeddedLogLevel

@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
-using BrareTra.RALNOTEC.Logger;
 
 namespace BrareTra.RALNOTEC.Models
 {
@@ -70,6 +69,22 @@ namespace BrareTra.RALNOTEC.Models
     private JobCostDrivers pCosting;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private List<CustomFieldValue> pCustomValues;
+
+    public JobSubmission()
+    {
+    }
+
+    public JobSubmission(JobSubmission copyFrom)
+    {
+      copyFrom.CopyTo(this);
+      this.PAJobStatus = copyFrom.PAJobStatus;
+    }
+
+    /// <summary>
+    /// Processing status of the job on the server
+    /// </summary>
+    [XmlIgnore]
+    public PAJobStatus PAJobStatus { get; set; } = new PAJobStatus();
 
     protected internal byte[] ToByteArray()
     {

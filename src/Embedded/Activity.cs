@@ -6,13 +6,18 @@ using BrareTra.RALNOTEC.Models;
 namespace BrareTra.RALNOTEC.Embedded
 {
     [Serializable]
+    [System.Xml.Serialization.SoapInclude(typeof(ActivityNoLimit))]
+    [System.Xml.Serialization.SoapInclude(typeof(ActivityWithLimit))]
     public class Activity : IModelValidate
     {
         public Activity() { }
-        public Activity(ActivityTypes activityType) { ActivityType = activityType; }
+        public Activity(ActivityTypes activityType) { Type = activityType; }
 
         private ActivityTypes _activityType;
-        public ActivityTypes ActivityType { get => _activityType; set => _activityType = value; }
+        public ActivityTypes Type { get => _activityType; set => _activityType = value; }
+
+        private AccessLevel _policy;
+        public AccessLevel Policy { get => _policy; set => _policy = value; }
 
         private PriceProfile _pricing;
         public PriceProfile Pricing { get => _pricing; set => _pricing = value; }
@@ -31,7 +36,7 @@ namespace BrareTra.RALNOTEC.Embedded
         private bool _track;
         public bool Track { get => _track; set => _track = value; }
 
-        public PAJobType JobType => _activityType == ActivityTypes.Scanning ? new PAJobType(false) : new PAJobType(true);
+        public PAJobType JobType => _activityType == ActivityTypes.Scanning ? PAJobType.Scan : _activityType == ActivityTypes.Fax ? PAJobType.Fax : _activityType == ActivityTypes.Copy ? PAJobType.Copy : PAJobType.Print;
 
         public ValidateResult Validate()
         {
@@ -48,9 +53,15 @@ namespace BrareTra.RALNOTEC.Embedded
             simpleRule.ColorCost = updateFrom.ColourRate;
         }
 
+        public static AccessLevel CreatePolicy(List<Activity> activities, ActivityTypes activityType, AccessLevel defaultPolicy)
+        {
+            var activity = activities?.Find(a => a.Type == activityType);
+            return activity != null ? activity.Policy : defaultPolicy;
+        }
+
         public Activity Clone()
         {
-            Activity retval = new Activity(this.ActivityType);
+            Activity retval = new Activity(this.Type);
             retval.Pricing = Pricing.Clone<PriceProfile>();
             return retval;
         }

@@ -30,10 +30,22 @@ namespace BrareTra.RALNOTEC.Embedded
         private int _releaseToQueueId;
         public int ReleaseToQueueId { get => _releaseToQueueId; set => _releaseToQueueId = value; }
 
+        private string _deviceName;
+        public string DeviceName { get => _deviceName; set => _deviceName = value; }
+        private string _ipAddress;
+        public string IPAddress { get => _ipAddress; set => _ipAddress = value; }
+        private string _macAddress;
+        public string MACAddress { get => _macAddress; set => _macAddress = value; }
+
+        private List<RestrictionFunctionType> _functionality;
+        public List<RestrictionFunctionType> Functionality { get => _functionality; set => _functionality = value; }
+
         private EmbeddedConfiguration _configuration;
         public EmbeddedConfiguration Configuration { get => _configuration; set => _configuration = value; }
 
         public int EmbeddedId => _deviceId;
+
+        public static explicit operator PACopierType(EmbeddedCopier copier) => PACopier.GetCopierType(copier);
 
         public virtual string Description => PACopier.GetDefaultCopierSummaryText((PACopierType)this);
         /// <summary>
@@ -48,8 +60,8 @@ namespace BrareTra.RALNOTEC.Embedded
                 throw new NotSupportedException(((PACopierType)this) + " is not supported by Embedded.");
 
             var device = new Copier(((PACopierType)this));
-            device.DeviceID = this.DeviceId;
-            device.ProfileID = ProfileId;
+            device.DeviceId = this.DeviceId;
+            device.CopierProfileId = ProfileId;
 
             device.Config = this.Configuration.ToDeviceConfiguration();
             device.Config.Name = this.Name;
@@ -68,10 +80,10 @@ namespace BrareTra.RALNOTEC.Embedded
             if (userGroups == null) userGroups = new List<int>();
             if (userGroups.Count() == 0) return true;
 
-            if (Configuration == null || Configuration.AccessLevels.Count == 0 || Configuration.AccessLevels.Count(x => userGroups.Contains(x.UserGroupID)) == 0)
+            if (Configuration == null || Configuration.Restrictions.Count == 0 || Configuration.Restrictions.Count(x => userGroups.Contains(x.UserGroupID)) == 0)
                 return true;
 
-            var accessConfig = Configuration.AccessLevels.Where(x => userGroups.Contains(x.UserGroupID));
+            var accessConfig = Configuration.Restrictions.Where(x => userGroups.Contains(x.UserGroupID));
 
             foreach (var item in accessConfig)
             {
@@ -88,10 +100,10 @@ namespace BrareTra.RALNOTEC.Embedded
         {
             if (userGroups == null) userGroups = new List<int>();
 
-            if (Configuration == null || Configuration.AccessLevels.Count == 0 || Configuration.AccessLevels.Count(x => userGroups.Contains(x.UserGroupID)) == 0)
+            if (Configuration == null || Configuration.Restrictions.Count == 0 || Configuration.Restrictions.Count(x => userGroups.Contains(x.UserGroupID)) == 0)
                 return true;
 
-            var config = Configuration.AccessLevels.Where(x => userGroups.Contains(x.UserGroupID));
+            var config = Configuration.Restrictions.Where(x => userGroups.Contains(x.UserGroupID));
 
             foreach (var item in config)
             {
@@ -141,12 +153,12 @@ namespace BrareTra.RALNOTEC.Embedded
         }
         public static EmbeddedCopier Create(Copier copier)
         {
-            var retval = (EmbeddedCopier)Create(copier.Type);
+            var retval = (EmbeddedCopier)Create(copier.CopierType);
 
-            retval.DeviceId = copier.DeviceID;
-            retval.ProfileId = copier.ProfileID;
+            retval.DeviceId = copier.DeviceId;
+            retval.ProfileId = copier.CopierProfileId;
 
-            retval.Configuration = new EmbeddedConfiguration((CopierConfiguration)copier.Config);
+            retval.Configuration = EmbeddedConfiguration.Create(copier.CopierType, (CopierConfiguration)copier.Config);
             retval.Name = copier.Config.Name;
             retval.SerialNumber = copier.Config.SerialNumber;
             retval.ReportAsPrinterId = copier.Config.ReportAsPrinterID;
@@ -165,7 +177,7 @@ namespace BrareTra.RALNOTEC.Embedded
                 {
                     retval.AddRange(PACopier.ListOfTypes(p, true));
                 }
-                retval = retval.OrderBy(x => x.ManufacturerString + " " + x.ToString()).ToList();
+                retval = retval.OrderBy(x => x.ManufacturerString() + " " + x.ToString()).ToList();
                 return retval;
             }
         }

@@ -51,5 +51,45 @@ namespace BrareTra.RALNOTEC.ClientServices
       string parentName);
 
     Task<APIResult<UserAllowance>> SaveJobAsync(Job toSave);
+
+    Task<APIResult<CopierSession>> InitializeCopierSessionAsync(string copierKey, PACopierType copierType);
+
+    Task<APIResult<string>> GetCardNumberFromBadgeIdAsync(string badgeId);
+
+    Task<APIResult<UserSession>> AuthenticateUserAndStartSessionAsync(
+      string userName,
+      string password,
+      PAAuthenticationOption authOption,
+      string copierKey,
+      PACopierType copierType,
+      bool userEncoded);
+
+    Task<APIResult> ResetPasswordAsync(string userName, string newPassword, PAAuthenticationOption authOption);
+
+    Task<APIResult<ReleaseJobResult>> ReleaseJobForCode(string releaseCode);
+
+    Task<APIResult<ReleaseJobResult>> ReleaseAllJobsForUser(int userId, string userToken);
+
+    Task<APIResult<ReleaseJobResult>> ReleaseJobsForUser(int userId, List<int> secureJobIds, string userToken);
+
+    Task<APIResult<ReleaseJobList>> GetJobsReleasableListAsync(
+      int userId,
+      string userToken,
+      int pageSize,
+      int pageIndex);
+
+    Task<APIResult<List<SecureQueueJob>>> GetJobsReleasableAsync(int userId, string userToken);
+
+    Task<APIResult> DeleteAllSecureJobsForUser(int userId, string userToken);
+
+    Task<APIResult> DeleteSecureJobsForUser(int userId, List<int> secureJobIds, string userToken);
+
+    Task<APIResult<BrareTra.RALNOTEC.Models.CustomFieldValue>> ValidateEncodedFieldValueAsync(int fieldId, string code);
+
+    Task<APIResult<BrareTra.RALNOTEC.Models.CustomFieldValue>> ValidateFieldValueAsync(int fieldId, int valueId);
+
+    Task<APIResult> StartJob(int jobId);
+
+    Task<APIResult<User>> RefreshUserRestrictionAsync(int userId);
   }
 }

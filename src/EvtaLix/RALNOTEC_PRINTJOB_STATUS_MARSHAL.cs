@@ -15,5 +15,26 @@ namespace BrareTra.RALNOTEC.Common
     public IntPtr DevMode;
     public uint DevModeSize;
     public uint Status;
+
+    /// <summary>
+    /// Copies the marshalled status into a managed status, reading the device mode bytes.
+    /// </summary>
+    public RALNOTEC_PRINTJOB_STATUS copy()
+    {
+      byte[] devMode = null;
+      if (this.DevMode != IntPtr.Zero && this.DevModeSize > 0)
+      {
+        devMode = new byte[this.DevModeSize];
+        Marshal.Copy(this.DevMode, devMode, 0, (int)this.DevModeSize);
+      }
+      return new RALNOTEC_PRINTJOB_STATUS
+      {
+        DocumentName = this.DocumentName,
+        MachineName = this.MachineName,
+        DataType = this.DataType,
+        DevMode = devMode,
+        Status = this.Status
+      };
+    }
   }
 }

@@ -1,4 +1,4 @@
-namespace BrareTra.ObrefenEmbedded.DeviceAPI {
+namespace BrareTra.RALNOTEC.Common {
     
     
     /// <remarks/>

@@ -42,7 +42,7 @@ namespace BrareTra.RALNOTEC.Models
             return new ValidateResult
             {
                 Result = ValidationResult.Success,
-                Errors = errors.ToArray()
+                Errors = errors
             };
         }
     }

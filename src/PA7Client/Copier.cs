@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.ServiceModel;
+using BrareTra.RALNOTEC.Embedded;
 
 namespace BrareTra.RALNOTEC.Models
 {
@@ -10,6 +11,21 @@ namespace BrareTra.RALNOTEC.Models
     /// </summary>
     public class Copier : Device, IModelValidate
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Copier"/> class.
+        /// </summary>
+        public Copier()
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Copier"/> class of the given type.
+        /// </summary>
+        /// <param name="copierType">The type of the copier.</param>
+        public Copier(PACopierType copierType)
+        {
+            this.CopierType = copierType;
+        }
 
         /// <summary>
         /// Gets or sets the reportasprinterid.
@@ -84,7 +100,7 @@ namespace BrareTra.RALNOTEC.Models
         /// <value>
         /// The config.
         /// </value>
-        public byte[] Config { get; set; }
+        public CopierConfiguration Config { get; set; }
 
         public bool IsEmbedded
         {
@@ -105,7 +121,7 @@ namespace BrareTra.RALNOTEC.Models
             return new ValidateResult
             {
                 Result = ValidationResult.Success,
-                Errors = errors.ToArray()
+                Errors = errors
             };
         }
     }

@@ -13,6 +13,10 @@ namespace BrareTra.RALNOTEC.ClientServices
     /// </summary>
     public class SpoolPrinterWebApiService : BaseAPIService, ISpoolPrinterWebApiService
     {
+        public SpoolPrinterWebApiService(string uri) : base(uri)
+        {
+        }
+
         /// <summary>
         /// Retrieves a list of all Spool Printers from BrareTra 7 server.
         /// </summary>
@@ -40,8 +44,8 @@ namespace BrareTra.RALNOTEC.ClientServices
             var webApiService = GetWebApiService(appUrl, false);
             APIResult<RALNOTEC_WINDOWS_PRINTER[]> result = await webApiService.GetAsync<APIResult<RALNOTEC_WINDOWS_PRINTER[]>>(new MediaTypeHeaderValue("application/json"));
             var mapper = new SpoolPrinterMapper();
-            var mappedList = mapper.MapToModel(result.ROW);
-            return new APIResult<List<SpoolPrinter>>(result.ROW_COUNT, result.HAS_MORE_ROWS, result.RESULT_CODE, mappedList);
+            var mappedList = mapper.MapToModel(result.Data);
+            return new APIResult<List<SpoolPrinter>>(result.ROW_COUNT, result.HAS_MORE_ROWS, result.Code, mappedList);
         }
 
         /// <summary>
@@ -72,8 +76,8 @@ namespace BrareTra.RALNOTEC.ClientServices
             var webApiService = GetWebApiService(appUrl, false);
             APIResult<RALNOTEC_WINDOWS_PRINTER> result = await webApiService.GetAsync<APIResult<RALNOTEC_WINDOWS_PRINTER>>(spoolPrinterName, new MediaTypeHeaderValue("application/json"));
             var mapper = new SpoolPrinterMapper();
-            var mappedRow = mapper.MapToModel(result.ROW);
-            return new APIResult<SpoolPrinter>(result.ROW_COUNT, result.HAS_MORE_ROWS, result.RESULT_CODE, mappedRow);
+            var mappedRow = mapper.MapToModel(result.Data);
+            return new APIResult<SpoolPrinter>(result.ROW_COUNT, result.HAS_MORE_ROWS, result.Code, mappedRow);
         }
 
         /// <summary>
@@ -101,14 +105,14 @@ namespace BrareTra.RALNOTEC.ClientServices
                 }
             }
 
-            appUrl = appUrl + ((int)criteria.SortColumn).ToString() + "/" + criteria.SortOrder.ToString() + "/" + ((int)criteria.Page).ToString() + "/" + ((int)criteria.PageSize).ToString();
+            appUrl = appUrl + criteria.SortColumn + "/" + criteria.SortOrder.ToString() + "/" + ((int)criteria.Page).ToString() + "/" + ((int)criteria.PageSize).ToString();
 
             var webApiService = GetWebApiService(appUrl, false);
             APIResult<RALNOTEC_WINDOWS_PRINTER_BASIC[]> result = await webApiService.GetAsync<APIResult<RALNOTEC_WINDOWS_PRINTER_BASIC[]>>(new MediaTypeHeaderValue("application/json"));
             var mapper = new SpoolPrinterMapper();
-            var mappedList = mapper.MapToModel(result.ROW);
+            var mappedList = mapper.MapToModel(result.Data);
             var resultPrinters = new SpoolPrinterSearchResult(mappedList, criteria.SortColumn, criteria.SortOrder, criteria.Page, criteria.PageSize, criteria.SearchString);
-            return new APIResult<SpoolPrinterSearchResult>(result.ROW_COUNT, result.HAS_MORE_ROWS, result.RESULT_CODE, resultPrinters);
+            return new APIResult<SpoolPrinterSearchResult>(result.ROW_COUNT, result.HAS_MORE_ROWS, result.Code, resultPrinters);
         }
     }
 }

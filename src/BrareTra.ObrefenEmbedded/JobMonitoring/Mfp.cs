@@ -1,6 +1,5 @@
 using System;
 using NLog;
-using BrareTra.RALNOTEC.Client;
 using BrareTra.RALNOTEC.Common;
 using BrareTra.RALNOTEC.Embedded;
 using BrareTra.RALNOTEC.Models;
@@ -17,11 +16,11 @@ namespace BrareTra.ObrefenEmbedded.JobMonitoring
         private DateTime _lastSeen;
         private static ILogger logger = LogManager.GetCurrentClassLogger();
 
-        public string Address { get => _ipAddress; set => _ipAddress = value; }
+        public string IPAddress { get => _ipAddress; set => _ipAddress = value; }
         public ObrefenEmbeddedSession ActiveUserSession { get => _activeUserSession; set => _activeUserSession = value; }
         public bool ProcessingJobs { get => _busyProcessingJobs; set => _busyProcessingJobs = value; }
-        public DateTime LastChecked { get => _lastChecked; set => _lastChecked = value; }
-        public DateTime LastSeen { get => _lastSeen; set => _lastSeen = value; }
+        public DateTime LastPolled { get => _lastChecked; set => _lastChecked = value; }
+        public DateTime LastActive { get => _lastSeen; set => _lastSeen = value; }
 
         public bool ShouldPoll(int activePollInterval, int inactivePollInterval)
         {

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using BrareTra.RALNOTEC.Client;
 using BrareTra.RALNOTEC.Common;
 using BrareTra.RALNOTEC.Embedded;
 using BrareTra.RALNOTEC.Models;

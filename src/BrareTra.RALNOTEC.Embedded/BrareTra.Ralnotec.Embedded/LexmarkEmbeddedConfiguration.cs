@@ -24,6 +24,9 @@ namespace BrareTra.RALNOTEC.Embedded
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool unlockOnNetworkDisconnectField;
 
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string machineIdField;
+
         public LexmarkEmbeddedConfiguration() {
             this.logLevelField = LexmarkLogLevel.off;
             this.isAutomaticallyRegisteredField = true;
@@ -90,6 +93,16 @@ namespace BrareTra.RALNOTEC.Embedded
             }
             set {
                 this.unlockOnNetworkDisconnectField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string MachineId {
+            get {
+                return this.machineIdField;
+            }
+            set {
+                this.machineIdField = value;
             }
         }
 

@@ -21,7 +21,8 @@ namespace BrareTra.RALNOTEC.Models
         TotalPages,
         BWPages,
         ColorPages,
-        BWColorPages
+        BWColorPages,
+        Unlimited,
     }
 
     [Flags]
@@ -40,7 +41,10 @@ namespace BrareTra.RALNOTEC.Models
         NetworkLocal,
         NetworkServer,
         CardReader,
-        CardReaderPassword
+        CardReaderPassword,
+        UserName,
+        Card,
+        Badge,
     }
 
     public enum PABalanceResetOption
@@ -86,6 +90,10 @@ namespace BrareTra.RALNOTEC.Models
         ObrefenEmbedded,
         HPEmbedded,
         KonicaEmbedded,
+        Group,
+        HTTPCopier,
+        SnmpCopier,
+        Unknown = 0,
     }
 
     public enum PACustomFieldSearchDefault
@@ -100,7 +108,11 @@ namespace BrareTra.RALNOTEC.Models
         SimpleDropdown,
         Option,
         NonValidated,
-        Linked
+        Linked,
+        BillingCode,
+        Dynamic,
+        ManualEntry,
+        Merge,
     }
 
     public enum PADateRangeType
@@ -175,7 +187,8 @@ namespace BrareTra.RALNOTEC.Models
         Both,
         TimeOnly,
         DateOnly,
-        HoursOnly
+        HoursOnly,
+        None,
     }
 
     public enum PADateTimeMeridiam
@@ -296,14 +309,16 @@ namespace BrareTra.RALNOTEC.Models
     public enum PAJobMessageSource
     {
         Limit,
-        CustomRule
+        CustomRule,
+        None,
     }
 
     public enum PAJobMessageType
     {
         CancelJob,
         OptionCancelJob,
-        ContinueJob
+        ContinueJob,
+        None,
     }
 
     [Flags]
@@ -411,7 +426,9 @@ namespace BrareTra.RALNOTEC.Models
         UnitCost,
         UnitPercentage,
         AddedCost,
-        AddedPercentage
+        AddedPercentage,
+        Add_Aggregate,
+        Add_Per_Page,
     }
 
     public enum PANetworkType
@@ -434,6 +451,15 @@ namespace BrareTra.RALNOTEC.Models
         ApplyAsWeGo,
         UseHighest,
         UseLowest,
+        None,
+        BW_50,
+        BW_25,
+        Job_50,
+        Job_25,
+        BW_50_Color_50,
+        BW_25_Color_25,
+        Job_50_BW_50_Color_50,
+        Job_25_BW_25_Color_25,
     }
 
     [Flags]
@@ -459,6 +485,8 @@ namespace BrareTra.RALNOTEC.Models
         PaperSize,
         BySquareInch,
         ByLinearFoot,
+        ProjectOptions,
+        Quoted,
     }
 
     [Flags]
@@ -658,7 +686,12 @@ namespace BrareTra.RALNOTEC.Models
     {
         ReadyToRelease = 0x00000000,
         WaitingForPayload = 0x00000001,
-        WaitingForAuthentication = 0x00000002
+        WaitingForAuthentication = 0x00000002,
+        Pending,
+        Failed,
+        WaitingForDevice,
+        Released,
+        Submitted,
     }
 
     public enum PASortDirection
@@ -726,7 +759,8 @@ namespace BrareTra.RALNOTEC.Models
         Popup = 0x00000001,
         TrackOnly = 0x00000002,
         Ignore = 0x00000003,
-        Disallow = 0x00000004
+        Disallow = 0x00000004,
+        NotTracked = 0x00000000,
     }
 
     public enum PATransactionFrom
@@ -740,6 +774,7 @@ namespace BrareTra.RALNOTEC.Models
         iOS,
         CloudPrint,
         Spooler,
+        Copier,
     }
 
     public enum PAUnitTotal
@@ -760,6 +795,7 @@ namespace BrareTra.RALNOTEC.Models
         LicensingNoUsers,
         UserInactive,
         LicensingNoConnectors,
+        IntegratedSystem,
     }
 
     #endregion

@@ -42,7 +42,7 @@ namespace BrareTra.RALNOTEC.Common
                 lFileTarget.FileName = Path.Combine( GetFileTargetPath( startPath ), "${logger}_" + __definedModuleName + ".txt" );
                 lFileTarget.Layout = "${longdate} ${machinename} ${processid} ${processname} ${threadname} ${threadid} ${identity} ${logger} ${level} ${message} ${exception} ${stacktrace}";
                 lFileTarget.ArchiveFileName = Path.Combine( GetFileTargetPath(), "Archive", "${logger}_" + __definedModuleName + ".txt" );
-                lFileTarget.ArchiveEvery = FileArchivePeriod.Monthly;
+                lFileTarget.ArchiveEvery = FileArchivePeriod.Month;
                 lFileTarget.MaxArchiveFiles = 30;
 
                 lFileTarget.CleanupFileName = true;

@@ -237,6 +237,48 @@ namespace BrareTra.RALNOTEC.Embedded
     }
 
     /// <summary>
+    /// Converts the EmbeddedConfiguration to the device configuration of a copier.
+    /// </summary>
+    /// <returns>A new CopierConfiguration holding the serialized configuration.</returns>
+    public CopierConfiguration ToDeviceConfiguration()
+    {
+      return new CopierConfiguration { Config = this.Serialize() };
+    }
+
+    /// <summary>
+    /// Creates the EmbeddedConfiguration of a copier type from the device configuration of a copier.
+    /// </summary>
+    /// <param name="copierType">The type of copier.</param>
+    /// <param name="copierConfiguration">The device configuration to read from.</param>
+    /// <returns>The configuration deserialized by the configuration class of the copier type.</returns>
+    public static EmbeddedConfiguration Create(PACopierType copierType, CopierConfiguration copierConfiguration)
+    {
+      EmbeddedConfiguration configuration;
+      switch (copierType)
+      {
+        case PACopierType.HPEmbedded:
+          configuration = new HPEmbeddedConfiguration();
+          break;
+        case PACopierType.KonicaEmbedded:
+          configuration = new KonicaEmbeddedConfiguration();
+          break;
+        case PACopierType.KyoceraEmbedded:
+          configuration = new KyoceraEmbeddedConfiguration();
+          break;
+        case PACopierType.LexmarkEmbedded:
+          configuration = new LexmarkEmbeddedConfiguration();
+          break;
+        case PACopierType.ObrefenEmbedded:
+          configuration = new ObrefenEmbeddedConfiguration();
+          break;
+        default:
+          throw new NotSupportedException(copierType + " has no embedded configuration.");
+      }
+
+      return configuration.Deserialize(copierConfiguration.Config);
+    }
+
+    /// <summary>
     /// Serializes the class to a byte array.
     /// </summary>
     /// <returns>An array of bytes.</returns>
@@ -253,6 +295,16 @@ namespace BrareTra.RALNOTEC.Embedded
     public virtual EmbeddedConfiguration Deserialize(byte[] configBytes)
     {
       return SerializeHelper.DeserializeAs<EmbeddedConfiguration>(configBytes);
+    }
+
+    /// <summary>
+    /// Checks that a string is an IP address.
+    /// </summary>
+    /// <param name="ipAddress">The string to check.</param>
+    /// <returns>True if the string is an IP address.</returns>
+    protected static bool ValidateIpAddress(string ipAddress)
+    {
+      return System.Net.IPAddress.TryParse(ipAddress, out _);
     }
 
     private void EnsureLimits()

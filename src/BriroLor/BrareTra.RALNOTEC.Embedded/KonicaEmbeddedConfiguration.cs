@@ -14,7 +14,7 @@ namespace BrareTra.RALNOTEC.Embedded
     /// <summary>
     /// Gets the type of copier this is for.
     /// </summary>
-    public override PACopierType Type => PACopierType.Konica;
+    public override PACopierType Type => PACopierType.KonicaEmbedded;
 
     /// <summary>
     /// Gets or sets the MFP hostname or IP address.

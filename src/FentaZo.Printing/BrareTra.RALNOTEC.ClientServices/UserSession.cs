@@ -3,6 +3,7 @@ namespace BrareTra.RALNOTEC.ClientServices
     public class UserSession
     {
         public User User { get; set; }
-        public UserInfo ExtendedInfo { get; set; }
+        public UserInfo UserInformation { get; set; }
+        public string OneSpanAuthenticationToken { get; set; }
     }
 }

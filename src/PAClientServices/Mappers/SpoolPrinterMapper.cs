@@ -40,22 +40,27 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             var b = new SpoolPrinter();
 
-            b.DriverName = a.DriverName;
-            b.Hostname = a.Hostname;
-            b.FQDN = a.FQDN;
+            b.Name = a.Name;
+            b.Host = a.Host;
+            b.IsRemoteConnection = a.IsRemoteConnection;
+            b.Port = a.Port;
             b.Location = a.Location;
-            b.PrintProcessor = a.PrintProcessor;
-            b.PrinterName = a.PrinterName;
-            b.PrinterPort = a.PrinterPort;
-            b.ServerName = a.ServerName;
+            b.Model = a.Model;
             b.ShareName = a.ShareName;
-            b.ShowIntroductoryPage = a.ShowIntroductoryPage;
+            b.Driver = a.Driver;
+            b.DriverVersion = a.DriverVersion;
+            b.LocalName = a.LocalName;
+            b.LocalKey = a.LocalKey;
+            b.UNC = a.UNC;
             b.Status = SpoolPrinterMapper.GetSpoolPrinterStatus(a.Status);
-            b.StatusChangeTime = a.StatusChangeTime;
-            b.StatusCode = a.StatusCode;
-            b.PAProcessId = a.PAProcessId;
-            b.ProtocolIndicator = a.ProtocolIndicator;
-            b.Attributes = a.Attributes.Select(attribute => (SpoolPrinterAttribute)attribute).ToArray();
+            b.NumJobs = a.NumJobs;
+            b.IsIPPrinter = a.IsIPPrinter;
+            b.IPIsLPR = a.IPIsLPR;
+            b.IPAddress = a.IPAddress;
+            b.IPMACAddress = a.IPMACAddress;
+            b.IPPortQueue = a.IPPortQueue;
+            b.ColorCapable = a.ColorCapable;
+            b.DuplexCapable = a.DuplexCapable;
 
             return b;
         }
@@ -63,14 +68,9 @@ namespace BrareTra.RALNOTEC.ClientServices
         private SpoolPrinterBasic GetSpoolPrinterBasic(RALNOTEC_WINDOWS_PRINTER_BASIC a)
         {
             var b = new SpoolPrinterBasic();
-            b.DriverName = a.DriverName;
-            b.Hostname = a.Hostname;
-            b.Location = a.Location;
-            b.PrinterName = a.PrinterName;
-            b.PrinterPort = a.PrinterPort;
-            b.Status = SpoolPrinterMapper.GetSpoolPrinterStatus(a.Status);
-            b.StatusChangeTime = a.StatusChangeTime;
-            b.StatusCode = a.StatusCode;
+            b.Name = a.Name;
+            b.Host = a.Host;
+            b.IsRemoteConnection = a.IsRemoteConnection;
 
             return b;
         }

@@ -76,8 +76,13 @@ namespace BrareTra.RALNOTEC.Models
         {
             get
             {
-                return Enum.ToTranslate(Result);
+                return EnumTranslator.Translate(Result);
             }
+        }
+        public int? ReleasedJobId
+        {
+            get;
+            set;
         }
         public int ReleasedCount
         {

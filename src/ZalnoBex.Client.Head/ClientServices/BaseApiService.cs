@@ -1,6 +1,5 @@
 using NLog;
 using BrareTra.RALNOTEC.Models;
-using BrareTra.Security;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -16,7 +15,7 @@ using System.Threading.Tasks;
 
 namespace BrareTra.RALNOTEC.ClientServices
 {
-    public abstract class BaseAPIService : IWebApiService
+    public abstract partial class BaseAPIService : IWebApiService
     {
         private HttpStatusCode _lastStatus;
         private Exception _lastException;
@@ -193,7 +192,7 @@ namespace BrareTra.RALNOTEC.ClientServices
                 _lastStatus = response.StatusCode;
 
                 await ValidateResults(response, result).ConfigureAwait(false);
-                if (result.IsValid)
+                if (result.Success)
                 {
                     using (var responsestream = await response.Content.ReadAsStreamAsync().ConfigureAwait(false))
                         responsestream.CopyTo(outputTo);
@@ -254,7 +253,7 @@ namespace BrareTra.RALNOTEC.ClientServices
                 _lastStatus = response.StatusCode;
 
                 await ValidateResults(response, result).ConfigureAwait(false);
-                if (result.IsValid)
+                if (result.Success)
                 {
                     var dataresult = await response.Content.ReadAsAsync<T>().ConfigureAwait(false);
 
@@ -399,7 +398,7 @@ namespace BrareTra.RALNOTEC.ClientServices
                 response = await client.SendAsync(request).ConfigureAwait(false);
                 _lastStatus = response.StatusCode;
                 await ValidateResults(response, result).ConfigureAwait(false);
-                if (result.IsValid)
+                if (result.Success)
                 {
                     var dataresult = await response.Content.ReadAsAsync<T>().ConfigureAwait(false);
 
@@ -496,7 +495,7 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             if (client == null)
             {
-                ServicePointManager.ServerCertificateValidationCallback = SSLSupport.SSLFixes.RemoteSSLCertificateValidationCallback.RemoteCertificateValidationCallback;
+                ServicePointManager.ServerCertificateValidationCallback = RemoteCertificateValidationCallback;
                 client = new HttpClient(new WebRequestHandler
                 {
                     UseDefaultCredentials = true,
@@ -521,7 +520,7 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
 
             ServicePointManager.ServerCertificateValidationCallback =
-            SSLSupport.SSLFixes.RemoteSSLCertificateValidationCallback.RemoteCertificateValidationCallback;
+            RemoteCertificateValidationCallback;
             _clientAuth = new HttpClient(new WebRequestHandler
             {
                 UseDefaultCredentials = true,
@@ -613,14 +612,14 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             if (response == null)
             {
-                if (result != null) { result.IsValid = false; }
+                if (result != null) { result.Success = false; }
                 return;
             }
 
             if (!response.IsSuccessStatusCode)
             {
                 _lastStatus = response.StatusCode;
-                if (result != null) { result.IsValid = false; }
+                if (result != null) { result.Success = false; }
                 return;
             }
 
@@ -635,16 +634,16 @@ namespace BrareTra.RALNOTEC.ClientServices
             {
                 foreach (var valid in validresult)
                 {
-                    if (result != null) { result.objectValidation.Add(valid); }
+                    if (result != null) { result.Errors.Add(valid); }
                 }
 
                 if (result != null)
                 {
-                    result.IsValid = false;
+                    result.Success = false;
                 }
                 return;
             }
-            else { if (result != null) result.IsValid = true; result.objectValidation = new List<ValidationError>(); }
+            else { if (result != null) result.Success = true; result.Errors = new List<ValidationError>(); }
         }
 
 

@@ -49,12 +49,18 @@ namespace BrareTra.RALNOTEC.ClientServices
         bool _MustResetPINPW = true;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         UserAllowance _Allowance = null;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        UserRestriction _Restriction = null;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        List<UserActivity> _UserActivities = new List<UserActivity>();
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        PATrackOption _TrackingOption;
 
-        public int Id { get { return _Id; } set { _Id = value; } }
+        public int UserId { get { return _Id; } set { _Id = value; } }
          
         public string DisplayName { get { return _DisplayName; } set { _DisplayName = value; } }
       
-        public string NetworkName { get { return _NetworkName; } set { _NetworkName = value; } }
+        public string UserName { get { return _NetworkName; } set { _NetworkName = value; } }
       
         public string Domain { get { return _Domain; } set { _Domain = value; } }
 
@@ -94,9 +100,21 @@ namespace BrareTra.RALNOTEC.ClientServices
 
         public bool UserCanAddCodes { get { return _UserCanAddCodes; } set { _UserCanAddCodes = value; } }
 
-        public bool MustResetPINPassword { get { return _MustResetPINPW; } set { _MustResetPINPW = value; } }
+        public bool ResetPassword { get { return _MustResetPINPW; } set { _MustResetPINPW = value; } }
 
         public UserAllowance Allowance { get { return _Allowance; } set { _Allowance = value; } }
+
+        public UserRestriction Restriction { get { return _Restriction; } set { _Restriction = value; } }
+
+        public List<UserActivity> UserActivities { get { return _UserActivities; } set { _UserActivities = value; } }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public PATrackOption TrackingOption { get { return _TrackingOption; } set { _TrackingOption = value; } }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [System.ComponentModel.Browsable(false)]
+        [System.Xml.Serialization.XmlElement("TrackingOption")]
+        public int TrackingOptionSerialize { get { return (int)_TrackingOption; } set { _TrackingOption = (PATrackOption)value; } }
 
         public bool IsAnonymous { get { return true; } }
     }

@@ -25,6 +25,8 @@ namespace BrareTra.RALNOTEC.ClientServices
         List<int> _ProfileFields;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         List<CustomFieldValue> _ProfileLastUsedFlds;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        string _DefaultPrintServer;
 
         public CostModifier UserModifier { get { return _Modifier; } set { _Modifier = value; } }
 
@@ -39,5 +41,7 @@ namespace BrareTra.RALNOTEC.ClientServices
         public List<int> ProfileFields { get { return _ProfileFields; } set { _ProfileFields = value; } }
 
         public List<CustomFieldValue> LastUsedValues { get { return _ProfileLastUsedFlds; } set { _ProfileLastUsedFlds = value; } }
+
+        public string DefaultPrintServer { get { return _DefaultPrintServer; } set { _DefaultPrintServer = value; } }
     }
 }

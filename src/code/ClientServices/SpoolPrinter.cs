@@ -1,5 +1,4 @@
 using Microsoft.Win32.SafeHandles;
-using BrareTra.RALNOTEC.ClientServices.API;
 using BrareTra.RALNOTEC.Common;
 namespace BrareTra.RALNOTEC.ClientServices
 {

@@ -10,6 +10,10 @@ namespace BrareTra.RALNOTEC.ClientServices
 {
     public class ServerWebApiService : BaseAPIService, IServerWebApiService, IWebApiService
     {
+        public ServerWebApiService(string uri) : base(uri)
+        {
+        }
+
         public async Task<APIResult> PingAsync()
         {
             var client = CreateClient();

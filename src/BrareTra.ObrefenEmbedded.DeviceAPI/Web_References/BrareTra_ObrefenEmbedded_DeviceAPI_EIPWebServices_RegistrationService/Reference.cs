@@ -97,7 +97,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.JobManagementService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.namespaces.obrefen.com/enterprise/JobManagement/1")]
-    public class InterfaceVersionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class GetInterfaceVersionResponseType : object, System.ComponentModel.INotifyPropertyChanged {
         
         private short majorVersionField;
         

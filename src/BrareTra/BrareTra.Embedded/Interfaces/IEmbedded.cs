@@ -1,5 +1,4 @@
 using BrareTra.RALNOTEC.Models;
-using BrareTra.RALNOTEC.Models.Serializable;
 
 namespace BrareTra.RALNOTEC.Embedded
 {

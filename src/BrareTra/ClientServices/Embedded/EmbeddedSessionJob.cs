@@ -13,6 +13,29 @@ namespace BrareTra.RALNOTEC.Embedded
         //Change Activity type to allow populating the same Job with multiple SESSION activities
         public ActivityTypes ActivityType { get; set; }
 
+        public int AccountId { get; set; }
+        public PAPriceOption PricingType { get; set; }
+        public string SessionId { get; set; }
+        public string UserToken { get; set; }
+        public string CopierKey { get; set; }
+        public PACopierType CopierType { get; set; }
+        public List<PricingPaperSize> AllSizes { get; set; }
+        public List<CustomField> AllCustomFields { get; set; }
+        public string DeviceName { get; set; }
+        public string DeviceIP { get; set; }
+        public string DeviceMACAddress { get; set; }
+        public string CopierId { get; set; }
+        public int serialNumber { get; set; }
+        public string PrintServer { get; set; }
+        public CommonSettings ServerSettings { get; set; }
+        public string CopierManufacturer { get; set; }
+        public List<RestrictionFunctionType> FunctionList { get; set; }
+        public string CopierName { get; set; }
+        public string BillingCode { get; set; }
+        public bool DuplexPrint { get; set; }
+        public bool GrayScalePrint { get; set; }
+        public string PaperSize { get; set; }
+
         /// <summary>
         /// Initializes the Job object and it's in-memory values
         /// </summary>
@@ -21,13 +44,13 @@ namespace BrareTra.RALNOTEC.Embedded
         {
             ActivityType = activityType;
             ComputerName = Environment.MachineName;
-            AccountId = session.UserDetails.AccountId;
-            DeviceId = session.DeviceInformation != null ? session.DeviceInformation.DeviceId : session.Device.DeviceId;
+            AccountId = session.CurrentUser.UserId;
+            DeviceId = session.DeviceInformation != null ? session.DeviceInformation.DeviceId : session.Copier.DeviceId;
             //Pricing is set to Quoted for most activities, and is changed when required for Activities that 
             //use an actual transaction like Scan/Fax/Copy/Print
             PricingType = PAPriceOption.Quoted;
             SessionId = null;
-            TrackType = session.UserDetails.TrackingOption;
+            TrackOption = session.CurrentUser.TrackingOption;
             TransactionFrom = PATransactionFrom.Copier;
         }
 
@@ -74,7 +97,7 @@ namespace BrareTra.RALNOTEC.Embedded
                     DiagnosticsEngine.LogWarning("Unable to find a valid PricingPaperSize.", "AddPageSetToJob", new Exception("Unable to find a valid PricingPaperSize for the current paperType and status."), "RALNOTEC");
                     //default fallback to the size defined by the paperType
                     set.PricingPaperSize = String.IsNullOrEmpty(session.FinalColoredPaperSize) ? set.PaperSize : session.FinalColoredPaperSize;
-                    PricingLevel lev = session.DeviceInformation.CopierInformation.PricingLevels.Values.ToList().FirstOrDefault(p => p.PricingPaperSize.PaperSize == set.PricingPaperSize);
+                    PricingLevel lev = session.DeviceInformation.CopierInformation.PricingLevels.Values.ToList().FirstOrDefault(p => p.PricingPaperSize.SizeName == set.PricingPaperSize);
                     if (lev != null)
                         set.UnitCost = colour ? lev.UnitCostColor : lev.UnitCostMono;
                     else
@@ -86,17 +109,17 @@ namespace BrareTra.RALNOTEC.Embedded
                     if (session.DeviceInformation.CopierInformation.PricingLevels != null && session.DeviceInformation.CopierInformation.PricingLevels.Count > 0)
                     {
                         //Check for a pricinglevel for the paperSize used.
-                        var level = session.DeviceInformation.CopierInformation.PricingLevels.Values.FirstOrDefault(p => p.PricingPaperSize.PaperSize == session.FinalMonoPaperSize);
+                        var level = session.DeviceInformation.CopierInformation.PricingLevels.Values.FirstOrDefault(p => p.PricingPaperSize.SizeName == session.FinalMonoPaperSize);
                         if (level == null)
                         {
                             //Existing but invalid Copier Configuration, try and fallback on defaults
                             //Load the size used for the job/copytrack . Don't use the size the device is reporting because it doesn't matter for invoicing.
-                            var size = session.DeviceInformation.CopierInformation.PricingLevels.Values.FirstOrDefault(p => p.PricingPaperSize.PaperSize == session.Job.PaperSize);
+                            var size = session.DeviceInformation.CopierInformation.PricingLevels.Values.FirstOrDefault(p => p.PricingPaperSize.SizeName == session.Job.PaperSize);
                             if (size == null)
                                 //Bad device configuration
                                 throw new APIException(Errors.InvalidDeviceConfiguration);
                             //Bad copier configuration, so we fallback on the 1 "normal setting".
-                            set.PricingPaperSize = size.PricingPaperSize.PaperSize;
+                            set.PricingPaperSize = size.PricingPaperSize.SizeName;
                             set.UnitCost = colour ? size.UnitCostColor : size.UnitCostMono;
                             DiagnosticsEngine.LogWarning("Session uses unknown paperType.", "AddPageSetToJob", new Exception("Session uses unknown paperType for the current pricing."), "RALNOTEC", new Dictionary<string, object> { { "SessionJob", session.Job }, { "PricingLevels", session.DeviceInformation.CopierInformation.PricingLevels } });
                         }

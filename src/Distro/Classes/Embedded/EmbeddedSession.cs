@@ -33,6 +33,14 @@ namespace BrareTra.RALNOTEC.Embedded
 		private EmbeddedPrompts _CopyJobPrompts;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private bool _Unlicensed;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private EmbeddedDeviceInformation _DeviceInformation;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string _FinalColoredPaperSize;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string _FinalMonoPaperSize;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private EmbeddedSessionJob _Job;
         private List<SecureQueueJob> _CurrentUserHeldJobs;
         public EmbeddedSession()
         {
@@ -55,6 +63,10 @@ namespace BrareTra.RALNOTEC.Embedded
 		public List<CustomField> AllFields{get { return _AllFields; }set { _AllFields = value;}}
 		public EmbeddedPrompts CopyJobPrompts{get { return _CopyJobPrompts; }set { _CopyJobPrompts = value;}}
 		public bool Unlicensed{get { return _Unlicensed; }set { _Unlicensed = value;}}
+		public EmbeddedDeviceInformation DeviceInformation{get { return _DeviceInformation; }set { _DeviceInformation = value;}}
+		public string FinalColoredPaperSize{get { return _FinalColoredPaperSize; }set { _FinalColoredPaperSize = value;}}
+		public string FinalMonoPaperSize{get { return _FinalMonoPaperSize; }set { _FinalMonoPaperSize = value;}}
+		public EmbeddedSessionJob Job{get { return _Job; }set { _Job = value;}}
         public async Task InitializeAsync(ICopierWebApiService copierService)
         {
 			var result =  await copierService.InitializeCopierSessionAsync(this.CopierKey, this.CopierType);
@@ -188,7 +200,7 @@ namespace BrareTra.RALNOTEC.Embedded
 			SecureQueueJob result = null;
 			if (await EmbeddedServerStatus.CanListJobsAsync(copierService))
 			{
-				result = (await copierService.GetJobsReleasableAsync(CurrentUser.UserId, CurrentUserToken)).Object.Find((SecureQueueJob j) => j.Id == secureJobId);
+				result = (await copierService.GetJobsReleasableAsync(CurrentUser.UserId, CurrentUserToken)).Data.Find((SecureQueueJob j) => j.SecureJobId == secureJobId);
 			}
 			return result;
 		}
@@ -308,14 +320,14 @@ namespace BrareTra.RALNOTEC.Embedded
             toSave.DeviceIP = this.Copier.IPAddress;
             toSave.DeviceMACAddress = this.Copier.MACAddress;
             // This is the device serial number and not a copier id
-            toSave.CopierId = this.Copier.Id;
+            toSave.CopierId = this.Copier.SerialNumber;
             // This is the copier id and not the device serial number
-            toSave.serialNumber = this.Copier.CopierSerialNumber;
+            toSave.serialNumber = this.Copier.DeviceId;
             toSave.PrintServer = this.CurrentUserInfo.DefaultPrintServer;
             toSave.ServerSettings = this.ServerSettings;
-            toSave.CopierManufacturer = this.Copier.CopierManufacturer;
+            toSave.CopierManufacturer = ((PACopierType)this.Copier).ManufacturerString();
             toSave.FunctionList = this.Copier.Functionality;
-            toSave.CopierName = this.Copier.CopierName;
+            toSave.CopierName = this.Copier.Name;
 
             var result = await copierService.SaveJobAsync(toSave);
 

@@ -116,9 +116,9 @@ namespace BrareTra.ObrefenEmbedded.JobMonitoring
 
         private void StoreSession(string ipAddress, ObrefenEmbeddedSession session)
         {
-            if (!string.IsNullOrEmpty(session.Authentication.UserID))
+            if (!string.IsNullOrEmpty(session.JobUserName))
             {
-                mfpLists[this.GetSessionKey(ipAddress, session.Authentication.UserID)] = session;
+                mfpLists[this.GetSessionKey(ipAddress, session.JobUserName)] = session;
             }
         }
 

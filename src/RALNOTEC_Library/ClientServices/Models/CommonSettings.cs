@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using BrareTra.RALNOTEC.ClientServices.ClientServicesWeb;
 using BrareTra.RALNOTEC.Models;
 using System.Xml.Serialization;
 
@@ -36,6 +35,7 @@ namespace BrareTra.RALNOTEC.ClientServices
 
         public bool UseReleaseCodes { get; set; }
         public bool AllowAnonymousRelease { get; set; }
+        public bool ReleaseUnitsOnCompletion { get; set; }
 
         public CommonSettings() : base() { }
 

@@ -1,5 +1,3 @@
-using BrareTra.RALNOTEC.ClientServices.ClientServicesWeb;
-
 namespace BrareTra.RALNOTEC.ClientServices
 {
     public class SecureSubmitPayloadResult

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using BrareTra.RALNOTEC.WebAPI.ServiceShared;
 using BrareTra.RALNOTEC.Models;
 
 using System.Net.Http;
@@ -17,6 +16,10 @@ namespace BrareTra.RALNOTEC.ClientServices
     /// <see cref="BrareTra.RALNOTEC.WebAPI.ReleaseController"/>
     public class ReleaseWebApiService : BaseReleaseJobAPIService, IReleaseWebApiService
     {
+        public ReleaseWebApiService(string uri) : base(uri)
+        {
+        }
+
         /// <summary>
         /// Fetches and writes the job identified to the specified stream.
         /// </summary>

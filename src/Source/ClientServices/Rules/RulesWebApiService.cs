@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Threading.Tasks;
 
-using BrareTra.RALNOTEC.WebAPI.ServiceShared;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using BrareTra.RALNOTEC.Models;
@@ -12,6 +11,9 @@ namespace BrareTra.RALNOTEC.ClientServices
     /// <see cref="BrareTra.RALNOTEC.WebAPI.RulesController"/>
     public class RulesWebApiService : BaseAPIService, IRulesWebApiService
     {
+        public RulesWebApiService(string uri) : base(uri)
+        {
+        }
 
         /// <para>POST: api/rules/clientsettings</para>
         public async Task<APIResult<ClientSettings>> GetClientSettingsAsync(string computerName)

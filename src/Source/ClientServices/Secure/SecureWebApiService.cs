@@ -3,13 +3,16 @@ using System.Threading.Tasks;
 
 using System.Net.Http;
 using System.Net.Http.Headers;
-using BrareTra.RALNOTEC.WebAPI.ServiceShared;
 using BrareTra.RALNOTEC.Models;
 
 namespace BrareTra.RALNOTEC.ClientServices
 {
     public class SecureWebApiService : BaseAPIService, ISecureWebApiService
     {
+        public SecureWebApiService(string uri) : base(uri)
+        {
+        }
+
        public async Task<APIResult<SecureSubmitResult>> SubmitMobileJobAsync(MobileJob toSubmit)
         {
             return await ParseAPIResponseAsync<APIResult<SecureSubmitResult>>(await httpClient

@@ -10,6 +10,10 @@ namespace BrareTra.RALNOTEC.ClientServices
 {
     public class CopierWebApiService : BaseReleaseJobAPIService, ICopierWebApiService
     {
+        public CopierWebApiService(string uri) : base(uri)
+        {
+        }
+
         public async Task<APIResult> CanReachAsync()
         {
             var result = await GetResponseAsync("~/copierapi?action=reachcheck", HttpMethod.Get, null).ConfigureAwait(false);
@@ -131,6 +135,150 @@ namespace BrareTra.RALNOTEC.ClientServices
             string json = Serializer.Serialize(submission);
             var httpContent = new StringContent(json, Encoding.UTF8, "application/json");
             var result = await GetResponseAsync<UserAllowance>("~/copierapi?action=submitjob", HttpMethod.Post, httpContent).ConfigureAwait(false);
+            return result;
+        }
+
+        /// <summary>
+        /// The queue that jobs released at the copier go to: the release queue of the copier whose session was last initialized
+        /// </summary>
+        public int ReleaseToQueueId { get; private set; }
+
+        public async Task<APIResult<CopierSession>> InitializeCopierSessionAsync(string copierKey, PACopierType copierType)
+        {
+            var result = await GetCopierSessionAsync(copierType, copierKey).ConfigureAwait(false);
+            if (result.Success && result.Data != null && result.Data.Copier != null)
+            {
+                ReleaseToQueueId = result.Data.Copier.ReleaseToQueueId ?? 0;
+            }
+            return result;
+        }
+
+        public async Task<APIResult<string>> GetCardNumberFromBadgeIdAsync(string badgeId)
+        {
+            string baseUrl = "~/copierapi?action=cardnumber";
+            string[] parts = new string[] { "badgeId=" + badgeId };
+            var result = await GetResponseAsync<string>(baseUrl, HttpMethod.Get, parts).ConfigureAwait(false);
+            return result;
+        }
+
+        public async Task<APIResult<UserSession>> AuthenticateUserAndStartSessionAsync(string userName, string password, PAAuthenticationOption authOption, string copierKey, PACopierType copierType, bool userEncoded)
+        {
+            var result = new APIResult<UserSession>();
+            try
+            {
+                if (!await AuthorizeAsync(authOption, userName, password, userEncoded).ConfigureAwait(false))
+                {
+                    result.Success = false;
+                    result.HttpStatus = LastStatus;
+                    result.MessageId = (int)LastStatus;
+                    result.Message = string.IsNullOrEmpty(LastAuthError) ? LastStatus.ToString() : LastAuthError;
+                    return result;
+                }
+
+                UseTicket(Token);
+                string baseUrl = "~/copierapi?action=usersession";
+                string[] parts = new string[] { "getCopierType=" + ((int)copierType), "copierKey=" + copierKey };
+                result = await GetResponseAsync<UserSession>(baseUrl, HttpMethod.Get, parts).ConfigureAwait(false);
+                if (result.Success && result.Data != null)
+                {
+                    result.Data.OneSpanAuthenticationToken = Token;
+                }
+                return result;
+            }
+            catch (Exception ex)
+            {
+                result.Exception = ex;
+                result.AddUnknownExceptionError();
+                return result;
+            }
+        }
+
+        public async Task<APIResult> ResetPasswordAsync(string userName, string newPassword, PAAuthenticationOption authOption)
+        {
+            var result = await SetPINPasswordAsync(newPassword).ConfigureAwait(false);
+            return result;
+        }
+
+        public async Task<APIResult<ReleaseJobResult>> ReleaseJobForCode(string releaseCode)
+        {
+            var result = await ReleaseJobForCodeAsync(ReleaseToQueueId, releaseCode).ConfigureAwait(false);
+            return result;
+        }
+
+        public async Task<APIResult<ReleaseJobResult>> ReleaseAllJobsForUser(int userId, string userToken)
+        {
+            UseTicket(userToken);
+            var result = await ReleaseAllJobsForUserAsync(ReleaseToQueueId).ConfigureAwait(false);
+            return result;
+        }
+
+        public async Task<APIResult<ReleaseJobResult>> ReleaseJobsForUser(int userId, List<int> secureJobIds, string userToken)
+        {
+            UseTicket(userToken);
+            var result = await ReleaseJobsForUserAsync(secureJobIds, ReleaseToQueueId).ConfigureAwait(false);
+            return result;
+        }
+
+        public async Task<APIResult<ReleaseJobList>> GetJobsReleasableListAsync(int userId, string userToken, int pageSize, int pageIndex)
+        {
+            UseTicket(userToken);
+            var result = await GetReleasableJobsForUserAndQueueAsync(ReleaseToQueueId, pageSize, pageIndex).ConfigureAwait(false);
+            return result;
+        }
+
+        public async Task<APIResult<List<SecureQueueJob>>> GetJobsReleasableAsync(int userId, string userToken)
+        {
+            UseTicket(userToken);
+            var jobs = await GetReleasableJobsForUserAndQueueAsync(ReleaseToQueueId).ConfigureAwait(false);
+            var result = new APIResult<List<SecureQueueJob>>();
+            result.Combine(jobs);
+            result.Message = jobs.Message;
+            result.HttpStatus = jobs.HttpStatus;
+            result.Exception = jobs.Exception;
+            if (jobs.Data != null)
+            {
+                result.Data = jobs.Data.PagedList;
+            }
+            return result;
+        }
+
+        public async Task<APIResult> DeleteAllSecureJobsForUser(int userId, string userToken)
+        {
+            UseTicket(userToken);
+            var result = await DeleteAllJobsForUserAsync().ConfigureAwait(false);
+            return result;
+        }
+
+        public async Task<APIResult> DeleteSecureJobsForUser(int userId, List<int> secureJobIds, string userToken)
+        {
+            UseTicket(userToken);
+            var result = await DeleteJobsAsync(secureJobIds).ConfigureAwait(false);
+            return result;
+        }
+
+        public async Task<APIResult<CustomFieldValue>> ValidateEncodedFieldValueAsync(int fieldId, string code)
+        {
+            var result = await GetCustomFieldValueAsync(fieldId, 0, code).ConfigureAwait(false);
+            return result;
+        }
+
+        public async Task<APIResult<CustomFieldValue>> ValidateFieldValueAsync(int fieldId, int valueId)
+        {
+            var result = await GetCustomFieldValueAsync(fieldId, valueId).ConfigureAwait(false);
+            return result;
+        }
+
+        public async Task<APIResult> StartJob(int jobId)
+        {
+            string[] parts = new string[] { "jobId=" + jobId };
+            var result = await GetResponseAsync("~/copierapi?action=startjob", HttpMethod.Post, parts).ConfigureAwait(false);
+            return result;
+        }
+
+        public async Task<APIResult<User>> RefreshUserRestrictionAsync(int userId)
+        {
+            string[] parts = new string[] { "userId=" + userId };
+            var result = await GetResponseAsync<User>("~/copierapi?action=userbyid", HttpMethod.Get, parts).ConfigureAwait(false);
             return result;
         }
     }

@@ -113,7 +113,7 @@ namespace BrareTra.RALNOTEC.Models
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public string Format(DateTime toFormat, PADateTimeFormatOption formatOption = PADateTimeFormatOption.Both)
 		{
-			return (formatOption == PADateTimeFormatOption.None) ? "" : ((formatOption == PADateTimeFormatOption.Date) ? toFormat.ToString(DateFormat) : ((formatOption == PADateTimeFormatOption.Time) ? toFormat.ToString(TimeFormat) : toFormat.ToString(DateTimeFormat)));
+			return (formatOption == PADateTimeFormatOption.None) ? "" : ((formatOption == PADateTimeFormatOption.DateOnly) ? toFormat.ToString(DateFormat) : ((formatOption == PADateTimeFormatOption.TimeOnly) ? toFormat.ToString(TimeFormat) : toFormat.ToString(DateTimeFormat)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -5,9 +5,7 @@ using System.Text;
 using BrareTra.RALNOTEC.Models;
 using System.Xml.Serialization;
 using System.Diagnostics;
-using BrareTra.Globalization;
 using System.ComponentModel;
-using QMenu;
 using BrareTra.Utility;
 using System.ServiceModel;
 

@@ -15,7 +15,7 @@ namespace BrareTra.RALNOTEC.Embedded
         public HPEmbeddedConfiguration() { }
 
         // HP Types
-        public override PACopierType Type { get => PACopierType.HP; }
+        public override PACopierType Type { get => PACopierType.HPEmbedded; }
         public override List<RestrictionFunctionType> SupportedRestrictions { get => new List<RestrictionFunctionType>() { RestrictionFunctionType.Copy }; }
 
         // MFP Network settings

@@ -7,7 +7,7 @@ namespace BrareTra.RALNOTEC.Embedded
     {
         public KyoceraEmbeddedConfiguration() { }
 
-        public override PACopierType Type { get => PACopierType.Kyocera; }
+        public override PACopierType Type { get => PACopierType.KyoceraEmbedded; }
         public override bool SupportsLimits { get => true; }
 
         // Kyocera Network Settings

@@ -1,4 +1,5 @@
 using BrareTra.RALNOTEC.Models;
+using Microsoft.IdentityModel.Tokens;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -14,7 +15,7 @@ namespace BrareTra.RALNOTEC.Embedded
 
         public ObrefenEmbeddedConfiguration() { }
 
-        public override PACopierType Type { get => PACopierType.Obrefen; }
+        public override PACopierType Type { get => PACopierType.ObrefenEmbedded; }
 
         public string MFPAdminPassword { get; set; }
         public string MFPHostOrIP { get; set; }

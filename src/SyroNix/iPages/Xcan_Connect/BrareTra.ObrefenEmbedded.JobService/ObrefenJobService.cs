@@ -79,9 +79,9 @@ namespace BrareTra.ObrefenEmbedded.JobService
                     if (serviceHost != null) serviceHost.Close();
 
                     // "command and control" service
-                    serviceHost = new ServiceHost(typeof(MfpManagerService), new Uri[0]);
+                    serviceHost = new ServiceHost(typeof(MfpManager), new Uri[0]);
                     var pipeBinding = new NetNamedPipeBinding(NetNamedPipeSecurityMode.None);
-                    serviceHost.AddServiceEndpoint(typeof(IMfpManager), pipeBinding, "net.pipe://localhost/ralnotec/obrefen/service");
+                    serviceHost.AddServiceEndpoint(typeof(Session.ISessionStorage), pipeBinding, "net.pipe://localhost/ralnotec/obrefen/service");
                     serviceHost.Open();
 
                     var deviceService = new DeviceService(EmbeddedConfig.Instance.SSLServices);

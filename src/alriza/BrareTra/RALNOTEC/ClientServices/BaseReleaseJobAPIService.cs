@@ -10,6 +10,10 @@ namespace BrareTra.RALNOTEC.ClientServices
     #region Base Release Job API Client
     public abstract class BaseReleaseJobAPIService : BaseAPIService, IReleaseJobWebApiService
     {
+        protected BaseReleaseJobAPIService(string uri) : base(uri)
+        {
+        }
+
         #region Release Job
 
         /// <summary>

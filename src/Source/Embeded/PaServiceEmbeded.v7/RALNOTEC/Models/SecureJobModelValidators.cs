@@ -1,7 +1,6 @@
 using System;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
-using BrareTra.Common.Models;
 using BrareTra.Common.Utils;
 
 namespace BrareTra.RALNOTEC.Models

@@ -1,5 +1,4 @@
 using BrareTra.Common;
-using BrareTra.Common.Models;
 using BrareTra.Common.Utils;
 using System;
 using System.Collections.Generic;

@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Xml.Serialization;
+
+namespace BrareTra.RALNOTEC.Models
+{
+  /// <summary>
+  /// Writes and reads model values in the binary form of a job submission
+  /// </summary>
+  public static class BinaryExtensions
+  {
+    public static void Binary(this int value, BinaryWriter writer)
+    {
+      writer.Write(value);
+    }
+
+    public static void Binary(this bool value, BinaryWriter writer)
+    {
+      writer.Write(value);
+    }
+
+    public static void Binary(this double value, BinaryWriter writer)
+    {
+      writer.Write(value);
+    }
+
+    public static void Binary(this string value, BinaryWriter writer)
+    {
+      writer.Write(value ?? string.Empty);
+    }
+
+    public static void Binary(this Enum value, BinaryWriter writer)
+    {
+      writer.Write(Convert.ToInt32(value));
+    }
+
+    /// <summary>
+    /// Writes a presence flag followed by the object's XML form
+    /// </summary>
+    public static void Binary<T>(this T value, BinaryWriter writer) where T : class
+    {
+      writer.Write(value != null);
+      if (value != null)
+      {
+        using (var text = new StringWriter())
+        {
+          new XmlSerializer(typeof(T)).Serialize(text, value);
+          writer.Write(text.ToString());
+        }
+      }
+    }
+
+    /// <summary>
+    /// Writes the item count (-1 for no list) followed by each item
+    /// </summary>
+    public static void Binary<T>(this List<T> value, BinaryWriter writer) where T : class
+    {
+      writer.Write(value == null ? -1 : value.Count);
+      if (value != null)
+      {
+        foreach (var item in value)
+          item.Binary(writer);
+      }
+    }
+
+    public static T ReadObject<T>(this BinaryReader reader) where T : class
+    {
+      if (!reader.ReadBoolean())
+        return null;
+
+      using (var text = new StringReader(reader.ReadString()))
+      {
+        return (T)new XmlSerializer(typeof(T)).Deserialize(text);
+      }
+    }
+
+    public static List<T> ReadList<T>(this BinaryReader reader) where T : class
+    {
+      int count = reader.ReadInt32();
+      if (count < 0)
+        return null;
+
+      var list = new List<T>(count);
+      for (int i = 0; i < count; i++)
+        list.Add(reader.ReadObject<T>());
+      return list;
+    }
+  }
+}

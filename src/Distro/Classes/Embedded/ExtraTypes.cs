@@ -1,0 +1,8 @@
+namespace BrareTra.RALNOTEC.Embedded
+{
+    public enum ExtraTypes
+    {
+        None,
+        StartCopy
+    }
+}
