@@ -36,7 +36,7 @@ namespace BrareTra.RALNOTEC.Embedded
         private bool _track;
         public bool Track { get => _track; set => _track = value; }
 
-        public PAJobType JobType => _activityType == ActivityTypes.Scanning ? PAJobType.Scan : _activityType == ActivityTypes.Fax ? PAJobType.Fax : _activityType == ActivityTypes.Copy ? PAJobType.Copy : PAJobType.Print;
+        public PAJobType JobType => _activityType == ActivityTypes.Scanning ? PAJobType.Scan : PAJobType.Copy;
 
         public ValidateResult Validate()
         {

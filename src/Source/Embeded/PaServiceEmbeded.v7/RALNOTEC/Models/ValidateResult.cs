@@ -52,9 +52,9 @@ namespace BrareTra.RALNOTEC.Models
         }
 
         /// <summary>
-        /// Gets or sets a value indicating whether this <see cref="ValidateResult"/> is success.
+        /// Gets or sets a value indicating whether this <see cref="ValidateResult"/> is success; a result holding errors is not.
         /// </summary>
-        public virtual bool Success { get { return this.success; } set { this.success = value; } }
+        public virtual bool Success { get { return this.success && (this.Errors == null || this.Errors.Count == 0); } set { this.success = value; } }
 
         /// <summary>
         /// Gets or sets the message.
