@@ -12,35 +12,8 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.JobManagementService
 [DebuggerStepThrough]
 [DesignerCategory("code")]
 [XmlType(Namespace = "http://xml.namespaces.obrefen.com/enterprise/JobManagement/1")]
-public class PermissionDenied : INotifyPropertyChanged
+public class PermissionDenied
 {
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private PropertyChangedEventHandler propertyChanged;
-
-	public event PropertyChangedEventHandler PropertyChanged
-	{
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		add
-		{
-			propertyChanged += value;
-		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		remove
-		{
-			propertyChanged -= value;
-		}
-	}
-
-	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected void RaisePropertyChanged(string propertyName)
-	{
-		PropertyChangedEventHandler handler = propertyChanged;
-		if (handler != null)
-		{
-			handler(this, new PropertyChangedEventArgs(propertyName));
-		}
-	}
-
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public PermissionDenied()
 	{

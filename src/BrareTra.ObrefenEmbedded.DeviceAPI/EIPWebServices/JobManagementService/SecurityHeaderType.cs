@@ -12,35 +12,8 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.JobManagementService
 [DebuggerStepThrough]
 [DesignerCategory("code")]
 [XmlType(Namespace = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd")]
-public class SecurityHeaderType : INotifyPropertyChanged
+public class SecurityHeaderType
 {
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private PropertyChangedEventHandler propertyChanged;
-
-	public event PropertyChangedEventHandler PropertyChanged
-	{
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		add
-		{
-			propertyChanged += value;
-		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		remove
-		{
-			propertyChanged -= value;
-		}
-	}
-
-	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected void RaisePropertyChanged(string propertyName)
-	{
-		PropertyChangedEventHandler handler = propertyChanged;
-		if (handler != null)
-		{
-			handler(this, new PropertyChangedEventArgs(propertyName));
-		}
-	}
-
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public SecurityHeaderType()
 	{

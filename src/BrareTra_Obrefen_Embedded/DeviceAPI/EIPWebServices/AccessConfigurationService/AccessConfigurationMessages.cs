@@ -9,26 +9,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.AccessConfigurationS
     [DebuggerStepThrough()]
     [DesignerCategory("code")]
     [XmlType(Namespace="http://www.obrefen.com/webservices/office/accessconfig/1")]
-    public class GetInterfaceVersionRequest : INotifyPropertyChanged {
-        
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private PropertyChangedEventHandler propertyChanged;
-        
-        public event PropertyChangedEventHandler PropertyChanged {
-            add {
-                propertyChanged += value;
-            }
-            remove {
-                propertyChanged -= value;
-            }
-        }
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            PropertyChangedEventHandler handler = propertyChanged;
-            if (handler != null) {
-                handler(this, new PropertyChangedEventArgs(propertyName));
-            }
-        }
+    public class GetInterfaceVersionRequest {
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [DebuggerStepThrough()]
