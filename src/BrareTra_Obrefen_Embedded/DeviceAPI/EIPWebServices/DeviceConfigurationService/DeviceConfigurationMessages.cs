@@ -7,27 +7,9 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.DeviceConfigurationS
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obrefen.com/webservices/office/device_configuration/1")]
-    public class GetInterfaceVersionRequest : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+    public class GetInterfaceVersionRequest {
         
         /// <remarks/>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                this.propertyChanged += value;
-            }
-            remove {
-                this.propertyChanged -= value;
-            }
-        }
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
 
     /// <remarks/>
@@ -149,27 +131,9 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.DeviceConfigurationS
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obrefen.com/webservices/office/device_configuration/1")]
-    public class GetDeviceInformationRequest : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+    public class GetDeviceInformationRequest {
         
         /// <remarks/>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                this.propertyChanged += value;
-            }
-            remove {
-                this.propertyChanged -= value;
-            }
-        }
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
 
     /// <remarks/>
@@ -263,27 +227,9 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.DeviceConfigurationS
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obrefen.com/webservices/office/device_configuration/1")]
-    public class VoidRequestType : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+    public class VoidRequestType {
         
         /// <remarks/>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                this.propertyChanged += value;
-            }
-            remove {
-                this.propertyChanged -= value;
-            }
-        }
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
 
     /// <remarks/>

@@ -6,26 +6,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.SNMPService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obrefen.com/webservices/SNMP/1")]
-    public class ServiceDisabled : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                this.propertyChangedHandler += value;
-            }
-            remove {
-                this.propertyChangedHandler -= value;
-            }
-        }
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
-            if ((handler != null)) {
-                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
+    public class ServiceDisabled {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2634.0")]
@@ -33,26 +14,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.SNMPService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obrefen.com/webservices/SNMP/1")]
-    public class SNMPNoSuchNameFault : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                this.propertyChangedHandler += value;
-            }
-            remove {
-                this.propertyChangedHandler -= value;
-            }
-        }
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
-            if ((handler != null)) {
-                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
+    public class SNMPNoSuchNameFault {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2634.0")]
@@ -60,26 +22,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.SNMPService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obrefen.com/webservices/SNMP/1")]
-    public class SNMPGenErrorFault : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                this.propertyChangedHandler += value;
-            }
-            remove {
-                this.propertyChangedHandler -= value;
-            }
-        }
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
-            if ((handler != null)) {
-                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
+    public class SNMPGenErrorFault {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2634.0")]
@@ -87,26 +30,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.SNMPService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obrefen.com/webservices/SNMP/1")]
-    public class SNMPTimeOutFault : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                this.propertyChangedHandler += value;
-            }
-            remove {
-                this.propertyChangedHandler -= value;
-            }
-        }
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
-            if ((handler != null)) {
-                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
+    public class SNMPTimeOutFault {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2634.0")]
@@ -114,26 +38,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.SNMPService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obrefen.com/webservices/SNMP/1")]
-    public class SNMPReadOnlyFault : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                this.propertyChangedHandler += value;
-            }
-            remove {
-                this.propertyChangedHandler -= value;
-            }
-        }
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
-            if ((handler != null)) {
-                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
+    public class SNMPReadOnlyFault {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2634.0")]
@@ -141,26 +46,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.SNMPService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obrefen.com/webservices/SNMP/1")]
-    public class SNMPBadValueFault : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                this.propertyChangedHandler += value;
-            }
-            remove {
-                this.propertyChangedHandler -= value;
-            }
-        }
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
-            if ((handler != null)) {
-                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
+    public class SNMPBadValueFault {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2634.0")]
@@ -168,26 +54,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.SNMPService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obrefen.com/webservices/SNMP/1")]
-    public class InternalServerError : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                this.propertyChangedHandler += value;
-            }
-            remove {
-                this.propertyChangedHandler -= value;
-            }
-        }
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
-            if ((handler != null)) {
-                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
+    public class InternalServerError {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2634.0")]
@@ -195,26 +62,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.SNMPService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obrefen.com/webservices/SNMP/1")]
-    public class InvalidArgument : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                this.propertyChangedHandler += value;
-            }
-            remove {
-                this.propertyChangedHandler -= value;
-            }
-        }
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
-            if ((handler != null)) {
-                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
+    public class InvalidArgument {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2634.0")]
@@ -222,25 +70,6 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.SNMPService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obrefen.com/webservices/SNMP/1")]
-    public class FailedAuthentication : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                this.propertyChangedHandler += value;
-            }
-            remove {
-                this.propertyChangedHandler -= value;
-            }
-        }
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
-            if ((handler != null)) {
-                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
+    public class FailedAuthentication {
     }
 }

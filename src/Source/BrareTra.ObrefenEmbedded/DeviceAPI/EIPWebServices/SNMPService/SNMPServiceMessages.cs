@@ -6,26 +6,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.SNMPService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obrefen.com/webservices/SNMP/1")]
-    public class GetInterfaceVersionRequestType : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                this.propertyChangedHandler += value;
-            }
-            remove {
-                this.propertyChangedHandler -= value;
-            }
-        }
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
-            if ((handler != null)) {
-                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
+    public class GetInterfaceVersionRequestType {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2634.0")]
@@ -133,25 +114,6 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.SNMPService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obrefen.com/webservices/SNMP/1")]
-    public class GetRequestType : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                this.propertyChangedHandler += value;
-            }
-            remove {
-                this.propertyChangedHandler -= value;
-            }
-        }
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
-            if ((handler != null)) {
-                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
+    public class GetRequestType {
     }
 }
