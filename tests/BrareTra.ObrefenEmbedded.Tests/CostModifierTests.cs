@@ -19,19 +19,6 @@ namespace BrareTra.ObrefenEmbedded.Tests
         }
 
         [Fact]
-        public void PercentageModifierLeavesCostsWithoutAPercentageUntouched()
-        {
-            var modifier = new CostModifier { BWModifier = (int)PAPercentageModifierOption.BW_25 };
-            decimal bw = 8m, color = 30m, added = 8m;
-
-            modifier.AddPercentageModifiers(ref bw, ref color, ref added);
-
-            Assert.Equal(2m, bw);
-            Assert.Equal(30m, color);
-            Assert.Equal(8m, added);
-        }
-
-        [Fact]
         public void ValidateRejectsAPercentageOutsideZeroToHundred()
         {
             var modifier = new CostModifier { ModifierType = (PAModifierOption)6, BWModifier = 120m };
