@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using BrareTra.Common.Utils;
 using BrareTra.RALNOTEC.Common;
 using BrareTra.RALNOTEC.Models;
 using System.Collections.Generic;
@@ -30,7 +31,7 @@ namespace BrareTra.RALNOTEC.ClientServices
             {
                 // Pass in user name and session if present.
                 string session = ApiHelpers.SessionHandler.SessionCredentialVar;
-                if (session.IsEmpty() || (PAApp.VIEWER == null))
+                if (session.IsNullOrEmpty() || (PAApp.VIEWER == null))
                 {
                     appUrl = appUrl + "GetPrintersBasic";
                 }
@@ -62,7 +63,7 @@ namespace BrareTra.RALNOTEC.ClientServices
             {
                 // Pass in user name and session if present.
                 string session = ApiHelpers.SessionHandler.SessionCredentialVar;
-                if (session.IsEmpty() || (PAApp.VIEWER == null))
+                if (session.IsNullOrEmpty() || (PAApp.VIEWER == null))
                 {
                     appUrl = appUrl + "GetPrinter/";
                 }
@@ -94,7 +95,7 @@ namespace BrareTra.RALNOTEC.ClientServices
             {
                 // Pass in user name and session if present.
                 string session = ApiHelpers.SessionHandler.SessionCredentialVar;
-                if (session.IsEmpty() || (PAApp.VIEWER == null))
+                if (session.IsNullOrEmpty() || (PAApp.VIEWER == null))
                 {
                     appUrl = appUrl + "SearchPrinters/" + criteria.SearchString + "/";
                 }
