@@ -32,6 +32,6 @@ namespace BrareTra.RALNOTEC.ClientServices
     Unknown = 8388608,
     PowerSave = 16777216,
     ServerOffline = 33554432,
-    DriverUpdatedNeeded = 67108864,
+    DriverUpdateNeeded = 67108864,
   }
 }

@@ -27,7 +27,7 @@ namespace BrareTra.RALNOTEC.ClientServices
             const bool getBasic = true;
             string appUrl = PARegistry.GetString(RegistryEntry.RALNOTEC_REST_API_URL);
 
-            if ((appUrl != null) || (appUrl != "") || (getBasic))
+            if ((appUrl != null) && (appUrl != "") || (getBasic))
             {
                 // Pass in user name and session if present.
                 string session = ApiHelpers.SessionHandler.SessionCredentialVar;
@@ -59,7 +59,7 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             string appUrl = PARegistry.GetString(RegistryEntry.RALNOTEC_REST_API_URL);
 
-            if ((appUrl != null) || (appUrl != ""))
+            if ((appUrl != null) && (appUrl != ""))
             {
                 // Pass in user name and session if present.
                 string session = ApiHelpers.SessionHandler.SessionCredentialVar;
@@ -91,7 +91,7 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             string appUrl = PARegistry.GetString(RegistryEntry.RALNOTEC_REST_API_URL);
 
-            if ((appUrl != null) || (appUrl != ""))
+            if ((appUrl != null) && (appUrl != ""))
             {
                 // Pass in user name and session if present.
                 string session = ApiHelpers.SessionHandler.SessionCredentialVar;
@@ -106,13 +106,13 @@ namespace BrareTra.RALNOTEC.ClientServices
                 }
             }
 
-            appUrl = appUrl + criteria.SortColumn + "/" + criteria.SortOrder.ToString() + "/" + ((int)criteria.Page).ToString() + "/" + ((int)criteria.PageSize).ToString();
+            appUrl = appUrl + criteria.PagingInfo.SortColumn + "/" + criteria.PagingInfo.SortDirection + "/" + ((int)criteria.PagingInfo.PageIndex).ToString() + "/" + ((int)criteria.PagingInfo.PageSize).ToString();
 
             var webApiService = GetWebApiService(appUrl, false);
             APIResult<RALNOTEC_WINDOWS_PRINTER_BASIC[]> result = await webApiService.GetAsync<APIResult<RALNOTEC_WINDOWS_PRINTER_BASIC[]>>(new MediaTypeHeaderValue("application/json"));
             var mapper = new SpoolPrinterMapper();
             var mappedList = mapper.MapToModel(result.Data);
-            var resultPrinters = new SpoolPrinterSearchResult(mappedList, criteria.SortColumn, criteria.SortOrder, criteria.Page, criteria.PageSize, criteria.SearchString);
+            var resultPrinters = new SpoolPrinterSearchResult(mappedList, criteria.PagingInfo.SortColumn, criteria.PagingInfo.SortDirection, criteria.PagingInfo.PageIndex, criteria.PagingInfo.PageSize, criteria.SearchString);
             return new APIResult<SpoolPrinterSearchResult>(result.ROW_COUNT, result.HAS_MORE_ROWS, result.Code, resultPrinters);
         }
     }

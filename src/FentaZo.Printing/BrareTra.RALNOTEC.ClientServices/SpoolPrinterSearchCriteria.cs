@@ -8,9 +8,5 @@ namespace BrareTra.RALNOTEC.ClientServices
         public int QueueServerId { get; set; }
         public bool ExcludeQueues { get; set; }
         public PagingInfo PagingInfo { get; set; } = new PagingInfo();
-        public string SortColumn { get { return PagingInfo.SortColumn; } set { PagingInfo.SortColumn = value; } }
-        public string SortOrder { get { return PagingInfo.SortDirection; } set { PagingInfo.SortDirection = value; } }
-        public int Page { get { return PagingInfo.PageIndex; } set { PagingInfo.PageIndex = value; } }
-        public int PageSize { get { return PagingInfo.PageSize; } set { PagingInfo.PageSize = value; } }
     }
 }
