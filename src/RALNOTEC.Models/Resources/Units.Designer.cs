@@ -22,40 +22,45 @@ namespace BrareTra.RALNOTEC.Models.Resources {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
-                return null;
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("BrareTra.RALNOTEC.Models.Resources.Units", typeof(Units).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
             }
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public static global::System.Globalization.CultureInfo Culture {
             get {
-                return null;
+                return resourceCulture;
             }
             set {
+                resourceCulture = value;
             }
         }
         
         public static string BWUnits {
             get {
-                return null;
+                return ResourceManager.GetString("BWUnits", resourceCulture);
             }
         }
         
         public static string ColorUnits {
             get {
-                return null;
+                return ResourceManager.GetString("ColorUnits", resourceCulture);
             }
         }
         
         public static string NotApplicable {
             get {
-                return null;
+                return ResourceManager.GetString("NotApplicable", resourceCulture);
             }
         }
         
         public static string PageUnits {
             get {
-                return null;
+                return ResourceManager.GetString("PageUnits", resourceCulture);
             }
         }
     }
