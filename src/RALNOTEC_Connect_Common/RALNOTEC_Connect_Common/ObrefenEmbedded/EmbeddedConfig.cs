@@ -1,5 +1,7 @@
 using BrareTra.RALNOTEC.ClientServices;
 using System;
+using System.Configuration;
+using System.Globalization;
 
 namespace BrareTra.ObrefenEmbedded.Common
 {
@@ -24,12 +26,39 @@ namespace BrareTra.ObrefenEmbedded.Common
 
         private EmbeddedConfig()
         {
+            ClientServicesAddress = Setting(nameof(ClientServicesAddress), ClientServicesAddress);
+            ServerAddress = Setting(nameof(ServerAddress), ServerAddress);
+            ServerHttpPort = Setting(nameof(ServerHttpPort), ServerHttpPort);
+            ServerHttpsPort = Setting(nameof(ServerHttpsPort), ServerHttpsPort);
+            ConfigPath = Setting(nameof(ConfigPath), ConfigPath);
+            SSLServices = Setting(nameof(SSLServices), SSLServices);
+            SNMPReadCommunity = Setting(nameof(SNMPReadCommunity), SNMPReadCommunity);
+            SNMPWriteCommunity = Setting(nameof(SNMPWriteCommunity), SNMPWriteCommunity);
+            ActivePollInterval = Setting(nameof(ActivePollInterval), ActivePollInterval);
+            InactivePollInterval = Setting(nameof(InactivePollInterval), InactivePollInterval);
+            SessionStaleHours = Setting(nameof(SessionStaleHours), SessionStaleHours);
+            DebugLogJobs = Setting(nameof(DebugLogJobs), DebugLogJobs);
+        }
+
+        // the appSettings value of the key, converted to the property's type; a missing key keeps the default
+        private static T Setting<T>(string key, T defaultValue)
+        {
+            var value = ConfigurationManager.AppSettings[key];
+            return value == null ? defaultValue : (T)Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);
         }
 
         public static EmbeddedConfig Instance
         {
             get
             {
+                if (_instance == null)
+                {
+                    lock (__syncroot)
+                    {
+                        if (_instance == null)
+                            _instance = new EmbeddedConfig();
+                    }
+                }
                 return _instance;
             }
         }
