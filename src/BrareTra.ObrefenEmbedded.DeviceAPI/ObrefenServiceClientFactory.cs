@@ -1,3 +1,6 @@
+using System;
+using System.Globalization;
+using System.Net;
 using System.Runtime.CompilerServices;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
@@ -6,85 +9,111 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
 {
     internal static class ObrefenServiceClientFactory
     {
+        // Paths of the device's services, below http(s)://<device>/
+        internal const string JobAccountingPath = "webservices/office/jobaccounting/1";
+        internal const string JobManagementPath = "webservices/JobManagement/1";
+        internal const string AccessConfigPath = "webservices/office/accessconfig/1";
+        internal const string RegistrationPath = "webservices/office/cuiregistration/1";
+        internal const string DeviceConfigurationPath = "webservices/office/device_configuration/1";
+        internal const string AuthenticationPath = "webservices/office/smart_auth/1";
+        internal const string SNMPPath = "webservices/SNMP/1";
+        internal const string UIConfigurationPath = "webservices/XConfigUI";
+
         // Job Accounting Client
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static EIPWebServices.JobAccountingClient CreateJobAccountingClient(string hostAddress, bool useSSL = true)
         {
-            return null;
+            return new EIPWebServices.JobAccountingClient(hostAddress, useSSL);
         }
 
         // Job Management Client
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static EIPWebServices.JobManagementService.JobManagementPortClient CreateJobManagementClient(string hostAddress, bool useSSL = true)
         {
-            return null;
+            return new EIPWebServices.JobManagementService.JobManagementPortClient(CreateSoap11Binding(useSSL), CreateEndpointAddress(JobManagementPath, hostAddress, useSSL));
         }
 
         // Access Configuration Client
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static EIPWebServices.AccessConfigurationService.AccessConfigPortClient CreateAccessConfigClient(string hostAddress, bool useSSL = true)
         {
-            return null;
+            return new EIPWebServices.AccessConfigurationService.AccessConfigPortClient(CreateBinding(useSSL), CreateEndpointAddress(AccessConfigPath, hostAddress, useSSL));
         }
 
         // Registration (CUI) Client
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static EIPWebServices.RegistrationService.CUIRegistrationPortClient CreateRegistrationClient(string hostAddress, bool useSSL = true)
         {
-            return null;
+            return new EIPWebServices.RegistrationService.CUIRegistrationPortClient(CreateBinding(useSSL), CreateEndpointAddress(RegistrationPath, hostAddress, useSSL));
         }
 
         // Device Configuration Client
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static EIPWebServices.DeviceConfigurationService.DeviceConfigurationPortClient CreateDeviceConfigurationClient(string hostAddress, bool useSSL = true)
         {
-            return null;
+            return new EIPWebServices.DeviceConfigurationService.DeviceConfigurationPortClient(CreateBinding(useSSL), CreateEndpointAddress(DeviceConfigurationPath, hostAddress, useSSL));
         }
 
         // Device Authentication Client
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static EIPWebServices.AuthenticationService.SmartAuthenticationDevicePortClient CreateAuthenticationClient(string hostAddress, bool useSSL = true)
         {
-            return null;
+            return new EIPWebServices.AuthenticationService.SmartAuthenticationDevicePortClient(CreateBinding(useSSL), CreateEndpointAddress(AuthenticationPath, hostAddress, useSSL));
         }
 
         // Device SNMP Client
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static EIPWebServices.SNMPService.WSSNMPPortClient CreateSNMPClient(string hostAddress, bool useSSL = true)
         {
-            return null;
+            return new EIPWebServices.SNMPService.WSSNMPPortClient(CreateSoap11Binding(useSSL), CreateEndpointAddress(SNMPPath, hostAddress, useSSL));
         }
 
         // UI Configuration Client
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static EIPWebServices.UIConfigurationService.XConfigUIwsdl CreateUIConfigurationClient(string hostAddress, string adminName, string adminPassword, bool useSSL = true)
         {
-            return null;
+            return new EIPWebServices.UIConfigurationService.XConfigUIwsdl
+            {
+                Url = BuildServiceUrl(UIConfigurationPath, hostAddress, useSSL),
+                Credentials = new NetworkCredential(adminName, adminPassword),
+                PreAuthenticate = true
+            };
         }
 
         // Helper Methods
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static Binding CreateBinding(bool useSSL)
         {
-            return null;
+            return CreateHttpBinding(MessageVersion.Soap12, useSSL);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static Binding CreateSoap11Binding(bool useSSL)
         {
-            return null;
+            return CreateHttpBinding(MessageVersion.Soap11, useSSL);
+        }
+
+        private static Binding CreateHttpBinding(MessageVersion messageVersion, bool useSSL)
+        {
+            var encoding = new TextMessageEncodingBindingElement(messageVersion, System.Text.Encoding.UTF8);
+            encoding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
+            HttpTransportBindingElement transport = useSSL ? new HttpsTransportBindingElement() : new HttpTransportBindingElement();
+            transport.MaxReceivedMessageSize = int.MaxValue;
+            transport.MaxBufferSize = int.MaxValue;
+            return new CustomBinding(encoding, transport);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static EndpointAddress CreateEndpointAddress(object service, object device, bool useSSL)
         {
-            return null;
+            return new EndpointAddress(BuildServiceUrl(service, device, useSSL));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static string BuildServiceUrl(object service, object device, bool useSSL)
+        internal static string BuildServiceUrl(object service, object device, bool useSSL)
         {
-            return null;
+            // The device is a host name or address, with a port when the services are not on the scheme's default port.
+            return string.Format(CultureInfo.InvariantCulture, "{0}://{1}/{2}", useSSL ? Uri.UriSchemeHttps : Uri.UriSchemeHttp, device, service);
         }
     }
 

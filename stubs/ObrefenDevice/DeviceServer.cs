@@ -63,7 +63,7 @@ namespace ObrefenDevice
         /// </summary>
         public static string DefaultDataFile
         {
-            get { return Path.Combine(Path.GetDirectoryName(typeof(DeviceServer).Assembly.Location), "device.json"); }
+            get { return Path.Combine(Path.GetDirectoryName(new Uri(typeof(DeviceServer).Assembly.CodeBase).LocalPath), "device.json"); }
         }
 
         /// <summary>
@@ -202,6 +202,10 @@ namespace ObrefenDevice
                 replyBody = CreateFault(soap, fault);
                 status = 500;
             }
+            // Mono's client sends and binds un-namespaced body roots; answer a namespaced request in kind.
+            if (status == 200 && replyBody != null && replyBody.Name.Namespace == XNamespace.None &&
+                request.Body != null && request.Body.Name.Namespace != XNamespace.None)
+                replyBody.Name = request.Body.Name.Namespace + replyBody.Name.LocalName;
 
             var reply = new XElement(soap + "Envelope",
                 new XAttribute(XNamespace.Xmlns + "s", soap.NamespaceName),
