@@ -243,20 +243,25 @@ namespace ObrefenDevice
             return action == null ? null : action.Trim().Trim('"').Trim();
         }
 
+        // Mono's client reads any fault detail as an ExceptionDetail (it does not bind the contract's
+        // XmlSerializer fault types), so the contract's fault is named by the code instead of a detail.
         private static XElement CreateFault(XNamespace soap, SoapFault fault)
         {
+            XName faultName = fault.Detail == null ? null : fault.Detail.Name;
             if (soap == Soap12)
             {
                 return new XElement(soap + "Fault",
-                    new XElement(soap + "Code", new XElement(soap + "Value", "s:" + fault.Code)),
+                    new XElement(soap + "Code", new XElement(soap + "Value", "s:" + fault.Code),
+                        faultName == null ? null : new XElement(soap + "Subcode",
+                            new XAttribute(XNamespace.Xmlns + "f", faultName.NamespaceName),
+                            new XElement(soap + "Value", "f:" + faultName.LocalName))),
                     new XElement(soap + "Reason", new XElement(soap + "Text",
-                        new XAttribute(XNamespace.Xml + "lang", "en"), fault.Message)),
-                    fault.Detail == null ? null : new XElement(soap + "Detail", fault.Detail));
+                        new XAttribute(XNamespace.Xml + "lang", "en"), fault.Message)));
             }
             return new XElement(soap + "Fault",
-                new XElement("faultcode", "s:" + (fault.Code == "Sender" ? "Client" : "Server")),
-                new XElement("faultstring", fault.Message),
-                fault.Detail == null ? null : new XElement("detail", fault.Detail));
+                faultName == null ? null : new XAttribute(XNamespace.Xmlns + "f", faultName.NamespaceName),
+                new XElement("faultcode", faultName == null ? "s:" + (fault.Code == "Sender" ? "Client" : "Server") : "f:" + faultName.LocalName),
+                new XElement("faultstring", fault.Message));
         }
 
         /// <summary>
@@ -346,7 +351,7 @@ namespace ObrefenDevice
     {
         /// <param name="code">"Sender" or "Receiver"</param>
         /// <param name="reason">Fault reason</param>
-        /// <param name="detail">Fault detail element, e.g. the contract's fault type</param>
+        /// <param name="detail">The contract's fault element; its name is sent as the fault's (sub)code</param>
         public SoapFault(string code, string reason, XElement detail = null)
             : base(reason)
         {
@@ -357,7 +362,7 @@ namespace ObrefenDevice
         /// <summary>Fault code: Sender or Receiver.</summary>
         public string Code { get; private set; }
 
-        /// <summary>Fault detail element.</summary>
+        /// <summary>The contract's fault element.</summary>
         public XElement Detail { get; private set; }
     }
 }
