@@ -45,10 +45,12 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.DeviceConfigurationS
         public string JobModelCapabilities_DeviceJobProcessingCapabilities {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.jobModelCapabilities_DeviceJobProcessingCapabilitiesField;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jobModelCapabilities_DeviceJobProcessingCapabilitiesField = value;
+                this.RaisePropertyChanged("JobModelCapabilities_DeviceJobProcessingCapabilities");
             }
         }
 #pragma warning disable 67
@@ -56,14 +58,20 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.DeviceConfigurationS
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
+                this.propertyChanged += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
+                this.propertyChanged -= value;
             }
         }
 #pragma warning restore 67
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }
