@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Runtime.CompilerServices;
 
 namespace BrareTra.ObrefenEmbedded.DeviceAPI
@@ -21,6 +22,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         [MethodImpl(MethodImplOptions.NoInlining)]
         public AccountingJob()
         {
+            _properties = new Dictionary<string, AccountingJobProperty>();
         }
 
         /// <summary>
@@ -29,7 +31,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         public string Id
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return GetPropertyValue("job-id"); }
         }
 
         /// <summary>
@@ -38,7 +40,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         public string Owner
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return GetPropertyValue("job-owner"); }
         }
 
         /// <summary>
@@ -47,7 +49,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         public string JobType
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return GetPropertyValue("job-type"); }
         }
 
         /// <summary>
@@ -56,7 +58,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         public string JobName
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return GetPropertyValue("job-name"); }
         }
 
         /// <summary>
@@ -65,7 +67,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         public bool IsDuplex
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return true; }
+            get { return (GetPropertyValue("sides") ?? string.Empty).StartsWith("two-sided", StringComparison.Ordinal); }
         }
 
         /// <summary>
@@ -74,7 +76,12 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         public DateTime CompletionTime
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return default(DateTime); }
+            get
+            {
+                DateTime completionTime;
+                DateTime.TryParseExact(GetPropertyValue("date-time-at-completed"), "s", CultureInfo.InvariantCulture, DateTimeStyles.None, out completionTime);
+                return completionTime;
+            }
         }
 
         /// <summary>
@@ -83,7 +90,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         public List<AccountingJobImageBlock> ImageBlocks
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return _imageBlocks ?? (_imageBlocks = ParseImageBlocks()); }
         }
 
         /// <summary>
@@ -92,7 +99,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         public List<AccountingJobMediaBlock> MediaBlocks
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return _mediaBlocks ?? (_mediaBlocks = ParseMediaBlocks()); }
         }
 
         /// <summary>
@@ -103,6 +110,15 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddPropertyValue(string propertyName, string propertyValue)
         {
+            AccountingJobProperty property = GetProperty(propertyName);
+            if (property == null)
+            {
+                property = new AccountingJobProperty { Name = propertyName, Values = new List<string>() };
+                _properties.Add(propertyName, property);
+            }
+            property.Values.Add(propertyValue);
+            _imageBlocks = null;
+            _mediaBlocks = null;
         }
 
         /// <summary>
@@ -111,7 +127,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         public int PropertyCount
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return 0; }
+            get { return _properties.Count; }
         }
 
         /// <summary>
@@ -120,32 +136,56 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         public IEnumerable<AccountingJobProperty> Properties
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return _properties.Values; }
         }
 
         // Helper methods
         [MethodImpl(MethodImplOptions.NoInlining)]
         private AccountingJobProperty GetProperty(string name)
         {
-            return null;
+            AccountingJobProperty property;
+            return _properties.TryGetValue(name, out property) ? property : null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private string GetPropertyValue(string name, int index = 0)
         {
-            return null;
+            AccountingJobProperty property = GetProperty(name);
+            return property != null && index < property.Values.Count ? property.Values[index] : null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private List<AccountingJobImageBlock> ParseImageBlocks()
         {
-            return null;
+            var blocks = new List<AccountingJobImageBlock>();
+            AccountingJobProperty property = GetProperty("image-block");
+            if (property != null)
+            {
+                foreach (string blockData in property.Values)
+                {
+                    var block = new AccountingJobImageBlock();
+                    block.Parse(blockData);
+                    blocks.Add(block);
+                }
+            }
+            return blocks;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private List<AccountingJobMediaBlock> ParseMediaBlocks()
         {
-            return null;
+            var blocks = new List<AccountingJobMediaBlock>();
+            AccountingJobProperty property = GetProperty("media-block");
+            if (property != null)
+            {
+                foreach (string blockData in property.Values)
+                {
+                    var block = new AccountingJobMediaBlock();
+                    block.Parse(blockData);
+                    blocks.Add(block);
+                }
+            }
+            return blocks;
         }
     }
 }

@@ -157,8 +157,8 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void GetBlockSize(string[] parts, int index, out int width, out int height)
         {
-            width = 0;
-            height = 0;
+            width = GetBlockPart(parts, index, 0);
+            height = GetBlockPart(parts, index + 1, 0);
         }
 
         /// <summary>
@@ -172,7 +172,20 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected T GetBlockPart<T>(string[] parts, int index, T defaultValue)
         {
-            return default(T);
+            if (index >= parts.Length || parts[index].Trim().Length == 0)
+                return defaultValue;
+            try
+            {
+                return (T)Convert.ChangeType(parts[index].Trim(), typeof(T), CultureInfo.InvariantCulture);
+            }
+            catch (FormatException)
+            {
+                return defaultValue;
+            }
+            catch (OverflowException)
+            {
+                return defaultValue;
+            }
         }
     }
 
@@ -198,6 +211,17 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void Parse(string blockData)
         {
+            // width,height,sheets,bw-impressions,color-impressions,scan-time,image-size-kb
+            string[] parts = blockData.Split(',');
+            int width, height;
+            GetBlockSize(parts, 0, out width, out height);
+            WidthMM = width;
+            HeightMM = height;
+            SheetsProduced = GetBlockPart(parts, 2, 0);
+            BWImpressions = GetBlockPart(parts, 3, 0);
+            ColorImpressions = GetBlockPart(parts, 4, 0);
+            ScanTime = GetBlockPart(parts, 5, 0);
+            ImageSizeKB = GetBlockPart(parts, 6, 0);
         }
     }
 
@@ -228,6 +252,18 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void Parse(string blockData)
         {
+            // type,paper-color,width,height,sheets,bw-impressions,color-impressions,tiered-billing-impressions
+            string[] parts = blockData.Split(',');
+            Type = GetBlockPart<string>(parts, 0, null);
+            PaperColor = GetBlockPart<string>(parts, 1, null);
+            int width, height;
+            GetBlockSize(parts, 2, out width, out height);
+            WidthMM = width;
+            HeightMM = height;
+            SheetsProduced = GetBlockPart(parts, 4, 0);
+            BWImpressions = GetBlockPart(parts, 5, 0);
+            ColorImpressions = GetBlockPart(parts, 6, 0);
+            TieredBillingImpressions = GetBlockPart(parts, 7, 0);
         }
     }
 }
