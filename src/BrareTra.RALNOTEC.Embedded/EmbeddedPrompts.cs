@@ -188,7 +188,7 @@ namespace BrareTra.RALNOTEC.Embedded
                     if(fieldPrompt.CustomFieldId == fieldId)
                     {
                         if (moveTo)
-                            _promptIndex = i;
+                            _promptIndex = this.Take(i).Count(p => p.Enabled);
                         return fieldPrompt;
                     }
                 }
@@ -210,7 +210,7 @@ namespace BrareTra.RALNOTEC.Embedded
                 {
                     var commentPrompt = prompt as EmbeddedPromptComment;
                     if(moveTo)
-                        _promptIndex = i;
+                        _promptIndex = this.Take(i).Count(p => p.Enabled);
                     return commentPrompt;
                 }
             }
@@ -231,7 +231,7 @@ namespace BrareTra.RALNOTEC.Embedded
                 {
                     var summaryPrompt = prompt as EmbeddedPromptSummary;
                     if (moveTo)
-                        _promptIndex = i;
+                        _promptIndex = this.Take(i).Count(p => p.Enabled);
                     return summaryPrompt;
                 }
             }

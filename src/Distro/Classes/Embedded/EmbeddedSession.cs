@@ -74,10 +74,23 @@ namespace BrareTra.RALNOTEC.Embedded
         }
         private void InitializeCopierSessionResult(APIResult<CopierSession> result)
         {
+			if (!result.Success) throw new APIException(result.Message);
+			this.Unlicensed = result.Data.Unlicensed;
+			this.Copier = EmbeddedCopier.Create(result.Data.Copier);
+			this.AllFields = result.Data.AllFields;
+			this.AllSizes = result.Data.AllSizes;
+			this.ServerSettings = result.Data.Settings;
         }
 		public virtual EmbeddedStartResult StartWorkflow(bool reentrant = false)
 		{
-			return default(EmbeddedStartResult);
+			if (this.CurrentUser == null)
+			{
+				if (this.CanUseReleaseCodes && this.CanReleaseAnonymously) return reentrant ? EmbeddedStartResult.ReleaseCode : EmbeddedStartResult.StartPageAndReleaseCode;
+				return reentrant ? EmbeddedStartResult.RequestAuthentication : EmbeddedStartResult.StartPage;
+			}
+			if (reentrant) return EmbeddedStartResult.StartOrLogout;
+			if (!this.SecureEnabled) return EmbeddedStartResult.StartCopyJob;
+			return this.HasPermission(RestrictionFunctionType.Copy) ? EmbeddedStartResult.AskCopyOrSecure : EmbeddedStartResult.ShowSecureJobs;
 		}
         public virtual async Task<EmbeddedAuthenticationResult> AuthenticateUserAsync(ICopierWebApiService copierService, PAAuthenticationOption authOption, 
 			string userName, string password = "",  bool userEncoded = false)
@@ -101,6 +114,9 @@ namespace BrareTra.RALNOTEC.Embedded
                 this.CurrentUser = loginResult.Object.User;
                 this.CurrentUserInfo = loginResult.Object.UserInformation;
                 this.CurrentUserToken = loginResult.Object.OneSpanAuthenticationToken;
+                this.CopyJobPrompts = new EmbeddedPrompts { UseLastUsedCodes = this.CurrentUser.UseLastEntries };
+                this.CopyJobPrompts.AddRange(this.AllFields.Select(f => new EmbeddedPromptCustomField { Required = true, CustomField = { FieldId = f.Id, CustomFieldType = f.Type } }));
+                if (this.CurrentUser.ShowComments) this.CopyJobPrompts.Add(new EmbeddedPromptComment());
                 result.MustResetPassword = this.CurrentUser.ResetPassword && (authOption == PAAuthenticationOption.Badge || authOption == PAAuthenticationOption.UserName);
 
                 result.Message = "Card-User authentication sucessful.";
@@ -331,7 +347,8 @@ namespace BrareTra.RALNOTEC.Embedded
 
             var result = await copierService.SaveJobAsync(toSave);
 
-			await copierService.RefreshUserRestrictionAsync(toSave.UserId).ConfigureAwait(continueOnCapturedContext: false);          
+			var refreshed = await copierService.RefreshUserRestrictionAsync(toSave.UserId).ConfigureAwait(continueOnCapturedContext: false);          
+			if (refreshed.Success) this.CurrentUser.Restriction = refreshed.Data.Restriction;
 
             if(result.Success)
             {
@@ -356,14 +373,14 @@ namespace BrareTra.RALNOTEC.Embedded
 
         public bool HasPermission(RestrictionFunctionType functionType)
         {
-            return true;
+            return this.Copier.HasPermission(functionType, this.CurrentUserInfo.Groups);
         }
-        public bool CanFallbackToNetwork { get { return true; }}
-        public bool CanSelfRegisterCard { get { return true; } }
-        public bool SecureEnabled { get { return true; } }
-        public bool CanUseReleaseCodes { get { return true; } }
-        public bool CanReleaseAnonymously { get { return true; } }
-        public bool CopierActivitiesTracked { get { return true;} }
+        public bool CanFallbackToNetwork { get { return this.Copier.Configuration.AllowNetworkLoginFallback; }}
+        public bool CanSelfRegisterCard { get { return this.Copier.Configuration.AllowCardRegistration; } }
+        public bool SecureEnabled { get { return this.Copier.ReleaseToQueueId > 0; } }
+        public bool CanUseReleaseCodes { get { return this.ServerSettings.UseReleaseCodes; } }
+        public bool CanReleaseAnonymously { get { return this.ServerSettings.AllowAnonymousRelease; } }
+        public bool CopierActivitiesTracked { get { return this.Copier.Configuration.Activities.Exists(a => a.Track);} }
         public void ClearUser()
         {
             this.CurrentUser = null;
@@ -461,7 +478,7 @@ namespace BrareTra.RALNOTEC.Embedded
         {
             bool bw = false, color = false;
             bw = this.ActivityAvailable(ActivityTypes.BWPrinter, out bw, out color);
-            color = this.ActivityAvailable(ActivityTypes.BWPrinter, out bw, out color);
+            color = this.ActivityAvailable(ActivityTypes.Print, out _, out _);
             return bw || color;
         }
         protected HaveBalanceResult HaveBalanceForActivity(ActivityTypes activityType)
@@ -518,6 +535,7 @@ namespace BrareTra.RALNOTEC.Embedded
             field.Reset();
             field.CustomField.Value = customFieldValue;
             ApplyValidateToField(field.CustomField.Value);
+            field.Value = customFieldValue.Value;
         }
 
         private void ApplyValidateToField(CustomFieldValue customFieldValue)

@@ -13,9 +13,6 @@ namespace BrareTra.RALNOTEC.Embedded
 
         public List<ErrMsg> Error { get; set; }
         public bool Valid { get; set; }
-        public string DataKey { get; set; }
-        public ExtraTypes XAction { get; set; }
-        public string KeyValue { get; set; }
 
         [Serializable]
         public class ErrMsg
