@@ -17,9 +17,10 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.AccessConfigurationS
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string AccessConfig_AccessConfigurationPayload {
             get {
-                return null;
+                return this.accessConfig_AccessConfigurationPayloadField;
             }
             set {
+                this.accessConfig_AccessConfigurationPayloadField = value;
             }
         }
 
@@ -55,6 +56,8 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.AccessConfigurationS
         
         /// <remarks/>
         public SetAccessConfigurationRequest(SecurityHeaderType Security, SetAccessConfigurationRequestType SetAccessConfigurationRequest1) {
+            this.Security = Security;
+            this.SetAccessConfigurationRequest1 = SetAccessConfigurationRequest1;
         }
     }
     
@@ -75,6 +78,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.AccessConfigurationS
         
         /// <remarks/>
         public SetAccessConfigurationResponse(VoidResponse VoidResponse) {
+            this.VoidResponse = VoidResponse;
         }
     }
 }

@@ -135,6 +135,30 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService 
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obrefen.com/webservices/office/cuiregistration/1")]
     public class DeleteRegistrationRequest {
+        
+        private string nameField;
+        
+        private int checksumField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public int checksum {
+            get {
+                return this.checksumField;
+            }
+            set {
+                this.checksumField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2634.0")]
@@ -143,6 +167,42 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService 
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obrefen.com/webservices/office/cuiregistration/1")]
     public class UpdateRegistrationRequest {
+        
+        private Registration entryField;
+        
+        private int checksumField;
+        
+        private string browserTypeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public Registration entry {
+            get {
+                return this.entryField;
+            }
+            set {
+                this.entryField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public int checksum {
+            get {
+                return this.checksumField;
+            }
+            set {
+                this.checksumField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string BrowserType {
+            get {
+                return this.browserTypeField;
+            }
+            set {
+                this.browserTypeField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2634.0")]
@@ -159,5 +219,17 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService 
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd")]
     public class SecurityHeaderType {
+        
+        private System.Xml.XmlElement[] anyField;
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
+        public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
+            set {
+                this.anyField = value;
+            }
+        }
     }
 }

@@ -174,6 +174,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService 
 
         /// <remarks/>
         public PutWebletResponse(VoidResponse VoidResponse) {
+            this.VoidResponse = VoidResponse;
         }
     }
 }
@@ -213,155 +214,198 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService 
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.InterfaceVersionResponse BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort.GetInterfaceVersion(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetInterfaceVersionRequest1 request) {
-            return null;
+            return base.Channel.GetInterfaceVersion(request);
         }
         
         /// <remarks/>
         public BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.InterfaceVersion GetInterfaceVersion(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetInterfaceVersionRequest GetInterfaceVersionRequest) {
-            return null;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetInterfaceVersionRequest1 inValue = new BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetInterfaceVersionRequest1();
+            inValue.GetInterfaceVersionRequest = GetInterfaceVersionRequest;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.InterfaceVersionResponse retVal = ((BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort)(this)).GetInterfaceVersion(inValue);
+            return retVal.InterfaceVersionResponse1;
         }
 
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.InterfaceVersionResponse> BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort.GetInterfaceVersionAsync(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetInterfaceVersionRequest1 request) {
-            return null;
+            return base.Channel.GetInterfaceVersionAsync(request);
         }
         
         /// <remarks/>
         public System.Threading.Tasks.Task<BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.InterfaceVersionResponse> GetInterfaceVersionAsync(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetInterfaceVersionRequest GetInterfaceVersionRequest) {
-            return null;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetInterfaceVersionRequest1 inValue = new BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetInterfaceVersionRequest1();
+            inValue.GetInterfaceVersionRequest = GetInterfaceVersionRequest;
+            return ((BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort)(this)).GetInterfaceVersionAsync(inValue);
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.ChecksumResponse1 BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort.PutRegistration(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutRegistrationRequest1 request) {
-            return null;
+            return base.Channel.PutRegistration(request);
         }
         
         /// <remarks/>
         public BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.ChecksumResponse PutRegistration(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.SecurityHeaderType Security, BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutRegistrationRequest PutRegistrationRequest) {
-            return null;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutRegistrationRequest1 inValue = new BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutRegistrationRequest1();
+            inValue.Security = Security;
+            inValue.PutRegistrationRequest = PutRegistrationRequest;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.ChecksumResponse1 retVal = ((BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort)(this)).PutRegistration(inValue);
+            return retVal.ChecksumResponse;
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.ChecksumResponse1> BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort.PutRegistrationAsync(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutRegistrationRequest1 request) {
-            return null;
+            return base.Channel.PutRegistrationAsync(request);
         }
         
         /// <remarks/>
         public System.Threading.Tasks.Task<BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.ChecksumResponse1> PutRegistrationAsync(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.SecurityHeaderType Security, BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutRegistrationRequest PutRegistrationRequest) {
-            return null;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutRegistrationRequest1 inValue = new BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutRegistrationRequest1();
+            inValue.Security = Security;
+            inValue.PutRegistrationRequest = PutRegistrationRequest;
+            return ((BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort)(this)).PutRegistrationAsync(inValue);
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.VoidResponse1 BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort.DeleteRegistration(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.DeleteRegistrationRequest1 request) {
-            return null;
+            return base.Channel.DeleteRegistration(request);
         }
         
         /// <remarks/>
         public BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.VoidResponse DeleteRegistration(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.SecurityHeaderType Security, BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.DeleteRegistrationRequest DeleteRegistrationRequest) {
-            return null;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.DeleteRegistrationRequest1 inValue = new BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.DeleteRegistrationRequest1();
+            inValue.Security = Security;
+            inValue.DeleteRegistrationRequest = DeleteRegistrationRequest;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.VoidResponse1 retVal = ((BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort)(this)).DeleteRegistration(inValue);
+            return retVal.VoidResponse;
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.VoidResponse1> BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort.DeleteRegistrationAsync(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.DeleteRegistrationRequest1 request) {
-            return null;
+            return base.Channel.DeleteRegistrationAsync(request);
         }
         
         /// <remarks/>
         public System.Threading.Tasks.Task<BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.VoidResponse1> DeleteRegistrationAsync(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.SecurityHeaderType Security, BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.DeleteRegistrationRequest DeleteRegistrationRequest) {
-            return null;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.DeleteRegistrationRequest1 inValue = new BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.DeleteRegistrationRequest1();
+            inValue.Security = Security;
+            inValue.DeleteRegistrationRequest = DeleteRegistrationRequest;
+            return ((BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort)(this)).DeleteRegistrationAsync(inValue);
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.UpdateChecksumResponse BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort.UpdateRegistration(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.UpdateRegistrationRequest1 request) {
-            return null;
+            return base.Channel.UpdateRegistration(request);
         }
         
         /// <remarks/>
         public BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.ChecksumResponse UpdateRegistration(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.SecurityHeaderType Security, BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.UpdateRegistrationRequest UpdateRegistrationRequest) {
-            return null;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.UpdateRegistrationRequest1 inValue = new BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.UpdateRegistrationRequest1();
+            inValue.Security = Security;
+            inValue.UpdateRegistrationRequest = UpdateRegistrationRequest;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.UpdateChecksumResponse retVal = ((BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort)(this)).UpdateRegistration(inValue);
+            return retVal.ChecksumResponse;
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.UpdateChecksumResponse> BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort.UpdateRegistrationAsync(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.UpdateRegistrationRequest1 request) {
-            return null;
+            return base.Channel.UpdateRegistrationAsync(request);
         }
         
         /// <remarks/>
         public System.Threading.Tasks.Task<BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.UpdateChecksumResponse> UpdateRegistrationAsync(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.SecurityHeaderType Security, BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.UpdateRegistrationRequest UpdateRegistrationRequest) {
-            return null;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.UpdateRegistrationRequest1 inValue = new BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.UpdateRegistrationRequest1();
+            inValue.Security = Security;
+            inValue.UpdateRegistrationRequest = UpdateRegistrationRequest;
+            return ((BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort)(this)).UpdateRegistrationAsync(inValue);
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetRegistrationResponse1 BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort.GetRegistration(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetRegistrationRequest1 request) {
-            return null;
+            return base.Channel.GetRegistration(request);
         }
         
         /// <remarks/>
         public BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetRegistrationResponse GetRegistration(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetRegistrationRequest GetRegistrationRequest) {
-            return null;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetRegistrationRequest1 inValue = new BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetRegistrationRequest1();
+            inValue.GetRegistrationRequest = GetRegistrationRequest;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetRegistrationResponse1 retVal = ((BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort)(this)).GetRegistration(inValue);
+            return retVal.GetRegistrationResponse;
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetRegistrationResponse1> BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort.GetRegistrationAsync(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetRegistrationRequest1 request) {
-            return null;
+            return base.Channel.GetRegistrationAsync(request);
         }
         
         /// <remarks/>
         public System.Threading.Tasks.Task<BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetRegistrationResponse1> GetRegistrationAsync(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetRegistrationRequest GetRegistrationRequest) {
-            return null;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetRegistrationRequest1 inValue = new BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.GetRegistrationRequest1();
+            inValue.GetRegistrationRequest = GetRegistrationRequest;
+            return ((BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort)(this)).GetRegistrationAsync(inValue);
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.ListRegistrationsResponse BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort.ListRegistrations(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.ListRegistrationsRequest1 request) {
-            return null;
+            return base.Channel.ListRegistrations(request);
         }
         
         /// <remarks/>
         public BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.ListRegistrationsResponseElement[] ListRegistrations(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.ListRegistrationsRequest ListRegistrationsRequest) {
-            return null;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.ListRegistrationsRequest1 inValue = new BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.ListRegistrationsRequest1();
+            inValue.ListRegistrationsRequest = ListRegistrationsRequest;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.ListRegistrationsResponse retVal = ((BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort)(this)).ListRegistrations(inValue);
+            return retVal.ListRegistrationsResponse1;
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.ListRegistrationsResponse> BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort.ListRegistrationsAsync(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.ListRegistrationsRequest1 request) {
-            return null;
+            return base.Channel.ListRegistrationsAsync(request);
         }
         
         /// <remarks/>
         public System.Threading.Tasks.Task<BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.ListRegistrationsResponse> ListRegistrationsAsync(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.ListRegistrationsRequest ListRegistrationsRequest) {
-            return null;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.ListRegistrationsRequest1 inValue = new BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.ListRegistrationsRequest1();
+            inValue.ListRegistrationsRequest = ListRegistrationsRequest;
+            return ((BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort)(this)).ListRegistrationsAsync(inValue);
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutWebletResponse BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort.PutWeblet(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutWebletRequest request) {
-            return null;
+            return base.Channel.PutWeblet(request);
         }
         
         /// <remarks/>
         public BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.VoidResponse PutWeblet(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.SecurityHeaderType Security, BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutWebletRequestType PutWebletRequest1) {
-            return null;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutWebletRequest inValue = new BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutWebletRequest();
+            inValue.Security = Security;
+            inValue.PutWebletRequest1 = PutWebletRequest1;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutWebletResponse retVal = ((BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort)(this)).PutWeblet(inValue);
+            return retVal.VoidResponse;
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutWebletResponse> BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort.PutWebletAsync(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutWebletRequest request) {
-            return null;
+            return base.Channel.PutWebletAsync(request);
         }
         
         /// <remarks/>
         public System.Threading.Tasks.Task<BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutWebletResponse> PutWebletAsync(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.SecurityHeaderType Security, BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutWebletRequestType PutWebletRequest1) {
-            return null;
+            BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutWebletRequest inValue = new BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.PutWebletRequest();
+            inValue.Security = Security;
+            inValue.PutWebletRequest1 = PutWebletRequest1;
+            return ((BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService.CUIRegistrationPort)(this)).PutWebletAsync(inValue);
         }
     }
 }

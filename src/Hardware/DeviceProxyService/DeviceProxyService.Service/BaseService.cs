@@ -49,7 +49,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         /// Closes a web service client, aborting it when it cannot be closed.
         /// </summary>
         /// <param name="client">Client to close</param>
-        protected static void CloseClient(ICommunicationObject client)
+        protected internal static void CloseClient(ICommunicationObject client)
         {
             if (client == null)
                 return;

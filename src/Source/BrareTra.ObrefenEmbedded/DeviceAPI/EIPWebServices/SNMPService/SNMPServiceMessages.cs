@@ -115,5 +115,41 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.SNMPService {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obrefen.com/webservices/SNMP/1")]
     public class GetRequestType {
+        
+        private string snmpVersionField;
+        
+        private SNMPv2cStructure snmpv2cDataField;
+        
+        private string theOIDField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string SNMPVersion {
+            get {
+                return this.snmpVersionField;
+            }
+            set {
+                this.snmpVersionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public SNMPv2cStructure SNMPv2cData {
+            get {
+                return this.snmpv2cDataField;
+            }
+            set {
+                this.snmpv2cDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string theOID {
+            get {
+                return this.theOIDField;
+            }
+            set {
+                this.theOIDField = value;
+            }
+        }
     }
 }
