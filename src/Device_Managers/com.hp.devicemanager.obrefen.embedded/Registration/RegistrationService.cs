@@ -64,7 +64,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
             {
                 client = ObrefenServiceClientFactory.CreateRegistrationClient(regInfo.HostAddress, SSLServices);
                 EIPWebServices.RegistrationService.PutRegistrationRequest request = CreatePutRegistrationRequest(regInfo);
-                // a registration made without registering the application stays disabled on the device
+                // the new entry is enabled when the application is registered
                 request.entry.IsDisabled = !register;
                 request.entry.IsDisabledSpecified = true;
                 client.PutRegistration(new EIPWebServices.RegistrationService.SecurityHeaderType { Any = CreateUsernameToken(regInfo) }, request);

@@ -13,6 +13,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPSNMPConfig
         private const string SNMPVersion = "v2c";
         private const string IntegerType = "INTEGER";
         private const string OctetStringType = "OCTET STRING";
+        private const string SysDescrOid = "1.3.6.1.2.1.1.1.0";
 
         private readonly string _hostAddress;
         private readonly bool _useSSL;
@@ -35,30 +36,14 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPSNMPConfig
         }
 
         /// <summary>
-        /// Checks that the device's SNMP web service answers.
+        /// Checks that the device answers SNMP queries, by reading its system description.
         /// </summary>
         /// <returns>True when it answers.</returns>
         public bool Connect()
         {
-            WSSNMPPortClient client = null;
-            try
-            {
-                client = ObrefenServiceClientFactory.CreateSNMPClient(_hostAddress, _useSSL);
-                client.GetInterfaceVersion(new GetInterfaceVersionRequestType());
-                return true;
-            }
-            catch (CommunicationException)
-            {
-                return false;
-            }
-            catch (TimeoutException)
-            {
-                return false;
-            }
-            finally
-            {
-                BaseService.CloseClient(client);
-            }
+            bool found;
+            GetSNMPValue<string>(out found, null, SysDescrOid);
+            return found;
         }
 
         /// <summary>
