@@ -78,17 +78,17 @@ namespace BrareTra.RALNOTEC.Embedded
             allowBW = allowColor = false;
 
             if (userGroups == null) userGroups = new List<int>();
-            if (userGroups.Count() == 0) return true;
+            if (userGroups.Count() == 0) return allowBW = allowColor = true;
 
             if (Configuration == null || Configuration.Restrictions.Count == 0 || Configuration.Restrictions.Count(x => userGroups.Contains(x.UserGroupID)) == 0)
-                return true;
+                return allowBW = allowColor = true;
 
             var accessConfig = Configuration.Restrictions.Where(x => userGroups.Contains(x.UserGroupID));
 
             foreach (var item in accessConfig)
             {
                 if (item.AccessOptions.Contains(activityType))
-                    return true;
+                    return allowBW = allowColor = true;
             }
             return false;
         }

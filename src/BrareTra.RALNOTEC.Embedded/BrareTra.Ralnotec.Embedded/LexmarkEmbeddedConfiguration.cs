@@ -35,7 +35,7 @@ namespace BrareTra.RALNOTEC.Embedded
 
         public override PACopierType Type {
             get {
-                return PACopierType.ObrefenEmbedded;
+                return PACopierType.LexmarkEmbedded;
             }
         }
 
