@@ -151,14 +151,14 @@ namespace BrareTra.RALNOTEC.Embedded
 
             return (EmbeddedCopier)retval;
         }
-        public static EmbeddedCopier Create(Copier copier)
+        public static EmbeddedCopier Create(Copier copier, string mfpAdminPassword = null)
         {
             var retval = (EmbeddedCopier)Create(copier.CopierType);
 
             retval.DeviceId = copier.DeviceId;
             retval.ProfileId = copier.CopierProfileId;
 
-            retval.Configuration = EmbeddedConfiguration.Create(copier.CopierType, (CopierConfiguration)copier.Config);
+            retval.Configuration = EmbeddedConfiguration.Create(copier.CopierType, (CopierConfiguration)copier.Config, mfpAdminPassword);
             retval.Name = copier.Config.Name;
             retval.SerialNumber = copier.Config.SerialNumber;
             retval.ReportAsPrinterId = copier.Config.ReportAsPrinterID;

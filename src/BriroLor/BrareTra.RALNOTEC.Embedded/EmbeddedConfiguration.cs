@@ -250,8 +250,20 @@ namespace BrareTra.RALNOTEC.Embedded
     /// </summary>
     /// <param name="copierType">The type of copier.</param>
     /// <param name="copierConfiguration">The device configuration to read from.</param>
+    /// <param name="mfpAdminPassword">The MFP admin password that an Obrefen configuration is encrypted with.</param>
     /// <returns>The configuration deserialized by the configuration class of the copier type.</returns>
-    public static EmbeddedConfiguration Create(PACopierType copierType, CopierConfiguration copierConfiguration)
+    public static EmbeddedConfiguration Create(PACopierType copierType, CopierConfiguration copierConfiguration, string mfpAdminPassword = null)
+    {
+      return Create(copierType, mfpAdminPassword).Deserialize(copierConfiguration.Config);
+    }
+
+    /// <summary>
+    /// Creates a new EmbeddedConfiguration of a copier type.
+    /// </summary>
+    /// <param name="copierType">The type of copier.</param>
+    /// <param name="mfpAdminPassword">The MFP admin password of an Obrefen configuration.</param>
+    /// <returns>A new configuration of the configuration class of the copier type.</returns>
+    public static EmbeddedConfiguration Create(PACopierType copierType, string mfpAdminPassword = null)
     {
       EmbeddedConfiguration configuration;
       switch (copierType)
@@ -269,13 +281,13 @@ namespace BrareTra.RALNOTEC.Embedded
           configuration = new LexmarkEmbeddedConfiguration();
           break;
         case PACopierType.ObrefenEmbedded:
-          configuration = new ObrefenEmbeddedConfiguration();
+          configuration = new ObrefenEmbeddedConfiguration { MFPAdminPassword = mfpAdminPassword };
           break;
         default:
           throw new NotSupportedException(copierType + " has no embedded configuration.");
       }
 
-      return configuration.Deserialize(copierConfiguration.Config);
+      return configuration;
     }
 
     /// <summary>

@@ -73,7 +73,9 @@ namespace BrareTra.RALNOTEC.Embedded
                 {
                     using (var descriptorReader = new StreamReader(descriptorStream))
                     {
-                        return SimpleJsonConvert.Deserialize<ObrefenEmbeddedConfiguration>(Base64UrlEncoder.Decode(descriptorReader.ReadToEnd()));
+                        var config = SimpleJsonConvert.Deserialize<ObrefenEmbeddedConfiguration>(Base64UrlEncoder.Decode(descriptorReader.ReadToEnd()));
+                        config.MFPAdminPassword = this.MFPAdminPassword;
+                        return config;
                     }
                 }
             }
