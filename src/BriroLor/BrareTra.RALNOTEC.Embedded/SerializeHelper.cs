@@ -1,15 +1,24 @@
 namespace BrareTra.RALNOTEC.Embedded
 {
+  using System;
+  using System.Collections.Generic;
+  using System.Linq;
   using System.Text;
 
   using Newtonsoft.Json;
+  using Newtonsoft.Json.Serialization;
 
   /// <summary>
   /// Serializes objects to bytes keeping their types.
   /// </summary>
   public static class SerializeHelper
   {
-    private static readonly JsonSerializerSettings Settings = new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto };
+    /// <summary>
+    /// Writes only the settable properties of an object: the values that a read gives back, not those worked out from them.
+    /// </summary>
+    internal static readonly IContractResolver SettablePropertiesResolver = new SettablePropertiesContractResolver();
+
+    private static readonly JsonSerializerSettings Settings = new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto, ContractResolver = SettablePropertiesResolver };
 
     /// <summary>
     /// Serializes an object to a byte array.
@@ -30,6 +39,14 @@ namespace BrareTra.RALNOTEC.Embedded
     public static T DeserializeAs<T>(byte[] bytes)
     {
       return JsonConvert.DeserializeObject<T>(Encoding.UTF8.GetString(bytes), Settings);
+    }
+
+    private class SettablePropertiesContractResolver : DefaultContractResolver
+    {
+      protected override IList<JsonProperty> CreateProperties(Type type, MemberSerialization memberSerialization)
+      {
+        return base.CreateProperties(type, memberSerialization).Where(p => p.Writable).ToList();
+      }
     }
   }
 }

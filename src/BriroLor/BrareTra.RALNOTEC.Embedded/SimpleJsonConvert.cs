@@ -7,6 +7,8 @@ namespace BrareTra.RALNOTEC.Embedded
   /// </summary>
   public static class SimpleJsonConvert
   {
+    private static readonly JsonSerializerSettings Settings = new JsonSerializerSettings { ContractResolver = SerializeHelper.SettablePropertiesResolver };
+
     /// <summary>
     /// Serializes an object to JSON.
     /// </summary>
@@ -14,7 +16,7 @@ namespace BrareTra.RALNOTEC.Embedded
     /// <returns>The JSON text.</returns>
     public static string Serialize(object value)
     {
-      return JsonConvert.SerializeObject(value);
+      return JsonConvert.SerializeObject(value, Settings);
     }
 
     /// <summary>
@@ -25,7 +27,7 @@ namespace BrareTra.RALNOTEC.Embedded
     /// <returns>The deserialized object.</returns>
     public static T Deserialize<T>(string json)
     {
-      return JsonConvert.DeserializeObject<T>(json);
+      return JsonConvert.DeserializeObject<T>(json, Settings);
     }
   }
 }
