@@ -62,7 +62,8 @@ namespace BrareTra.RALNOTEC.Embedded
         public Activity Clone()
         {
             Activity retval = new Activity(this.Type);
-            retval.Pricing = Pricing.Clone<PriceProfile>();
+            retval.Policy = Policy;
+            retval.Pricing = Pricing?.Clone<PriceProfile>();
             return retval;
         }
     }
