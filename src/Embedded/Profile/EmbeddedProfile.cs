@@ -27,7 +27,7 @@ namespace BrareTra.RALNOTEC.Embedded {
         /// Gets the embedded identifier.
         /// </summary>
         /// <value>The embedded id.</value>
-        public int EmbeddedId { get; }
+        public int EmbeddedId => this.CopierProfileId;
         
         /// <summary>
         /// Creates new instance of an embedded class with the specified copier type
@@ -35,16 +35,44 @@ namespace BrareTra.RALNOTEC.Embedded {
         /// <param name="copierType">PA Copier Type</param>
         /// <returns>EmbeddedProfile</returns>
         public static EmbeddedProfile Create(BrareTra.RALNOTEC.Models.PACopierType copierType) {
-            return default(EmbeddedProfile);
+            if (!EmbeddedCopier.IsTypeSupported(copierType)) throw new System.NotSupportedException(copierType + " is not supported by Embedded.");
+
+            EmbeddedProfile retval;
+            switch (copierType) {
+                case BrareTra.RALNOTEC.Models.PACopierType.HPEmbedded:
+                    retval = new HPEmbeddedProfile();
+                    break;
+                case BrareTra.RALNOTEC.Models.PACopierType.KyoceraEmbedded:
+                    retval = new KyoceraEmbeddedProfile();
+                    break;
+                case BrareTra.RALNOTEC.Models.PACopierType.LexmarkEmbedded:
+                    retval = new LexmarkEmbeddedProfile();
+                    break;
+                case BrareTra.RALNOTEC.Models.PACopierType.ObrefenEmbedded:
+                    retval = new ObrefenEmbeddedProfile();
+                    break;
+                default:
+                    throw new System.ArgumentOutOfRangeException(nameof(copierType));
+            }
+
+            retval.Configuration = EmbeddedConfiguration.Create(copierType);
+            return retval;
         }
         
         /// <summary>
         /// Creates new instance of an embedded profile to the specified SolutionsPlus copier profile
         /// </summary>
         /// <param name="profile">Profile to Create From</param>
+        /// <param name="mfpAdminPassword">The MFP admin password that an Obrefen configuration is encrypted with.</param>
         /// <returns>EmbeddedProfile</returns>
-        public static EmbeddedProfile Create(BrareTra.RALNOTEC.Models.CopierProfile profile) {
-            return default(EmbeddedProfile);
+        public static EmbeddedProfile Create(BrareTra.RALNOTEC.Models.CopierProfile profile, string mfpAdminPassword = null) {
+            var retval = Create(profile.CopierType);
+
+            retval.CopierProfileId = profile.CopierProfileId;
+            retval.Name = profile.Name;
+            retval.Configuration = EmbeddedConfiguration.Create(profile.CopierType, mfpAdminPassword).Deserialize(profile.Config);
+
+            return retval;
         }
         
         /// <summary>
@@ -52,7 +80,12 @@ namespace BrareTra.RALNOTEC.Embedded {
         /// </summary>
         /// <returns>CopierProfile.</returns>
         public BrareTra.RALNOTEC.Models.CopierProfile ToProfile() {
-            return default(BrareTra.RALNOTEC.Models.CopierProfile);
+            return new BrareTra.RALNOTEC.Models.CopierProfile {
+                CopierProfileId = this.CopierProfileId,
+                CopierType = this.Configuration.Type,
+                Name = this.Name,
+                Config = this.Configuration.Serialize()
+            };
         }
         
         /// <summary>
@@ -60,7 +93,14 @@ namespace BrareTra.RALNOTEC.Embedded {
         /// </summary>
         /// <returns>ValidateResult.</returns>
         public virtual BrareTra.RALNOTEC.Models.ValidateResult Validate() {
-            return default(BrareTra.RALNOTEC.Models.ValidateResult);
+            var retval = ModelValidator.Validate(this);
+
+            if (this.Configuration != null) {
+                var configResult = ModelValidator.Validate(this.Configuration);
+                if (!configResult.Success) { retval.Combine(this.Name, configResult); }
+            }
+
+            return retval;
         }
     }
 }
