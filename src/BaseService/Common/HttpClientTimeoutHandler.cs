@@ -8,7 +8,7 @@ namespace BrareTra.RALNOTEC.Common
 {
     class HttpClientTimeoutHandler : DelegatingHandler
     {
-        private const string timeoutPropertyKey = "RequestTimeout";
+        private const string timeoutPropertyKey = "System.Net.Http.RequestTimeout";
 
         protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
         {

@@ -118,7 +118,7 @@ namespace BrareTra.RALNOTEC.ClientServices
         /// <returns>The result</returns>
         protected async Task<APIResult> GetResponseAsync(string url, HttpMethod method, object content)
         {
-            return await SendRequestAsync(CreateRequest(url, method, content)).ConfigureAwait(false);
+            return await SendAndParseAsync<APIResult>(CreateRequest(url, method, content)).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace BrareTra.RALNOTEC.ClientServices
         /// <returns>The result</returns>
         protected async Task<APIResult<T>> GetResponseAsync<T>(string url, HttpMethod method, object content)
         {
-            return await SendRequestAsync<T>(CreateRequest(url, method, content)).ConfigureAwait(false);
+            return await SendAndParseAsync<APIResult<T>>(CreateRequest(url, method, content)).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -248,6 +248,26 @@ namespace BrareTra.RALNOTEC.ClientServices
             return index < 0
                 ? new KeyValuePair<string, string>(part, string.Empty)
                 : new KeyValuePair<string, string>(part.Substring(0, index), part.Substring(index + 1));
+        }
+
+        /// <summary>
+        /// Sends a request and reads the result of its response; a request that got no response gives a failed result
+        /// with the exception that ended it
+        /// </summary>
+        private async Task<TEnvelope> SendAndParseAsync<TEnvelope>(HttpRequestMessage request) where TEnvelope : APIResult, new()
+        {
+            HttpResponseMessage response;
+            try
+            {
+                response = await SendAsync(request).ConfigureAwait(false);
+            }
+            catch (Exception ex)
+            {
+                var failed = new TEnvelope { Exception = ex };
+                failed.AddRequestFailedError(request.RequestUri.ToString());
+                return failed;
+            }
+            return await ParseAPIResponseAsync<TEnvelope>(response).ConfigureAwait(false);
         }
 
         private async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request)

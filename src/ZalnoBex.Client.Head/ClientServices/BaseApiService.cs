@@ -1,4 +1,5 @@
 using NLog;
+using BrareTra.RALNOTEC.Common;
 using BrareTra.RALNOTEC.Models;
 using System;
 using System.Collections.Concurrent;
@@ -26,7 +27,7 @@ namespace BrareTra.RALNOTEC.ClientServices
 
         static HttpClient client = null;
         static HttpClient _clientAuth = null; //make this a separate client for writing auth data as its threadsafe to do so
-        static Dictionary<string, string> _tokenHolder = new Dictionary<string, string>();
+        Dictionary<string, string> _tokenHolder = new Dictionary<string, string>();
         static object locker = new object();
         static List<MediaTypeFormatter> clientFormatters = new List<MediaTypeFormatter>()
         {
@@ -42,7 +43,7 @@ namespace BrareTra.RALNOTEC.ClientServices
                 //this code builds the static storage for our token
                 if (_clientAuth == null)
                 {
-                    _clientAuth = this.BuildHttpClient();
+                    _clientAuth = this.BuildAuthHttpClient();
                 }
 
                 if (_tokenHolder == null)
@@ -108,7 +109,7 @@ namespace BrareTra.RALNOTEC.ClientServices
 
             }
 
-
+            AddAuthorization(request);
             return await ExecuteAuth(request);
         }
         /// <summary>
@@ -166,10 +167,10 @@ namespace BrareTra.RALNOTEC.ClientServices
             var result = new APIResult();
 
             var client = BuildHttpClient();
-            client.Timeout = TimeSpan.FromMilliseconds(timeout);
             var uribuilder = new UriBuilder(_baseUri + method);
 
             var request = new HttpRequestMessage(HttpMethod.Get, uribuilder.Uri);
+            request.SetTimeout(TimeSpan.FromMilliseconds(timeout));
 
             request.Headers.AcceptEncoding.Add(new StringWithQualityHeaderValue("gzip"));
             request.Headers.AcceptEncoding.Add(new StringWithQualityHeaderValue("deflate"));
@@ -225,7 +226,6 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             var result = new APIResult<T>();
             var client = BuildHttpClient();
-            client.Timeout = TimeSpan.FromMilliseconds(timeout);
 
             HttpResponseMessage response;
 
@@ -234,6 +234,7 @@ namespace BrareTra.RALNOTEC.ClientServices
                 var uribuilder = new UriBuilder(_baseUri + method);
 
                 var request = new HttpRequestMessage(usePut ? HttpMethod.Put : HttpMethod.Post, uribuilder.Uri);
+                request.SetTimeout(TimeSpan.FromMilliseconds(timeout));
                 request.Headers.AcceptEncoding.Add(new StringWithQualityHeaderValue("gzip"));
                 request.Headers.AcceptEncoding.Add(new StringWithQualityHeaderValue("deflate"));
                 request.Headers.UserAgent.Add(new ProductInfoHeaderValue("PASDK", "7.1"));
@@ -274,7 +275,6 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             var result = new APIResult();
             var client = BuildHttpClient();
-            client.Timeout = TimeSpan.FromMilliseconds(timeout);
 
             HttpResponseMessage response;
 
@@ -283,6 +283,7 @@ namespace BrareTra.RALNOTEC.ClientServices
                 var uribuilder = new UriBuilder(_baseUri + method);
 
                 var request = new HttpRequestMessage(usePut ? HttpMethod.Put : HttpMethod.Post, uribuilder.Uri);
+                request.SetTimeout(TimeSpan.FromMilliseconds(timeout));
                 request.Headers.AcceptEncoding.Add(new StringWithQualityHeaderValue("gzip"));
                 request.Headers.AcceptEncoding.Add(new StringWithQualityHeaderValue("deflate"));
                 request.Headers.UserAgent.Add(new ProductInfoHeaderValue("PASDK", "7.1"));
@@ -321,13 +322,13 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             var result = new APIResult();
             var client = BuildHttpClient();
-            client.Timeout = TimeSpan.FromMilliseconds(timeout);
             HttpMethod htm;
             try { htm = StringtoHttpMethod(httpType); } catch { htm = HttpMethod.Get; }
 
             var uribuilder = new UriBuilder(_baseUri + method);
 
             var request = new HttpRequestMessage(htm, uribuilder.Uri);
+            request.SetTimeout(TimeSpan.FromMilliseconds(timeout));
 
             request.Headers.AcceptEncoding.Add(new StringWithQualityHeaderValue("gzip"));
             request.Headers.AcceptEncoding.Add(new StringWithQualityHeaderValue("deflate"));
@@ -370,7 +371,6 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             var result = new APIResult<T>();
             var client = BuildHttpClient();
-            client.Timeout = TimeSpan.FromMilliseconds(timeout);
 
             HttpMethod htm;
             try { htm = StringtoHttpMethod(httpType); } catch { htm = HttpMethod.Get; }
@@ -378,6 +378,7 @@ namespace BrareTra.RALNOTEC.ClientServices
             var uribuilder = new UriBuilder(_baseUri + method);
 
             var request = new HttpRequestMessage(htm, uribuilder.Uri);
+            request.SetTimeout(TimeSpan.FromMilliseconds(timeout));
 
             request.Headers.AcceptEncoding.Add(new StringWithQualityHeaderValue("gzip"));
             request.Headers.AcceptEncoding.Add(new StringWithQualityHeaderValue("deflate"));
@@ -496,13 +497,14 @@ namespace BrareTra.RALNOTEC.ClientServices
             if (client == null)
             {
                 ServicePointManager.ServerCertificateValidationCallback = RemoteCertificateValidationCallback;
-                client = new HttpClient(new WebRequestHandler
+                client = new HttpClient(new HttpClientTimeoutHandler { InnerHandler = new WebRequestHandler
                 {
                     UseDefaultCredentials = true,
                     CachePolicy = new System.Net.Cache.RequestCachePolicy(System.Net.Cache.RequestCacheLevel.NoCacheNoStore)
-                })
+                } })
                 {
                     BaseAddress = new Uri(_baseUri),
+                    Timeout = System.Threading.Timeout.InfiniteTimeSpan
                 };
 
                 client.DefaultRequestHeaders.Accept.Clear();
@@ -546,11 +548,21 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             if (_clientAuth == null) { BuildAuthHttpClient(); }
 
-            var response = await _clientAuth.SendAsync(request).ConfigureAwait(false);
+            HttpResponseMessage response;
+            try
+            {
+                response = await _clientAuth.SendAsync(request).ConfigureAwait(false);
+            }
+            catch (Exception ex)
+            {
+                _lastException = ex;
+                return false;
+            }
 
             if (!response.IsSuccessStatusCode)
             {
                 _lastStatus = response.StatusCode;
+                _lastAuthError = await ReadAuthErrorAsync(response).ConfigureAwait(false);
                 return false;
             }
             else
@@ -561,6 +573,7 @@ namespace BrareTra.RALNOTEC.ClientServices
                 if (token != null)
                 {
                     _tokenHolder["token"] = token.access_token;
+                    _ticket = token.access_token;
                     return true;
                 }
                 else
@@ -577,6 +590,26 @@ namespace BrareTra.RALNOTEC.ClientServices
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// The error description of a refused authorization, or the status text when the answer carries none
+        /// </summary>
+        private static async Task<string> ReadAuthErrorAsync(HttpResponseMessage response)
+        {
+            try
+            {
+                var error = await response.Content.ReadAsAsync<TokenError>().ConfigureAwait(false);
+                if (error != null && !string.IsNullOrEmpty(error.error_description))
+                {
+                    return error.error_description;
+                }
+            }
+            catch (Exception)
+            {
+                // not a JSON error answer
+            }
+            return response.ReasonPhrase;
         }
 
         //helper deserialization utility classes

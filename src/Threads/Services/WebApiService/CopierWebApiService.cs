@@ -172,6 +172,7 @@ namespace BrareTra.RALNOTEC.ClientServices
                     result.HttpStatus = LastStatus;
                     result.MessageId = (int)LastStatus;
                     result.Message = string.IsNullOrEmpty(LastAuthError) ? LastStatus.ToString() : LastAuthError;
+                    result.Exception = LastException;
                     return result;
                 }
 
