@@ -12,12 +12,13 @@
 //     [Route("GET", "release/queue/{id}")]                       // {name} matches one path segment
 //     [Route("GET", "copierapi?action=settings")]                // query values in the pattern must match
 //     [Route("POST", "ReleaseJob/DeleteAllJobs", Auth = true)]   // Auth: 401 unless a token issued here is sent
-// The routes are found by reflection; matching ignores case, repeated slashes and a trailing slash.
+// The routes are found by reflection; matching ignores case, repeated slashes and a trailing slash; the most
+// specific route wins (query values, then literal segments).
 // In a handler: request["id"] (route value, then query, then form field), request.Int("id"), request.Query,
 // request.Form, request.Body, request.BodyAs<T>() (read with the client's Serializer settings),
 // request.Authorized / request.User (a token issued here was sent / its user, null for a server token).
 // Answers: Ok(data) (an APIResult<T> with Data), Ok() (an APIResult), Fail(status, message) (a failed
-// APIResult with the message), Json(object[, status]) (any object as is), Bytes(byte[]).
+// APIResult with the message, also as its one error), Json(object[, status]) (any object as is), Bytes(byte[]).
 // Handlers that issue tokens or check credentials: IssueToken(user), IsIssued(token), CheckCredentials(name, pw).
 // Every handler runs under lock(Data), so it may change the state freely.
 //
@@ -69,7 +70,8 @@ namespace RalnotecServer
         /// </summary>
         public static string DefaultDataFile
         {
-            get { return Path.Combine(Path.GetDirectoryName(typeof(RalnotecServer).Assembly.Location), "RalnotecServer.data.json"); }
+            // the code base, not the location: test runners run shadow copies of the assemblies
+            get { return Path.Combine(Path.GetDirectoryName(new Uri(typeof(RalnotecServer).Assembly.CodeBase).LocalPath), "RalnotecServer.data.json"); }
         }
 
         public static int Main(string[] args)
@@ -197,8 +199,16 @@ namespace RalnotecServer
                     });
                 }
             }
-            // the routes with query constraints first, so that "copierapi?action=x" wins over a plain "copierapi"
-            routes.Sort((a, b) => b.QueryConstraints.Count.CompareTo(a.QueryConstraints.Count));
+            // the most specific routes first: "copierapi?action=x" wins over a plain "copierapi", and
+            // "ReleaseJob/DeleteAllJobs" over "ReleaseJob/{jobId}"
+            routes.Sort((a, b) => b.QueryConstraints.Count != a.QueryConstraints.Count
+                ? b.QueryConstraints.Count.CompareTo(a.QueryConstraints.Count)
+                : Literals(b).CompareTo(Literals(a)));
+        }
+
+        private static int Literals(RouteEntry entry)
+        {
+            return entry.Segments.Count(s => !s.StartsWith("{"));
         }
 
         private static string[] SplitPath(string path)
@@ -338,6 +348,7 @@ namespace RalnotecServer
         {
             var result = new APIResult(message);
             result.HttpStatus = status;
+            result.AddError("Server", message, ValidationErrorType.General);
             return Json(result, status);
         }
 
