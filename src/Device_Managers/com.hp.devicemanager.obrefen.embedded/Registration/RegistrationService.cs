@@ -153,7 +153,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         {
             IEIPSNMPQueryEngine engine = CreateQueryEngine(regInfo);
             if (!engine.Connect())
-                return new EIPResult(ResultType.CannotReach, "Cannot reach the SNMP service of " + regInfo.HostAddress);
+                return new EIPResult(ResultType.CannotReach, "The device " + regInfo.HostAddress + " does not answer SNMP queries");
 
             string serverHost = new Uri(regInfo.Url).Host;
             IPAddress serverAddress;
@@ -174,7 +174,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         {
             IEIPSNMPQueryEngine engine = CreateQueryEngine(regInfo);
             if (!engine.Connect())
-                return new EIPResult(ResultType.CannotReach, "Cannot reach the SNMP service of " + regInfo.HostAddress);
+                return new EIPResult(ResultType.CannotReach, "The device " + regInfo.HostAddress + " does not answer SNMP queries");
 
             var config = new EIPSNMPConvenienceAuthConfig();
             config.Get(engine);
