@@ -78,17 +78,17 @@ namespace BrareTra.RALNOTEC.Embedded
             allowBW = allowColor = false;
 
             if (userGroups == null) userGroups = new List<int>();
-            if (userGroups.Count() == 0) return true;
+            if (userGroups.Count() == 0) return allowBW = allowColor = true;
 
             if (Configuration == null || Configuration.Restrictions.Count == 0 || Configuration.Restrictions.Count(x => userGroups.Contains(x.UserGroupID)) == 0)
-                return true;
+                return allowBW = allowColor = true;
 
             var accessConfig = Configuration.Restrictions.Where(x => userGroups.Contains(x.UserGroupID));
 
             foreach (var item in accessConfig)
             {
                 if (item.AccessOptions.Contains(activityType))
-                    return true;
+                    return allowBW = allowColor = true;
             }
             return false;
         }
@@ -151,14 +151,14 @@ namespace BrareTra.RALNOTEC.Embedded
 
             return (EmbeddedCopier)retval;
         }
-        public static EmbeddedCopier Create(Copier copier)
+        public static EmbeddedCopier Create(Copier copier, string mfpAdminPassword = null)
         {
             var retval = (EmbeddedCopier)Create(copier.CopierType);
 
             retval.DeviceId = copier.DeviceId;
             retval.ProfileId = copier.CopierProfileId;
 
-            retval.Configuration = EmbeddedConfiguration.Create(copier.CopierType, (CopierConfiguration)copier.Config);
+            retval.Configuration = EmbeddedConfiguration.Create(copier.CopierType, (CopierConfiguration)copier.Config, mfpAdminPassword);
             retval.Name = copier.Config.Name;
             retval.SerialNumber = copier.Config.SerialNumber;
             retval.ReportAsPrinterId = copier.Config.ReportAsPrinterID;
