@@ -11,18 +11,8 @@ using Xunit;
 namespace BrareTra.ObrefenEmbedded.Tests
 {
     /// <summary>
-    /// Runs <see cref="ServerWebApiServicesTests"/> apart from the other classes: it sets the registry and the application's
-    /// session, and Mono's first reads of the configuration race with theirs
-    /// </summary>
-    [CollectionDefinition(nameof(ServerWebApiServicesTests), DisableParallelization = true)]
-    public class ServerWebApiServicesCollection
-    {
-    }
-
-    /// <summary>
     /// The release, rules, secure, server and spool printer services of the factory against the server stand-in
     /// </summary>
-    [Collection(nameof(ServerWebApiServicesTests))]
     public class ServerWebApiServicesTests : IDisposable
     {
         private readonly RalnotecServer.RalnotecServer server = new RalnotecServer.RalnotecServer();
