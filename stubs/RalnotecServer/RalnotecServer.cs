@@ -21,6 +21,8 @@
 // APIResult with the message, also as its one error), Json(object[, status]) (any object as is), Bytes(byte[]).
 // Handlers that issue tokens or check credentials: IssueToken(user), IsIssued(token), CheckCredentials(name, pw).
 // Every handler runs under lock(Data), so it may change the state freely.
+// Keep System.Web (HttpUtility) out of the stand-in: under Mono its loading replaces the configuration system of
+// the process, and the tests that host the stand-in then read an empty appSettings; use RalnotecServer.ParseQuery.
 //
 // Adding state: add properties to `partial class ServerData` in another file (ServerData.<Area>.cs) and
 // their seed under the same names in data.json; the file is read with the client's Serializer settings.
@@ -36,7 +38,6 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Threading;
-using System.Web;
 
 namespace RalnotecServer
 {
@@ -194,7 +195,7 @@ namespace RalnotecServer
                     {
                         Route = route,
                         Segments = SplitPath(parts[0]),
-                        QueryConstraints = parts.Length > 1 ? HttpUtility.ParseQueryString(parts[1]) : new NameValueCollection(),
+                        QueryConstraints = parts.Length > 1 ? ParseQuery(parts[1]) : new NameValueCollection(),
                         Handler = (Func<ApiRequest, ApiReply>)Delegate.CreateDelegate(typeof(Func<ApiRequest, ApiReply>), this, method)
                     });
                 }
@@ -209,6 +210,26 @@ namespace RalnotecServer
         private static int Literals(RouteEntry entry)
         {
             return entry.Segments.Count(s => !s.StartsWith("{"));
+        }
+
+        /// <summary>
+        /// Reads "a=1&amp;b=2" (without System.Web, whose loading under Mono replaces the configuration system of the
+        /// process that hosts the stand-in)
+        /// </summary>
+        internal static NameValueCollection ParseQuery(string query)
+        {
+            var values = new NameValueCollection(StringComparer.OrdinalIgnoreCase);
+            foreach (var part in query.Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                var pair = part.Split(new[] { '=' }, 2);
+                values.Add(Decode(pair[0]), pair.Length > 1 ? Decode(pair[1]) : string.Empty);
+            }
+            return values;
+        }
+
+        private static string Decode(string value)
+        {
+            return Uri.UnescapeDataString(value.Replace('+', ' '));
         }
 
         private static string[] SplitPath(string path)
@@ -394,7 +415,7 @@ namespace RalnotecServer
             var raw = request.RawUrl;
             var q = raw.IndexOf('?');
             Path = Uri.UnescapeDataString(q < 0 ? raw : raw.Substring(0, q));
-            Query = HttpUtility.ParseQueryString(q < 0 ? string.Empty : raw.Substring(q + 1));
+            Query = RalnotecServer.ParseQuery(q < 0 ? string.Empty : raw.Substring(q + 1));
             ContentType = request.ContentType ?? string.Empty;
             Headers = request.Headers;
             using (var reader = new StreamReader(request.InputStream, request.ContentEncoding ?? Encoding.UTF8))
@@ -438,7 +459,7 @@ namespace RalnotecServer
         /// </summary>
         public NameValueCollection Form
         {
-            get { return form ?? (form = ContentType.StartsWith("application/x-www-form-urlencoded") || !Body.TrimStart().StartsWith("{") ? HttpUtility.ParseQueryString(Body) : new NameValueCollection()); }
+            get { return form ?? (form = ContentType.StartsWith("application/x-www-form-urlencoded") || !Body.TrimStart().StartsWith("{") ? RalnotecServer.ParseQuery(Body) : new NameValueCollection()); }
         }
 
         /// <summary>
