@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 using System.Xml.Serialization;
 using BrareTra.RALNOTEC.Embedded;
@@ -23,17 +24,18 @@ namespace BrareTra.RALNOTEC.ClientServices
 
 		public Job ShallowCopy()
 		{
-			return null;
+			return (Job)this.MemberwiseClone();
 		}
 
         public User User
         {
             get
             {
-                return null;
+                return this.user;
             }
             set
             {
+                this.user = value;
             }
 		}
 
@@ -41,10 +43,11 @@ namespace BrareTra.RALNOTEC.ClientServices
 		{
             get
             {
-                return null;
+                return this.printer;
             }
             set
             {
+                this.printer = value;
             }
 		}
 
@@ -56,10 +59,11 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             get
             {
-                return 0;
+                return this.user != null ? this.user.UserId : base.UserId;
             }
             set
             {
+                base.UserId = value;
             }
         }
 
@@ -71,10 +75,11 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             get
             {
-                return 0;
+                return this.printer != null ? this.printer.Id : base.DeviceId;
             }
             set
             {
+                base.DeviceId = value;
             }
         }
 
@@ -84,7 +89,18 @@ namespace BrareTra.RALNOTEC.ClientServices
         public JobBalanceResult CheckExceedsBalance(out int fieldId)
 		{
             fieldId = 0;
-            return default(JobBalanceResult);
+            Models.JobCalculations calcs = this.RefreshCalcs();
+            if (this.user != null && this.user.Allowance != null && this.user.Allowance.BalanceExceeded(calcs))
+            {
+                return JobBalanceResult.ExceedsUser;
+            }
+            Models.CustomFieldValue overBudget = this.CustomValues?.FirstOrDefault(v => v.UseBudget && v.BudgetRemaining < calcs.TotalCost);
+            if (overBudget != null)
+            {
+                fieldId = overBudget.FieldId;
+                return JobBalanceResult.ExceedsCustomValue;
+            }
+            return JobBalanceResult.Okay;
 		}
 
         /// <summary>
@@ -93,7 +109,7 @@ namespace BrareTra.RALNOTEC.ClientServices
         /// <returns>remaining units</returns>
         public int BalanceUnitsRemaining(Models.JobCalculations existingCalcs = null)
         {
-            return 0;
+            return BalanceUnitsRemaining(out int bwUnitsRemaining, out int colorUnitsRemaining, existingCalcs);
         }
 
         /// <summary>
@@ -104,13 +120,44 @@ namespace BrareTra.RALNOTEC.ClientServices
         /// <returns>remaining units</returns>
         public int BalanceUnitsRemaining(out int bwUnitsRemaining, out int colorUnitsRemaining, Models.JobCalculations existingCalcs = null)
         {
-            bwUnitsRemaining = 0;
-            colorUnitsRemaining = 0;
-            return 0;
+            bwUnitsRemaining = int.MaxValue;
+            colorUnitsRemaining = int.MaxValue;
+            UserAllowance allowance = this.user != null ? this.user.Allowance : null;
+            if (allowance == null)
+            {
+                return int.MaxValue;
+            }
+            Models.JobCalculations calcs = existingCalcs ?? this.RefreshCalcs();
+            switch (allowance.Type)
+            {
+                case Models.PAAllowanceType.Cost:
+                    // the money left after the job, in units of each colour
+                    decimal left = allowance.TotalBWBalance - calcs.TotalCost;
+                    if (calcs.ActualBWUnitCost > 0)
+                        bwUnitsRemaining = (int)Math.Floor(left / calcs.ActualBWUnitCost);
+                    if (calcs.ActualColorUnitCost > 0)
+                        colorUnitsRemaining = (int)Math.Floor(left / calcs.ActualColorUnitCost);
+                    return Math.Max(bwUnitsRemaining, colorUnitsRemaining);
+                case Models.PAAllowanceType.TotalPages:
+                    bwUnitsRemaining = colorUnitsRemaining = (int)(allowance.TotalBWBalance - calcs.TotalUnits);
+                    return bwUnitsRemaining;
+                case Models.PAAllowanceType.BWPages:
+                    bwUnitsRemaining = (int)(allowance.TotalBWBalance - calcs.TotalBWUnits);
+                    return bwUnitsRemaining;
+                case Models.PAAllowanceType.ColorPages:
+                    colorUnitsRemaining = (int)(allowance.TotalColorBalance - calcs.TotalColorUnits);
+                    return colorUnitsRemaining;
+                case Models.PAAllowanceType.BWColorPages:
+                    bwUnitsRemaining = (int)(allowance.TotalBWBalance - calcs.TotalBWUnits);
+                    colorUnitsRemaining = (int)(allowance.TotalColorBalance - calcs.TotalColorUnits);
+                    return bwUnitsRemaining + colorUnitsRemaining;
+                default:
+                    return int.MaxValue;
+            }
         }
 
         /// <summary>
-        /// Adds an empty page set for an activity to the job
+        /// Adds an empty page set for an activity to the job; it starts at 1 for its page and sheet count
         /// </summary>
         /// <param name="forActivityType">The activity the page set is used for</param>
         /// <param name="forSize">The paper size of the page set, if known</param>
@@ -135,6 +182,8 @@ namespace BrareTra.RALNOTEC.ClientServices
 
             var set = new Models.PageSet();
             set.IsColor = colour;
+            set.Pages = 1;
+            set.Sheets = 1;
             if (forSize != null)
             {
                 set.Width = forSize.Width;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Xml.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 
 namespace BrareTra.RALNOTEC.Models
 {
@@ -36,17 +36,18 @@ namespace BrareTra.RALNOTEC.Models
     }
 
     /// <summary>
-    /// Writes a presence flag followed by the object's XML form
+    /// Writes a presence flag followed by the length and bytes of the object's serialized form (all its fields)
     /// </summary>
     public static void Binary<T>(this T value, BinaryWriter writer) where T : class
     {
       writer.Write(value != null);
       if (value != null)
       {
-        using (var text = new StringWriter())
+        using (var bytes = new MemoryStream())
         {
-          new XmlSerializer(typeof(T)).Serialize(text, value);
-          writer.Write(text.ToString());
+          new BinaryFormatter().Serialize(bytes, value);
+          writer.Write((int)bytes.Length);
+          writer.Write(bytes.ToArray());
         }
       }
     }
@@ -69,9 +70,9 @@ namespace BrareTra.RALNOTEC.Models
       if (!reader.ReadBoolean())
         return null;
 
-      using (var text = new StringReader(reader.ReadString()))
+      using (var bytes = new MemoryStream(reader.ReadBytes(reader.ReadInt32())))
       {
-        return (T)new XmlSerializer(typeof(T)).Deserialize(text);
+        return (T)new BinaryFormatter().Deserialize(bytes);
       }
     }
 

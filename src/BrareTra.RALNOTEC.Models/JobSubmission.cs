@@ -274,10 +274,10 @@ namespace BrareTra.RALNOTEC.Models
     }
 
     public bool IsMobile =>
-            false;
+            this.pTransactionFrom == PATransactionFrom.iOS || this.pTransactionFrom == PATransactionFrom.CloudPrint;
 
     public bool HasPageSets =>
-            true;
+            this.pCosting != null && this.pCosting.PageSets != null && this.pCosting.PageSets.Count > 0;
 
     public string DeviceDisplayName
     {
@@ -538,9 +538,89 @@ namespace BrareTra.RALNOTEC.Models
       set { this.pCustomValues = value; }
     }
 
+    /// <summary>
+    /// Works out the job's pages, units and costs from its costing. Each page set counts its pages (logical) and sheets
+    /// (physical) once per copy and is priced at its own unit cost, or at the base unit cost of its colour when it has
+    /// none; units are the physical pages when the costing counts them, the logical pages otherwise. The user's, the
+    /// process's and the custom field values' modifiers apply in that order: unit cost modifiers add to the unit costs,
+    /// added cost modifiers to the added costs, then percentage modifiers scale them as the costing's percentage option
+    /// says (UseHighest / UseLowest keep the one modifier that leaves the highest / lowest cost, any other option applies
+    /// each in turn). Overridden unit and added costs replace the adjusted ones. The minimum cost is that of one copy.
+    /// </summary>
+    /// <returns>The calculations of the job</returns>
     public JobCalculations RefreshCalcs()
     {
-      return null;
+      JobCalculations calcs = new JobCalculations();
+      JobCostDrivers costing = this.pCosting ?? new JobCostDrivers();
+      int copies = Math.Max(costing.Copies, 1);
+      List<CostModifier> modifiers = new List<CostModifier> { this.pUserModifier, this.pProcessModifier };
+      if (this.pCustomValues != null)
+        modifiers.AddRange(this.pCustomValues.Select(v => v.Modifier));
+      modifiers.RemoveAll(m => m == null);
+      List<CostModifier> unitModifiers = modifiers.Where(m => m.ModifierType == PAModifierOption.UnitCost).ToList();
+      List<CostModifier> addedModifiers = modifiers.Where(m => m.ModifierType == PAModifierOption.AddedCost).ToList();
+      List<CostModifier> percentages = modifiers.Except(unitModifiers).Except(addedModifiers).ToList();
+
+      foreach (PageSet set in costing.PageSets)
+      {
+        if (set.IsColor)
+        {
+          calcs.LogicalColorPages += set.Pages * copies;
+          calcs.PhysicalColorPages += set.Sheets * copies;
+        }
+        else
+        {
+          calcs.LogicalBWPages += set.Pages * copies;
+          calcs.PhysicalBWPages += set.Sheets * copies;
+        }
+      }
+      calcs.LogicalPages = calcs.LogicalBWPages + calcs.LogicalColorPages;
+      calcs.PhysicalPages = calcs.PhysicalBWPages + calcs.PhysicalColorPages;
+      calcs.TotalBWUnits = costing.CountAsPhysical ? calcs.PhysicalBWPages : calcs.LogicalBWPages;
+      calcs.TotalColorUnits = costing.CountAsPhysical ? calcs.PhysicalColorPages : calcs.LogicalColorPages;
+      calcs.TotalUnits = calcs.TotalBWUnits + calcs.TotalColorUnits;
+
+      // B&W pages, colour pages and added costs with the given percentage modifiers
+      Func<IEnumerable<CostModifier>, decimal[]> price = applied =>
+      {
+        decimal[] costs = new decimal[3];
+        decimal none = 0m;
+        foreach (PageSet set in costing.PageSets)
+        {
+          decimal bw = set.UnitCost != 0m ? set.UnitCost : (set.IsColor ? costing.BaseColorUnitCost : costing.BaseBWUnitCost);
+          decimal color = bw;
+          unitModifiers.ForEach(m => m.AddCostModifiers(ref bw, ref color, ref none));
+          foreach (CostModifier m in applied)
+            m.AddPercentageModifiers(ref bw, ref color, ref none);
+          int units = (costing.CountAsPhysical ? set.Sheets : set.Pages) * copies;
+          costs[set.IsColor ? 1 : 0] += units * (set.IsColor ? color : bw);
+        }
+        decimal noBW = 0m, noColor = 0m;
+        addedModifiers.ForEach(m => m.AddCostModifiers(ref noBW, ref noColor, ref costs[2]));
+        foreach (CostModifier m in applied)
+          m.AddPercentageModifiers(ref noBW, ref noColor, ref costs[2]);
+        return costs;
+      };
+      decimal[] priced;
+      if (costing.PercentageModifierOption == PAPercentageModifierOption.UseHighest && percentages.Count > 0)
+        priced = percentages.Select(p => price(new[] { p })).OrderByDescending(c => c.Sum()).First();
+      else if (costing.PercentageModifierOption == PAPercentageModifierOption.UseLowest && percentages.Count > 0)
+        priced = percentages.Select(p => price(new[] { p })).OrderBy(c => c.Sum()).First();
+      else
+        priced = price(percentages);
+
+      calcs.AdjustedBWUnitCost = calcs.TotalBWUnits > 0 ? priced[0] / calcs.TotalBWUnits : 0m;
+      calcs.AdjustedColorUnitCost = calcs.TotalColorUnits > 0 ? priced[1] / calcs.TotalColorUnits : 0m;
+      calcs.AdjustedAddedCosts = priced[2];
+      calcs.ActualBWUnitCost = costing.OverrodeCostPerUnit ? costing.OverriddenBWUnitCost : calcs.AdjustedBWUnitCost;
+      calcs.ActualColorUnitCost = costing.OverrodeCostPerUnit ? costing.OverriddenColorUnitCost : calcs.AdjustedColorUnitCost;
+      calcs.ActualAddedCosts = costing.OverrodeAddedCosts ? costing.OverriddenAddedCosts : calcs.AdjustedAddedCosts;
+      decimal pagesCost = costing.OverrodeCostPerUnit
+        ? calcs.TotalBWUnits * calcs.ActualBWUnitCost + calcs.TotalColorUnits * calcs.ActualColorUnitCost
+        : priced[0] + priced[1];
+      calcs.TotalCost = pagesCost + calcs.ActualAddedCosts;
+      calcs.MinimumCost = pagesCost / copies + calcs.ActualAddedCosts;
+      return calcs;
     }
   }
 

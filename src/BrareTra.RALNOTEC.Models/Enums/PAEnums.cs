@@ -427,8 +427,8 @@ namespace BrareTra.RALNOTEC.Models
         UnitPercentage,
         AddedCost,
         AddedPercentage,
-        Add_Aggregate,
-        Add_Per_Page,
+        Add_Aggregate = AddedCost,
+        Add_Per_Page = UnitCost,
     }
 
     public enum PANetworkType

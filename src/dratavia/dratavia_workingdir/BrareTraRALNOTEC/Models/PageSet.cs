@@ -28,6 +28,16 @@ namespace BrareTra.RALNOTEC.Models
         public bool IsColor { get; set; }
 
         /// <summary>
+        /// The number of pages in the set (logical pages of one copy)
+        /// </summary>
+        public int Pages { get; set; }
+
+        /// <summary>
+        /// The number of sheets the pages take (physical pages of one copy)
+        /// </summary>
+        public int Sheets { get; set; }
+
+        /// <summary>
         /// The paper size the pages were printed on
         /// </summary>
         public string PaperSize { get; set; }
