@@ -62,10 +62,11 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             get
             {
-                return 0;
+                return this.submittedByUserId;
             }
             set
             {
+                this.submittedByUserId = value;
             }
         }
 
@@ -73,10 +74,11 @@ namespace BrareTra.RALNOTEC.ClientServices
 		{
             get
             {
-                return 0;
+                return this.submittedToQueueId;
             }
             set
             {
+                this.submittedToQueueId = value;
             }
 		}
 
@@ -84,10 +86,11 @@ namespace BrareTra.RALNOTEC.ClientServices
 		{
             get
             {
-                return null;
+                return this.submittedFrom;
             }
             set
             {
+                this.submittedFrom = value;
             }
 		}
 
@@ -95,10 +98,11 @@ namespace BrareTra.RALNOTEC.ClientServices
 		{
             get
             {
-                return true;
+                return this.isDuplex;
             }
             set
             {
+                this.isDuplex = value;
             }
 		}
 
@@ -106,10 +110,11 @@ namespace BrareTra.RALNOTEC.ClientServices
 		{
             get
             {
-                return true;
+                return this.isColor;
             }
             set
             {
+                this.isColor = value;
             }
 		}
 
@@ -117,10 +122,11 @@ namespace BrareTra.RALNOTEC.ClientServices
 		{
             get
             {
-                return true;
+                return this.collate;
             }
             set
             {
+                this.collate = value;
             }
 		}
 
@@ -128,10 +134,11 @@ namespace BrareTra.RALNOTEC.ClientServices
 		{
             get
             {
-                return 0;
+                return this.copies;
             }
             set
             {
+                this.copies = value;
             }
 		}
 
@@ -139,10 +146,11 @@ namespace BrareTra.RALNOTEC.ClientServices
 		{
             get
             {
-                return null;
+                return this.documentName;
             }
             set
             {
+                this.documentName = value;
             }
 		}
 
@@ -150,10 +158,11 @@ namespace BrareTra.RALNOTEC.ClientServices
 		{
             get
             {
-                return 0;
+                return this.datePrinted;
             }
             set
             {
+                this.datePrinted = value;
             }
 		}
 
@@ -162,7 +171,7 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             get
             {
-                return true;
+                return this.submittedByUserId == Models.Constants.AnonymousUserId;
             }
         }
 
@@ -171,10 +180,11 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             get
             {
-                return default(Models.PASecureSubmissionState);
+                return this.initialState;
             }
             set
             {
+                this.initialState = value;
             }
         }
 
@@ -185,10 +195,11 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             get
             {
-                return 0;
+                return (int)this.initialState;
             }
             set
             {
+                this.initialState = (Models.PASecureSubmissionState)value;
             }
         }
 
@@ -197,10 +208,11 @@ namespace BrareTra.RALNOTEC.ClientServices
 		{
             get
             {
-                return default(Models.PASecureJobDataType);
+                return this.dataType;
             }
             set
             {
+                this.dataType = value;
             }
 		}
 
@@ -211,10 +223,11 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             get
             {
-                return 0;
+                return (int)this.dataType;
             }
             set
             {
+                this.dataType = (Models.PASecureJobDataType)value;
             }
         }
         
@@ -223,10 +236,11 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             get
             {
-                return default(Models.PATransactionFrom);
+                return this.transactionFrom;
             }
             set
             {
+                this.transactionFrom = value;
             }
         }
 
@@ -237,10 +251,11 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             get
             {
-                return 0;
+                return (int)this.transactionFrom;
             }
             set
             {
+                this.transactionFrom = (Models.PATransactionFrom)value;
             }
         }
 
@@ -248,10 +263,11 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             get
             {
-                return null;
+                return this.jobIdentifier;
             }
             set
             {
+                this.jobIdentifier = value;
             }
         }
 
@@ -259,10 +275,11 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             get
             {
-                return null;
+                return this.pageSets;
             }
             set
             {
+                this.pageSets = value;
             }
         }
 	}

@@ -2,8 +2,8 @@ namespace BrareTra.RALNOTEC.Models
 {
     public class AnonymousUser
     {
-        public static int Id { get; }
-        public static string Name { get; }
-        public static string UniqueKey { get; }
+        public static int Id { get; } = Constants.AnonymousUserId;
+        public static string Name { get; } = "Anonymous User";
+        public static string UniqueKey { get; } = "ANONYMOUS";
     }
 }

@@ -116,6 +116,6 @@ namespace BrareTra.RALNOTEC.ClientServices
         [System.Xml.Serialization.XmlElement("TrackingOption")]
         public int TrackingOptionSerialize { get { return (int)_TrackingOption; } set { _TrackingOption = (PATrackOption)value; } }
 
-        public bool IsAnonymous { get { return true; } }
+        public bool IsAnonymous { get { return _Id == AnonymousUser.Id; } }
     }
 }

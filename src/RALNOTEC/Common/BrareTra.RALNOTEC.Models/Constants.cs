@@ -2,10 +2,10 @@ namespace BrareTra.RALNOTEC.Models
 {
     public static class Constants
     {
-        public static int AnonymousUserId { get => default; }
+        public static int AnonymousUserId { get => -1; }
 
-        public static int AllUsersGroup { get => default; }
+        public static int AllUsersGroup { get => 1; }
 
-        public static int AllPrintersGroup { get => default; }
+        public static int AllPrintersGroup { get => 1; }
     }
 }
