@@ -9,8 +9,8 @@ namespace BrareTra.RALNOTEC.Models
         private int valueId;
         private int fieldId;
         private int parentValueId;
-        private string code;
-        private string description;
+        private string code = string.Empty;
+        private string description = string.Empty;
         private bool useBudget;
         private decimal? budgetRemaining;
         private CostModifier modifier;
@@ -241,7 +241,7 @@ namespace BrareTra.RALNOTEC.Models
                     }
                     return code;
                 }
-                return description;
+                return description.Trim().Length > 0 ? description : code;
             }
         }
 
@@ -261,7 +261,7 @@ namespace BrareTra.RALNOTEC.Models
             }
             else
             {
-                result = description;
+                result = description.Trim().Length > 0 ? description : code;
             }
             return result;
         }
@@ -282,7 +282,7 @@ namespace BrareTra.RALNOTEC.Models
             }
             else
             {
-                result = description;
+                result = description.Trim().Length > 0 ? description : code;
             }
             return result;
         }
@@ -304,12 +304,16 @@ namespace BrareTra.RALNOTEC.Models
                 }
                 else if (code.Length > maxCodeLength)
                 {
-                    return code.Substring(0, maxCodeLength - 1);
+                    return code.Substring(0, maxCodeLength);
                 }
                 else
                 {
                     empty = code;
                 }
+            }
+            else
+            {
+                empty = code.Length > 0 ? code : description;
             }
             if (empty.Length > num)
             {
@@ -354,10 +358,6 @@ namespace BrareTra.RALNOTEC.Models
                 {
                     validateResult.Add("Description", "Description", ValidateTopics.Greater, ValidateStatus.Error, "255 (length)");
                 }
-            }
-            else if (this.Code == "")
-            {
-                validateResult.Add("Code & Description", "Description", ValidateTopics.Be, ValidateStatus.Error, "null");
             }
             if (this.UseBudget && this.BudgetRemaining < 0m)
             {
