@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace BrareTra.RALNOTEC.Models
 {
@@ -7,17 +8,26 @@ namespace BrareTra.RALNOTEC.Models
     {
         public static List<PADateTimeDayOfWeek> FromFlag(this PADateTimeDayOfWeek flag)
         {
-            return default;
+            List<PADateTimeDayOfWeek> days = new List<PADateTimeDayOfWeek>();
+            for (PADateTimeDayOfWeek day = PADateTimeDayOfWeek.Monday; day <= PADateTimeDayOfWeek.Sunday; day = (PADateTimeDayOfWeek)((int)day << 1))
+            {
+                if (flag.HasFlag(day))
+                    days.Add(day);
+            }
+            return days;
         }
 
         public static PADateTimeDayOfWeek ToFlag(this List<PADateTimeDayOfWeek> list)
         {
-            return default;
+            PADateTimeDayOfWeek flag = PADateTimeDayOfWeek.None;
+            list.ForEach(day => flag |= day);
+            return flag;
         }
 
         public static List<DayOfWeek> ToDaysOfWeek(this PADateTimeDayOfWeek source)
         {
-            return default;
+            // the flags carry the names of the days of the week
+            return source.FromFlag().Select(day => (DayOfWeek)Enum.Parse(typeof(DayOfWeek), day.ToString())).ToList();
         }
     }
 }

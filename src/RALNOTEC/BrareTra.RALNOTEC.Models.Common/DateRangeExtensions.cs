@@ -1,13 +1,85 @@
 using System;
+using System.Globalization;
 
 namespace BrareTra.RALNOTEC.Models
 {
     public static class DateRangeExtensions
     {
+        /// <summary>
+        /// Works out the first and last moment of a date range as it stands today in a time zone. Weeks start on the
+        /// current culture's first day of the week, quarters on January, April, July and October; the last 30 days end
+        /// today. All and Custom have no bounds of their own and give the whole date range.
+        /// </summary>
+        /// <param name="rangeType">The date range</param>
+        /// <param name="forTimeZone">The time zone whose today the range follows</param>
+        /// <param name="fromDate">The first moment of the range</param>
+        /// <param name="toDate">The last moment of the range</param>
+        /// <param name="returnUTC">True to give both moments in UTC, false to give them in the time zone</param>
         public static void Range(this PADateRangeType rangeType, TimeZoneInfo forTimeZone, out DateTime fromDate, out DateTime toDate, bool returnUTC)
         {
-            fromDate = default;
-            toDate = default;
+            DateTime today = TimeZoneInfo.ConvertTimeFromUtc(DateTime.UtcNow, forTimeZone).Date;
+            DateTime week = today.AddDays(-((7 + (today.DayOfWeek - CultureInfo.CurrentCulture.DateTimeFormat.FirstDayOfWeek)) % 7));
+            DateTime month = new DateTime(today.Year, today.Month, 1);
+            DateTime quarter = new DateTime(today.Year, (today.Month - 1) / 3 * 3 + 1, 1);
+            DateTime year = new DateTime(today.Year, 1, 1);
+            DateTime end;
+            switch (rangeType)
+            {
+                case PADateRangeType.Today:
+                    fromDate = today;
+                    end = today.AddDays(1);
+                    break;
+                case PADateRangeType.Yesterday:
+                    fromDate = today.AddDays(-1);
+                    end = today;
+                    break;
+                case PADateRangeType.ThisWeek:
+                    fromDate = week;
+                    end = week.AddDays(7);
+                    break;
+                case PADateRangeType.LastWeek:
+                    fromDate = week.AddDays(-7);
+                    end = week;
+                    break;
+                case PADateRangeType.Last30:
+                    fromDate = today.AddDays(-29);
+                    end = today.AddDays(1);
+                    break;
+                case PADateRangeType.ThisMonth:
+                    fromDate = month;
+                    end = month.AddMonths(1);
+                    break;
+                case PADateRangeType.LastMonth:
+                    fromDate = month.AddMonths(-1);
+                    end = month;
+                    break;
+                case PADateRangeType.ThisQuarter:
+                    fromDate = quarter;
+                    end = quarter.AddMonths(3);
+                    break;
+                case PADateRangeType.LastQuarter:
+                    fromDate = quarter.AddMonths(-3);
+                    end = quarter;
+                    break;
+                case PADateRangeType.ThisYear:
+                    fromDate = year;
+                    end = year.AddYears(1);
+                    break;
+                case PADateRangeType.LastYear:
+                    fromDate = year.AddYears(-1);
+                    end = year;
+                    break;
+                default:
+                    fromDate = DateTime.MinValue;
+                    toDate = DateTime.MaxValue;
+                    return;
+            }
+            toDate = end.AddTicks(-1);
+            if (returnUTC)
+            {
+                fromDate = TimeZoneInfo.ConvertTimeToUtc(fromDate, forTimeZone);
+                toDate = TimeZoneInfo.ConvertTimeToUtc(toDate, forTimeZone);
+            }
         }
     }
 }

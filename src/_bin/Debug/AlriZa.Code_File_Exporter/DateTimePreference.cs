@@ -73,9 +73,11 @@ namespace BrareTra.RALNOTEC.Models
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				if (value != null && TimeZoneInfo.GetSystemTimeZones().Any((TimeZoneInfo i) => i.DisplayName == value))
+				TimeZoneInfo timeZone = TimeZoneInfo.GetSystemTimeZones().FirstOrDefault((TimeZoneInfo i) => i.DisplayName == value);
+				if (value != null && timeZone != null)
 				{
 					_timeZoneName = value;
+					_timeZone = timeZone;
 					return;
 				}
 				throw new ArgumentException("The TimeZoneName value is invalid. " + string.Format("\"{0}\" is not a valid time zone name.", value), "TimeZoneName");
