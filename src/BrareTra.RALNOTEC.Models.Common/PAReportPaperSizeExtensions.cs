@@ -6,7 +6,17 @@ namespace BrareTra.RALNOTEC.Models
     {
         public static PaperKind ToPaperKind(this PAReportPaperSize paperSize)
         {
-            return default;
+            switch (paperSize)
+            {
+                case PAReportPaperSize.Legal:
+                    return PaperKind.Legal;
+                case PAReportPaperSize.A3:
+                    return PaperKind.A3;
+                case PAReportPaperSize.A4:
+                    return PaperKind.A4;
+                default:
+                    return PaperKind.Letter;
+            }
         }
     }
 }

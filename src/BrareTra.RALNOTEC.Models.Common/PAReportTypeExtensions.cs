@@ -1,20 +1,35 @@
+using System;
+
 namespace BrareTra.RALNOTEC.Models
 {
     public static class PAReportTypeExtensions
     {
         public static PATaskClass ToScheduledTaskClass(this PAReportType reportType)
         {
-            return default;
+            return reportType == PAReportType.AdHoc ? PATaskClass.ScheduledAdHocReport : PATaskClass.ScheduledCannedReport;
         }
 
         public static PATaskClass ToBuildTaskClass(this PAReportType reportType)
         {
-            return default;
+            return reportType == PAReportType.AdHoc ? PATaskClass.AdhocReportBuild : PATaskClass.CannedReportBuild;
         }
 
+        /// <summary>
+        /// The report type that a report task builds or schedules
+        /// </summary>
         public static PAReportType ToReportType(this PATaskClass taskClass)
         {
-            return default;
+            switch (taskClass)
+            {
+                case PATaskClass.AdhocReportBuild:
+                case PATaskClass.ScheduledAdHocReport:
+                    return PAReportType.AdHoc;
+                case PATaskClass.CannedReportBuild:
+                case PATaskClass.ScheduledCannedReport:
+                    return PAReportType.Canned;
+                default:
+                    throw new ArgumentOutOfRangeException(nameof(taskClass), taskClass, "The task is not a report task.");
+            }
         }
     }
 }

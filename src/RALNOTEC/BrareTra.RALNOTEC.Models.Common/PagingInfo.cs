@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace BrareTra.RALNOTEC.Models
 {
@@ -9,14 +10,22 @@ namespace BrareTra.RALNOTEC.Models
 
         }
 
+        /// <summary>
+        /// The number of pages a number of items fill; with no page size all items are on one page
+        /// </summary>
         public int PageCount(int totalItemCount)
         {
-            return default;
+            if (this.PageSize <= 0)
+                return totalItemCount > 0 ? 1 : 0;
+            return (totalItemCount + this.PageSize - 1) / this.PageSize;
         }
 
         public void CopyPagingFrom(PagingInfo info)
         {
-
+            this.PageIndex = info.PageIndex;
+            this.PageSize = info.PageSize;
+            this.SortColumn = info.SortColumn;
+            this.SortDirection = info.SortDirection;
         }
 
         #region Properties
@@ -33,10 +42,16 @@ namespace BrareTra.RALNOTEC.Models
 
         #region Consumers
 
+        /// <summary>
+        /// The items of the page at the (zero-based) page index; with no page size, all items
+        /// </summary>
         public IEnumerable<T> PageFromList<T>(IEnumerable<T> fullList, out int pageCount)
         {
-            pageCount = default;
-            return default;
+            List<T> items = fullList.ToList();
+            pageCount = this.PageCount(items.Count);
+            if (this.PageSize <= 0)
+                return items;
+            return items.Skip(this.PageIndex * this.PageSize).Take(this.PageSize).ToList();
         }
 
         #endregion

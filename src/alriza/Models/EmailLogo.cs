@@ -24,9 +24,12 @@ namespace BrareTra.RALNOTEC.Models
             get { return _logoData; }
         }
 
+        /// <summary>
+        /// True when no logo of its own is set, so the default logo is used
+        /// </summary>
         public bool IsDefault
         {
-            get { return true; }
+            get { return _logoData == null || _logoData.Length == 0; }
         }
 
         readonly byte[] _logoData;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net.Mail;
 
 namespace BrareTra.RALNOTEC.Models
 {
@@ -114,14 +115,46 @@ namespace BrareTra.RALNOTEC.Models
                 .ToList();
         }
 
+        /// <summary>
+        /// Checks that the e-mail addresses given are well formed; blank settings are fine
+        /// </summary>
         public ValidateResult Validate()
         {
-            return new ValidateResult();
+            ValidateResult result = new ValidateResult();
+            if (!string.IsNullOrWhiteSpace(EmailAddressSystem) && !IsEmailAddress(EmailAddressSystem))
+                result.Add("EmailAddressSystem", "System Email Address", ValidateTopics.Be, ValidateStatus.Error, EmailAddressSystem);
+            foreach (string address in NotificationsToList().Where(a => !IsEmailAddress(a)))
+                result.Add("EmailAddressNotifications", "Notification Email Address", ValidateTopics.Be, ValidateStatus.Error, address);
+            return result;
         }
 
+        /// <summary>
+        /// Checks that the settings can send e-mail: well formed, with a server, a port, a system address and at least one notification address
+        /// </summary>
         public ValidateResult ValidateForSend()
         {
-            return new ValidateResult();
+            ValidateResult result = Validate();
+            if (string.IsNullOrWhiteSpace(EmailServer))
+                result.Add("EmailServer", "Email Server", ValidateTopics.Have, ValidateStatus.Error);
+            if (EmailServerPort == 0)
+                result.Add("EmailServerPort", "Email Server Port", ValidateTopics.Be, ValidateStatus.Error, "0");
+            if (string.IsNullOrWhiteSpace(EmailAddressSystem))
+                result.Add("EmailAddressSystem", "System Email Address", ValidateTopics.Have, ValidateStatus.Error);
+            if (NotificationsToList().Count == 0)
+                result.Add("EmailAddressNotifications", "Notification Email Address", ValidateTopics.Have, ValidateStatus.Error);
+            return result;
+        }
+
+        static bool IsEmailAddress(string address)
+        {
+            try
+            {
+                return new MailAddress(address).Address == address.Trim();
+            }
+            catch (FormatException)
+            {
+                return false;
+            }
         }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Reflection;
 using System.Resources;
 
 namespace BrareTra.RALNOTEC.Models
@@ -7,37 +9,50 @@ namespace BrareTra.RALNOTEC.Models
     {
         public static string Translate(Enum toTranslate)
         {
-            return default;
+            return Translate(toTranslate, GetManager(toTranslate), null);
         }
 
         public static string Translate(Enum toTranslate, string postfix)
         {
-            return default;
+            return Translate(toTranslate, GetManager(toTranslate), postfix);
         }
 
         public static string Translate(Enum toTranslate, ResourceManager resources)
         {
-            return default;
+            return Translate(toTranslate, resources, null);
         }
 
         public static string Translate(Enum toTranslate, ResourceManager resources, string postfix)
         {
-            return default;
+            return Translate(toTranslate.GetType(), toTranslate, resources, postfix);
         }
 
         public static ResourceManager GetManager(Enum toTranslate)
         {
-            return default;
+            return GetManager(toTranslate.GetType());
         }
 
+        /// <summary>
+        /// The resources of the EnumTranslate resource class beside an enum (in the Resources namespace under the enum's
+        /// namespace), or null when there is none
+        /// </summary>
         public static ResourceManager GetManager(Type enumType)
         {
-            return default;
+            Type resourceClass = enumType.Assembly.GetType(enumType.Namespace + ".Resources.EnumTranslate");
+            PropertyInfo manager = resourceClass?.GetProperty("ResourceManager", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            return manager?.GetValue(null) as ResourceManager;
         }
 
+        /// <summary>
+        /// The text of an enum value, each flag of a combination in turn: the resource named after the enum type (less a
+        /// trailing "Status") and the value, with the postfix appended ("SpoolPrinter_Busy" for SpoolPrinterStatus.Busy),
+        /// else the value's name
+        /// </summary>
         static string Translate(Type enumType, dynamic toTranslate, dynamic resources, dynamic postfix)
         {
-            return default;
+            string prefix = enumType.Name.EndsWith("Status") ? enumType.Name.Substring(0, enumType.Name.Length - "Status".Length) : enumType.Name;
+            string[] names = Enum.Format(enumType, toTranslate, "G").Split(new[] { ", " }, StringSplitOptions.None);
+            return string.Join(", ", names.Select(name => (resources == null ? null : (string)resources.GetString(prefix + "_" + name + postfix)) ?? name));
         }
     }
 }
