@@ -68,7 +68,7 @@ namespace BrareTra.RALNOTEC.Common {
         private BulkMagneticCardData magBulkCardDataField;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private BulkMagneticCardData genericCardDataField;
+        private GenericCardData genericCardDataField;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private MagneticCardTrackData[] tracksField;
@@ -108,7 +108,7 @@ namespace BrareTra.RALNOTEC.Common {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(ElementName="genericCardData")]
-        public BulkMagneticCardData GenericData {
+        public GenericCardData GenericData {
             get {
                 return this.genericCardDataField;
             }
