@@ -82,6 +82,10 @@ namespace BrareTra.RALNOTEC.Models
             {
                 return releaseDocName;
             }
+            set
+            {
+                releaseDocName = value;
+            }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string releaseDocName;
