@@ -1,14 +1,21 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
 using System.Threading;
+using System.Xml;
+using System.Xml.Serialization;
 using BrareTra.ObrefenEmbedded.Common;
+using BrareTra.ObrefenEmbedded.EIP_Device;
 using BrareTra.ObrefenEmbedded.JobMonitoring;
 using BrareTra.ObrefenEmbedded.JobService;
 using BrareTra.ObrefenEmbedded.Session;
 using BrareTra.RALNOTEC.ClientServices;
+using BrareTra.RALNOTEC.Embedded;
 using Xunit;
 
 namespace BrareTra.ObrefenEmbedded.Tests
@@ -37,6 +44,65 @@ namespace BrareTra.ObrefenEmbedded.Tests
 
             typeof(ObrefenJobService).GetMethod("OnStop", Private).Invoke(service, null);
             Assert.Equal(CommunicationState.Closed, host.State);
+        }
+
+        [Fact]
+        public void SessionsCrossThePipeAndAreStoredPerMfpAndUserUntilTheMfpIsCleared()
+        {
+            var storage = new MfpManager();   // the service class of the command-and-control host
+            var sent = Session("alice");
+            storage.Store("127.0.2.1", (ObrefenEmbeddedSession)AcrossThePipe("Store", ("mfpIPAddress", "127.0.2.1"), ("session", sent))[1]);
+            storage.Store("127.0.2.1", Session("bob"));
+            storage.Store("127.0.2.2", Session("carol"));
+
+            var alice = (ObrefenEmbeddedSession)AcrossThePipe("RetrieveResponse", ("RetrieveResult", storage.Retrieve("127.0.2.1", "alice")))[0];
+            Assert.Equal("alice", alice.CurrentUser.UserName);
+            Assert.Equal("Project", alice.AllFields[0].Name);
+            Assert.IsType<ObrefenEmbeddedConfiguration>(alice.Copier.Configuration);
+            Assert.IsType<EmbeddedPromptCustomField>(alice.CopyJobPrompts[0]);
+            Assert.IsType<ObrefenEmbeddedJob>(alice.Job);
+            Assert.Equal("bob", storage.Retrieve("127.0.2.1", "bob").JobUserName);
+            Assert.Equal("carol", storage.Retrieve("127.0.2.2").JobUserName);
+
+            storage.Clear("127.0.2.1");
+            Assert.Null(storage.Retrieve("127.0.2.1"));
+            Assert.NotNull(storage.Retrieve("127.0.2.2"));
+            storage.Store("127.0.2.1", Session("dave"));   // the MFP comes back without the cleared sessions
+            Assert.Null(storage.Retrieve("127.0.2.1", "alice"));
+        }
+
+        private static ObrefenEmbeddedSession Session(string user)
+        {
+            var session = new ObrefenEmbeddedSession
+            {
+                JobUserName = user,
+                CurrentUser = new User { UserName = user },
+                Copier = new ObrefenEmbeddedCopier { Name = "MFP", Configuration = new ObrefenEmbeddedConfiguration() },
+                AllFields = new List<CustomField> { new CustomField { Id = 1, Name = "Project" } },
+                CopyJobPrompts = new EmbeddedPrompts { new EmbeddedPromptCustomField(), new EmbeddedPromptComment(), new EmbeddedPromptSummary() },
+            };
+            session.Job = session.JobFromSession(ActivityTypes.Copy);
+            return session;
+        }
+
+        // what the pipe does to an operation's message: the contract's rpc/encoded XmlSerializer (SoapReflectionImporter) both ways
+        private static object[] AcrossThePipe(string message, params (string Name, object Value)[] parts)
+        {
+            const string ns = "http://ium.xeroxembedded.hostservice";
+            var members = parts.Select(p => new XmlReflectionMember { MemberName = p.Name, MemberType = p.Value.GetType() }).ToArray();
+            var serializer = XmlSerializer.FromMappings(new[] { new SoapReflectionImporter(ns).ImportMembersMapping(message, ns, members, true, true) })[0];
+            var xml = new StringWriter();
+            using (var writer = XmlWriter.Create(xml))
+            {
+                writer.WriteStartElement("Body");
+                serializer.Serialize(writer, parts.Select(p => p.Value).ToArray());
+                writer.WriteEndElement();
+            }
+            using (var reader = XmlReader.Create(new StringReader(xml.ToString())))
+            {
+                reader.ReadStartElement("Body");
+                return (object[])serializer.Deserialize(reader);
+            }
         }
 
         private static object Field(object owner, string name) => owner.GetType().GetField(name, Private).GetValue(owner);

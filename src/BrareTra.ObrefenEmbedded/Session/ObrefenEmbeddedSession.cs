@@ -9,6 +9,7 @@ namespace BrareTra.ObrefenEmbedded.Session
 {
     [Serializable]
     [SoapInclude(typeof(ObrefenEmbeddedCopier))]
+    [SoapInclude(typeof(ObrefenEmbeddedJob))]
     public class ObrefenEmbeddedSession : EmbeddedSession
     {
         protected override PACopierType CopierType => PACopierType.ObrefenEmbedded;

@@ -53,9 +53,7 @@ namespace BrareTra.ObrefenEmbedded.JobMonitoring
                     if (mfps.TryRemove(key, out Mfp removed))
                     {
                         // then remove all of their sessions too - we don't know if there's more than one user_id per mfp or not so we have to check all
-                        var sessionKeys = mfpLists.Where(o => o.Key.StartsWith(removed.IPAddress + "__")).Select(o => o.Key).ToList();
-                        foreach (var sessionKey in sessionKeys)
-                            mfpLists.TryRemove(sessionKey, out ObrefenEmbeddedSession session);
+                        this.RemoveSessions(removed.IPAddress);
                     }
                 }
 
@@ -93,7 +91,15 @@ namespace BrareTra.ObrefenEmbedded.JobMonitoring
             lock (syncRoot)
             {
                 mfps.TryRemove(mfpIPAddress, out Mfp value);
+                this.RemoveSessions(mfpIPAddress);
             }
+        }
+
+        private void RemoveSessions(string ipAddress)
+        {
+            var sessionKeys = mfpLists.Where(o => o.Key.StartsWith(ipAddress + "__")).Select(o => o.Key).ToList();
+            foreach (var sessionKey in sessionKeys)
+                mfpLists.TryRemove(sessionKey, out ObrefenEmbeddedSession session);
         }
 
         private void UpdateMfp(string ipAddress)
