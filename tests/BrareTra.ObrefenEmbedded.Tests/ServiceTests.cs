@@ -71,6 +71,32 @@ namespace BrareTra.ObrefenEmbedded.Tests
             Assert.Null(storage.Retrieve("127.0.2.1", "alice"));
         }
 
+        [Fact]
+        public void StoredMfpIsPolledOncePerIntervalAndDroppedWithItsSessionsWhenStale()
+        {
+            var storage = new MfpManager();
+            storage.Store("127.0.3.1", Session("erin"));
+            storage.Store("127.0.3.2", Session("frank"));
+            var mfp = storage.GetMfpPollList(10, 120).Single(m => m.IPAddress == "127.0.3.1");
+            Assert.DoesNotContain(storage.GetMfpPollList(10, 120), m => m.IPAddress == "127.0.3.1");
+
+            mfp.LastActive = DateTime.Now.AddHours(-5);
+            storage.CleanupMfpList(DateTime.Now.AddHours(-4));
+            Assert.Null(storage.Retrieve("127.0.3.1"));
+            Assert.NotNull(storage.Retrieve("127.0.3.2"));
+            storage.Store("127.0.3.1", Session("gina"));
+            Assert.Null(storage.Retrieve("127.0.3.1", "erin"));   // its sessions went with it
+        }
+
+        [Theory]
+        [InlineData(5, true)]      // active: polled every 10 s
+        [InlineData(300, false)]   // idle longer than the inactive interval: polled every 120 s
+        public void MfpIsPolledAtTheActiveIntervalUntilIdleForTheInactiveOne(int activeSecondsAgo, bool expected)
+        {
+            var mfp = new Mfp { LastActive = DateTime.Now.AddSeconds(-activeSecondsAgo), LastPolled = DateTime.Now.AddSeconds(-30) };
+            Assert.Equal(expected, mfp.ShouldPoll(10, 120));
+        }
+
         private static ObrefenEmbeddedSession Session(string user)
         {
             var session = new ObrefenEmbeddedSession

@@ -24,7 +24,9 @@ namespace BrareTra.ObrefenEmbedded.JobMonitoring
 
         public bool ShouldPoll(int activePollInterval, int inactivePollInterval)
         {
-            return true;
+            var now = DateTime.Now;
+            var interval = (now - LastActive).TotalSeconds < inactivePollInterval ? activePollInterval : inactivePollInterval;
+            return (now - LastPolled).TotalSeconds >= interval;
         }
     }
 }

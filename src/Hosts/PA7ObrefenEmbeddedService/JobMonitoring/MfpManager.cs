@@ -31,8 +31,7 @@ namespace BrareTra.ObrefenEmbedded.JobMonitoring
                 var now = DateTime.Now;
                 foreach (var mfp in mfps.Values)
                 {
-                    var interval = (now - mfp.LastActive).TotalSeconds < inactivePollInterval ? activePollInterval : inactivePollInterval;
-                    if ((now - mfp.LastPolled).TotalSeconds >= interval)
+                    if (mfp.ShouldPoll(activePollInterval, inactivePollInterval))
                     {
                         mfp.LastPolled = now;
                         mfpList.Add(mfp);
