@@ -35,16 +35,10 @@ namespace RalnotecServer
         [Route("GET", "system/ticket/authenticate")]
         private ApiReply TicketAuthenticate(ApiRequest request)
         {
-            var cookieName = request.Query["cookieName"];
-            var token = request.Token;
-            if (!string.IsNullOrEmpty(cookieName) && !IsIssued(token))
-            {
-                token = (request.Headers["Cookie"] ?? string.Empty).Split(';').Select(c => c.Trim().Split(new[] { '=' }, 2))
-                    .Where(c => c.Length == 2 && c[0] == cookieName).Select(c => c[1]).FirstOrDefault();
-            }
-            if (!IsIssued(token))
+            // the ticket comes in the Authorization header (headerMode=cookie only asks how the browser clients get it)
+            if (!IsIssued(request.Token))
                 return Json(new { error = "invalid_token", error_description = "The ticket is not valid." }, HttpStatusCode.Unauthorized);
-            return Json(new { access_token = token, token_type = "bearer" });
+            return Json(new { access_token = request.Token, token_type = "bearer" });
         }
 
         [Route("GET", "system/ticket/authenticate/{server}")]

@@ -101,9 +101,10 @@ namespace RalnotecServer
             Data = ServerData.Load(dataFile ?? DefaultDataFile);
             BuildRoutes();
             Port = port == 0 ? FreePort() : port;
-            listener = new HttpListener();
-            listener.Prefixes.Add(BaseAddress);
-            listener.Start();
+            var l = new HttpListener();
+            l.Prefixes.Add(BaseAddress);
+            l.Start();
+            listener = l;
             acceptThread = new Thread(AcceptLoop) { IsBackground = true, Name = "RalnotecServer:" + Port };
             acceptThread.Start();
         }

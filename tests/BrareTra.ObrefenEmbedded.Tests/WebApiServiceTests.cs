@@ -45,6 +45,7 @@ namespace BrareTra.ObrefenEmbedded.Tests
         public async Task AuthorizeIssuesATokenThatTheCallsCarry()
         {
             Assert.False((await copier.GetUserAsync()).Success);
+            Assert.False(await copier.AuthorizeAsync());
             Assert.False(await copier.AuthorizeAsync(PAAuthenticationOption.UserName, "alice", "wrong"));
             Assert.Equal("The user name or password is incorrect.", copier.LastAuthError);
             Assert.Equal(HttpStatusCode.BadRequest, copier.LastStatus);
@@ -53,7 +54,7 @@ namespace BrareTra.ObrefenEmbedded.Tests
             Assert.Equal("alice", (await copier.GetUserAsync()).Data.UserName);
 
             var other = new WebApiServiceFactory().CreateCopierService(server.BaseAddress);
-            Assert.True(await other.AuthorizeAsync(copier.Token));
+            Assert.True(await other.AuthorizeAsync(copier.Token, "ticket"));
             Assert.Equal(1, (await other.GetUserAsync()).Data.UserId);
             Assert.False(await other.AuthorizeAsync("not-issued"));
         }

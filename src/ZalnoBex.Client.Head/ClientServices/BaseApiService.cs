@@ -147,7 +147,7 @@ namespace BrareTra.RALNOTEC.ClientServices
             return await ExecuteAuth(request);
         }
 
-        public string Token { get { return _tokenHolder["token"]; } }
+        public string Token { get { string token; _tokenHolder.TryGetValue("token", out token); return token; } }
 
         #endregion
 
