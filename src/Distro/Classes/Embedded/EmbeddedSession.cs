@@ -67,16 +67,16 @@ namespace BrareTra.RALNOTEC.Embedded
 		public string FinalColoredPaperSize{get { return _FinalColoredPaperSize; }set { _FinalColoredPaperSize = value;}}
 		public string FinalMonoPaperSize{get { return _FinalMonoPaperSize; }set { _FinalMonoPaperSize = value;}}
 		public EmbeddedSessionJob Job{get { return _Job; }set { _Job = value;}}
-        public async Task InitializeAsync(ICopierWebApiService copierService)
+        public async Task InitializeAsync(ICopierWebApiService copierService, string mfpAdminPassword = null)
         {
 			var result =  await copierService.InitializeCopierSessionAsync(this.CopierKey, this.CopierType);
-			this.InitializeCopierSessionResult(result);	
+			this.InitializeCopierSessionResult(result, mfpAdminPassword);	
         }
-        private void InitializeCopierSessionResult(APIResult<CopierSession> result)
+        private void InitializeCopierSessionResult(APIResult<CopierSession> result, string mfpAdminPassword)
         {
 			if (!result.Success) throw new APIException(result.Message);
 			this.Unlicensed = result.Data.Unlicensed;
-			this.Copier = EmbeddedCopier.Create(result.Data.Copier);
+			this.Copier = EmbeddedCopier.Create(result.Data.Copier, mfpAdminPassword);
 			this.AllFields = result.Data.AllFields;
 			this.AllSizes = result.Data.AllSizes;
 			this.ServerSettings = result.Data.Settings;
