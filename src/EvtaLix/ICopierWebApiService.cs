@@ -50,7 +50,7 @@ namespace BrareTra.RALNOTEC.ClientServices
       PACopierType copierType,
       string parentName);
 
-    Task<APIResult<UserAllowance>> SaveJobAsync(Job toSave);
+    Task<APIResult<SaveJobResult>> SaveJobAsync(Job toSave);
 
     Task<APIResult<CopierSession>> InitializeCopierSessionAsync(string copierKey, PACopierType copierType);
 

@@ -3,6 +3,7 @@
 // paper sizes, copiers and copier sessions, submitted copy jobs (debiting the user's balance); see RalnotecServer.cs.
 // Every copier session answers Unlicensed = true: the stand-in holds no licence.
 using BrareTra.RALNOTEC.ClientServices;
+using BrareTra.RALNOTEC.Embedded;
 using BrareTra.RALNOTEC.Models;
 using System;
 using System.Collections.Generic;
@@ -300,7 +301,15 @@ namespace RalnotecServer
                 CustomValues = job.CustomValues
             });
             Debit(request.User.User, calcs);
-            return Ok(request.User.User.Allowance);
+            var allowance = request.User.User.Allowance ?? new UserAllowance();
+            // the job is valid and keeps the user's token; a copier's job waits for the copier to start it
+            return Ok(new SaveJobResult
+            {
+                Type = allowance.Type, BWBalanceRemaining = allowance.BWBalanceRemaining, ColorBalanceRemaining = allowance.ColorBalanceRemaining,
+                BWBalanceOverdraft = allowance.BWBalanceOverdraft, ColorBalanceOverdraft = allowance.ColorBalanceOverdraft,
+                Valid = true, DataKey = request.Token, KeyValue = Data.LastJobId.ToString(),
+                XAction = job.TransactionFrom == PATransactionFrom.Copier ? ExtraTypes.StartCopy : ExtraTypes.None
+            });
         }
 
         [Route("POST", "copierapi?action=startjob", Auth = true)]

@@ -127,14 +127,14 @@ namespace BrareTra.RALNOTEC.ClientServices
             return result;
         }
 
-        public async Task<APIResult<UserAllowance>> SaveJobAsync(Job toSave)
+        public async Task<APIResult<SaveJobResult>> SaveJobAsync(Job toSave)
         {
             if (toSave == null)
-                return APIResult<UserAllowance>.EmptyInstance;
+                return APIResult<SaveJobResult>.EmptyInstance;
             var submission = new JobSubmission(toSave);
             string json = Serializer.Serialize(submission);
             var httpContent = new StringContent(json, Encoding.UTF8, "application/json");
-            var result = await GetResponseAsync<UserAllowance>("~/copierapi?action=submitjob", HttpMethod.Post, httpContent).ConfigureAwait(false);
+            var result = await GetResponseAsync<SaveJobResult>("~/copierapi?action=submitjob", HttpMethod.Post, httpContent).ConfigureAwait(false);
             return result;
         }
 
