@@ -84,6 +84,10 @@ namespace BrareTra.RALNOTEC.Embedded
                 case ActivityTypes.SESSION_FAX_COLOUR:
                     colour = true;
                     break;
+                case ActivityTypes.SESSION_COPY_MONO:
+                case ActivityTypes.SESSION_SCAN_MONO:
+                case ActivityTypes.SESSION_FAX_MONO:
+                    break;
                 default:
                     //Different Logic for most of these, so allow them to pass straight through to AddPageSetToJob.
                     return AddPageSetToJob(forActivityType, forSize);
