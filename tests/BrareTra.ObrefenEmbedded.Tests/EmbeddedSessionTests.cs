@@ -93,6 +93,8 @@ namespace BrareTra.ObrefenEmbedded.Tests
             Assert.True((await session.DeleteSecureJobsForUserAsync(copier, new List<int> { 103 })).Success);
             Assert.Empty((await session.GetReleasableJobsAsync(copier)).PagedList);
 
+            lock (server.Data)
+                server.Data.HeldJobs.Add(new RalnotecServer.HeldJob { UserId = 3, Job = new SecureQueueJob { SecureJobId = 301, ReleasesRemaining = 1 } });
             await LogIn("carol", "carol-pw");
             var all = await session.ReleaseAllJobsForUserAsync(copier);
             Assert.Equal(301, server.Data.ReleasedJobs.Single(j => j.Id == all.ReleasedJobId && j.Started).SecureJob.SecureJobId);
@@ -147,6 +149,8 @@ namespace BrareTra.ObrefenEmbedded.Tests
             Assert.True(session.CanFallbackToNetwork && session.SecureEnabled && session.CanUseReleaseCodes && session.CanReleaseAnonymously && session.CopierActivitiesTracked);
             Assert.False(session.CanSelfRegisterCard);
 
+            lock (server.Data)
+                server.Data.HeldJobs.Add(new RalnotecServer.HeldJob { UserId = 3, Job = new SecureQueueJob { SecureJobId = 301, ReleasesRemaining = 1 } });
             await LogIn("carol", "carol-pw");
             session.CalcMaxUnitsRemaining(ActivityTypes.Copy, out int bw, out int color);
             Assert.Equal(9999999, Math.Min(bw, color));
