@@ -20,7 +20,7 @@ namespace BrareTra.ObrefenEmbedded.Tests
 
         public ServerWebApiServicesTests()
         {
-            server.Start(0, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RalnotecServer.data.json"));
+            server.Start(0, null);
         }
 
         public void Dispose()
