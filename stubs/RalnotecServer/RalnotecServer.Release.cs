@@ -17,8 +17,8 @@ namespace RalnotecServer
         [Route("GET", "release/queue/{id}")]
         private ApiReply GetReleaseQueue(ApiRequest request)
         {
-            var queue = Data.Queues.FirstOrDefault(q => q.QueueId == request.Int("id"));
-            return queue == null ? Fail(HttpStatusCode.NotFound, "No queue " + request["id"] + ".") : Ok(queue);
+            var queue = FindQueue(request.Int("id"));
+            return queue == null ? NoQueue(request.Int("id")) : Ok(queue);
         }
 
         /// <summary>
@@ -27,6 +27,8 @@ namespace RalnotecServer
         [Route("GET", "release/queuesforuser", Auth = true)]
         private ApiReply GetReleaseQueuesForUser(ApiRequest request)
         {
+            if (request.User == null)
+                return NoUser();
             var userId = request.User.User.UserId;
             return Ok(Data.Queues.Where(q => Data.QueuedJobs.Any(j => j.QueueId == q.QueueId && j.UserId == userId)).ToList());
         }
@@ -34,9 +36,9 @@ namespace RalnotecServer
         [Route("DELETE", "release/deletejobsforqueue/{id}")]
         private ApiReply DeleteJobsForQueue(ApiRequest request)
         {
-            var queue = Data.Queues.FirstOrDefault(q => q.QueueId == request.Int("id"));
+            var queue = FindQueue(request.Int("id"));
             if (queue == null)
-                return Fail(HttpStatusCode.NotFound, "No queue " + request["id"] + ".");
+                return NoQueue(request.Int("id"));
             Data.QueuedJobs.RemoveAll(j => j.QueueId == queue.QueueId);
             return Ok();
         }
