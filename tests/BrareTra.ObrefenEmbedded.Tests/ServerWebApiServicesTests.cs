@@ -2,6 +2,7 @@ using BrareTra.RALNOTEC.ClientServices;
 using BrareTra.RALNOTEC.Models;
 using Microsoft.Win32;
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -26,6 +27,35 @@ namespace BrareTra.ObrefenEmbedded.Tests
         public void Dispose()
         {
             server.Stop();
+        }
+
+        private async Task<IReleaseWebApiService> ReleaseServiceOfAsync(string userName, string password)
+        {
+            var release = factory.CreateReleaseService(server.BaseAddress);
+            Assert.True(await release.AuthorizeAsync(PAAuthenticationOption.UserName, userName, password));
+            return release;
+        }
+
+        [Fact]
+        public async Task ReleaseReadsQueuesAndPayloadAndDeletesTheJobsOfAQueue()
+        {
+            var release = await ReleaseServiceOfAsync("alice", "alice-pw");
+            var job = server.Data.QueuedJobs.First(j => j.UserId == 1);
+
+            var queue = await release.GetReleaseQueueAsync(job.QueueId);
+            Assert.True(queue.Success);
+            Assert.Equal("Floor 1 release", queue.Data.FriendlyName);
+
+            var queues = await release.GetReleaseQueuesForUserAsync();
+            Assert.Equal(new[] { job.QueueId }, queues.Data.Select(q => q.QueueId));
+
+            var payload = new MemoryStream();
+            Assert.True((await release.GetPayloadForJobAsync(job.JobIdentifier, payload)).Success);
+            Assert.Equal(job.Payload, payload.ToArray());
+
+            Assert.True((await release.DeleteJobsForQueueAsync(job.QueueId)).Success);
+            Assert.DoesNotContain(server.Data.QueuedJobs, j => j.QueueId == job.QueueId);
+            Assert.Empty((await release.GetReleaseQueuesForUserAsync()).Data);
         }
 
         [Fact]
@@ -99,6 +129,7 @@ namespace BrareTra.ObrefenEmbedded.Tests
                 Assert.Equal(server.Data.SpoolPrinters.Select(p => p.Name), printers.Data.Select(p => p.Name));
                 Assert.Equal(new[] { SpoolPrinterStatus.Idle, SpoolPrinterStatus.TonerLow, SpoolPrinterStatus.Error | SpoolPrinterStatus.PaperJam, SpoolPrinterStatus.Offline | SpoolPrinterStatus.DriverUpdateNeeded },
                     printers.Data.Select(p => p.Status).ToArray());
+                Assert.Equal(new[] { "IDLE", "TONER LOW", "ERROR, PAPER JAM", "OFFLINE, DRIVER UPDATE NEEDED" }, printers.Data.Select(p => EnumTranslator.Translate(p.Status)));
 
                 ApiHelpers.SessionHandler.SessionCredentialVar = "session-1";
                 PAApp.VIEWER = new object();
@@ -123,6 +154,67 @@ namespace BrareTra.ObrefenEmbedded.Tests
                     key.DeleteValue(RegistryEntry.RALNOTEC_REST_API_URL.ToString(), false);
                 }
             }
+        }
+
+        private static JobSubmission LetterJob(int userId, int colorPages)
+        {
+            var job = new JobSubmission { UserId = userId, DocumentName = "Brochure.pdf", Costing = new JobCostDrivers { Copies = 2 } };
+            for (var i = 0; i < colorPages; i++)
+            {
+                job.Costing.PageSets.Add(new PageSet { PaperSize = "Letter", IsColor = true, Pages = 1, Sheets = 1 });
+            }
+            return job;
+        }
+
+        [Fact]
+        public async Task RulesProcessAJobAgainstTheUsersBalanceAndRecordItsCancellation()
+        {
+            var rules = factory.CreateRulesService(server.BaseAddress);
+            var affordable = LetterJob(1, 3);
+            var tooDear = LetterJob(2, 1);
+
+            var processed = await rules.ProcessJobAsync(affordable, PAJobProcessingStage.JobInitialization, PAJobProcessingStage.JobSave);
+            Assert.True(processed.Success);
+            Assert.Equal(PAJobProcessingStage.JobSave, processed.Data.ProcessedToStage);
+            Assert.Equal(PAJobCancellationReason.None, processed.Data.CancelReason);
+
+            var refused = await rules.ProcessJobAsync(tooDear, PAJobProcessingStage.JobInitialization, PAJobProcessingStage.JobSave);
+            Assert.Equal(PAJobProcessingStage.JobWithUserInfo, refused.Data.ProcessedToStage);
+            Assert.Equal(PAJobCancellationReason.ZeroBalance, refused.Data.CancelReason);
+            Assert.Equal(PAJobMessageType.CancelJob, refused.Data.Messages.Single().Type);
+
+            Assert.True((await rules.AddJobCancelEventAsync(affordable, PAJobCancellationReason.User, "Cancelled at the popup")).Success);
+            var cancelled = server.Data.ProcessedJobs.Single(p => p.TrackingNumber == affordable.PAJobStatus.TrackingNumber);
+            Assert.True(cancelled.Cancelled);
+            Assert.Equal(PAJobCancellationReason.User, cancelled.CancelReason);
+            Assert.Equal("Cancelled at the popup", cancelled.CancelEvent);
+
+            var unknown = await rules.AddJobCancelEventAsync(LetterJob(1, 1), PAJobCancellationReason.User, "never processed");
+            Assert.False(unknown.Success);
+            Assert.Equal(HttpStatusCode.NotFound, unknown.HttpStatus);
+        }
+
+        [Fact]
+        public async Task SecureMobileJobBecomesAHeldJobOfItsUserWithItsReleaseCode()
+        {
+            var secure = factory.CreateSecureService(server.BaseAddress);
+            var mobileJob = new MobileJob
+            {
+                SubmittedByUserId = 1, SubmittedToQueueId = 1, SubmittedFrom = "phone", DocumentName = "Boarding pass.pdf",
+                Copies = 1, IsColor = true, PageSets = new List<PageSet> { new PageSet { PaperSize = "Letter", IsColor = true, Pages = 1, Sheets = 1 } }
+            };
+
+            var submitted = await secure.SubmitMobileJobAsync(mobileJob);
+            Assert.True(submitted.Success);
+            Assert.Matches("^[0-9]{6}$", submitted.Data.ReleaseCode);
+
+            var release = await ReleaseServiceOfAsync("alice", "alice-pw");
+            var held = (await release.GetReleasableJobsForUserAndQueueAsync(1)).Data.PagedList.Single(j => j.SecureJobId == submitted.Data.SecureJobId);
+            Assert.Equal("Boarding pass.pdf", held.DocumentName);
+            Assert.True(held.ColorJob);
+
+            Assert.True((await release.ReleaseJobForCodeAsync(1, submitted.Data.ReleaseCode)).Success);
+            Assert.DoesNotContain((await release.GetReleasableJobsForUserAndQueueAsync(1)).Data.PagedList, j => j.SecureJobId == submitted.Data.SecureJobId);
         }
 
         [Fact]
