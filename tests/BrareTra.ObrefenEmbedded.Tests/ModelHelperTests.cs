@@ -6,6 +6,7 @@ using System.Linq;
 using System.Threading;
 using BrareTra.RALNOTEC.ClientServices;
 using BrareTra.RALNOTEC.Common;
+using BrareTra.RALNOTEC.Embedded;
 using BrareTra.RALNOTEC.Embedded.Resources;
 using BrareTra.RALNOTEC.Models;
 using BrareTra.RALNOTEC.Models.Enums;
@@ -170,6 +171,13 @@ namespace BrareTra.ObrefenEmbedded.Tests
             Assert.False(new User { UserId = 1 }.IsAnonymous);
             Assert.True(new MobileJob { SubmittedByUserId = Constants.AnonymousUserId }.IsAnonymous);
             Assert.False(new MobileJob { SubmittedByUserId = 1 }.IsAnonymous);
+        }
+
+        [Fact]
+        public void ToEllipsisCutsOnlyWhatIsLongerThanTheMaximum()
+        {
+            Assert.Equal("abcdef", "abcdef".ToEllipsis(6));
+            Assert.Equal("abc...", "abcdefg".ToEllipsis(6));
         }
     }
 }

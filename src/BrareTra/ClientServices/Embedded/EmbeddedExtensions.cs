@@ -15,7 +15,7 @@ namespace BrareTra.RALNOTEC.Embedded
         {
             if (string.IsNullOrWhiteSpace(toTrim))
                 return toTrim;
-            if (toTrim.Length < maxLength) return toTrim;
+            if (toTrim.Length <= maxLength) return toTrim;
             return toTrim.Substring(0, (maxLength - 3)) + "...";
         }
     }
