@@ -41,9 +41,12 @@ namespace BrareTra.RALNOTEC.ClientServices
             {
                 client = null;  //this guarantees that our ssl options are correct
                 //this code builds the static storage for our token
-                if (_clientAuth == null)
+                lock (locker)
                 {
-                    _clientAuth = this.BuildAuthHttpClient();
+                    if (_clientAuth == null)
+                    {
+                        _clientAuth = this.BuildAuthHttpClient();
+                    }
                 }
 
                 if (_tokenHolder == null)
