@@ -44,8 +44,10 @@ namespace RalnotecServer
         }
 
         /// <summary>
-        /// The costs and units of a job, priced by its page sets: each page set is one page of each copy, at the page
-        /// set's unit cost or else the price of its paper size; overridden unit and added costs replace the prices
+        /// The costs and units of a job, priced by its page sets: each counts its pages and sheets once per copy, its
+        /// units are the sheets when the costing counts physical pages and the pages otherwise (as JobSubmission.RefreshCalcs
+        /// counts them), at the page set's unit cost or else the price of its paper size; overridden unit and added costs
+        /// replace the prices
         /// </summary>
         private JobCalculations Price(JobSubmission job)
         {
@@ -58,19 +60,24 @@ namespace RalnotecServer
                 var unitCost = costing.OverrodeCostPerUnit ? (set.IsColor ? costing.OverriddenColorUnitCost : costing.OverriddenBWUnitCost)
                     : set.UnitCost > 0 ? set.UnitCost
                     : size == null ? 0 : set.IsColor ? size.ColorCost : size.BWCost;
+                var units = (costing.CountAsPhysical ? set.Sheets : set.Pages) * copies;
                 if (set.IsColor)
-                    calcs.LogicalColorPages += copies;
+                {
+                    calcs.LogicalColorPages += set.Pages * copies;
+                    calcs.PhysicalColorPages += set.Sheets * copies;
+                    calcs.TotalColorUnits += units;
+                }
                 else
-                    calcs.LogicalBWPages += copies;
-                calcs.TotalCost += unitCost * copies;
+                {
+                    calcs.LogicalBWPages += set.Pages * copies;
+                    calcs.PhysicalBWPages += set.Sheets * copies;
+                    calcs.TotalBWUnits += units;
+                }
+                calcs.TotalCost += unitCost * units;
             }
             calcs.LogicalPages = calcs.LogicalBWPages + calcs.LogicalColorPages;
-            calcs.PhysicalBWPages = calcs.LogicalBWPages;
-            calcs.PhysicalColorPages = calcs.LogicalColorPages;
-            calcs.PhysicalPages = calcs.LogicalPages;
-            calcs.TotalBWUnits = calcs.LogicalBWPages;
-            calcs.TotalColorUnits = calcs.LogicalColorPages;
-            calcs.TotalUnits = calcs.LogicalPages;
+            calcs.PhysicalPages = calcs.PhysicalBWPages + calcs.PhysicalColorPages;
+            calcs.TotalUnits = calcs.TotalBWUnits + calcs.TotalColorUnits;
             if (costing.OverrodeAddedCosts)
             {
                 calcs.ActualAddedCosts = costing.OverriddenAddedCosts;
@@ -291,24 +298,29 @@ namespace RalnotecServer
             if (job == null)
                 return Fail(HttpStatusCode.BadRequest, "The job is required.");
             var calcs = Price(job);
-            Data.SubmittedJobs.Add(new SubmittedJob
-            {
-                Id = ++Data.LastJobId,
-                UserId = request.User.User.UserId,
-                DeviceDisplayName = job.DeviceDisplayName,
-                DocumentName = job.DocumentName,
-                Calculations = calcs,
-                CustomValues = job.CustomValues
-            });
-            Debit(request.User.User, calcs);
             var allowance = request.User.User.Allowance ?? new UserAllowance();
-            // the job is valid and keeps the user's token; a copier's job waits for the copier to start it
+            // a job that the user's balances and limit can't cover is not valid and debits nothing
+            var valid = !allowance.BalanceExceeded(calcs);
+            if (valid)
+            {
+                Data.SubmittedJobs.Add(new SubmittedJob
+                {
+                    Id = ++Data.LastJobId,
+                    UserId = request.User.User.UserId,
+                    DeviceDisplayName = job.DeviceDisplayName,
+                    DocumentName = job.DocumentName,
+                    Calculations = calcs,
+                    CustomValues = job.CustomValues
+                });
+                Debit(request.User.User, calcs);
+            }
+            // a valid job keeps the user's token; a copier's job waits for the copier to start it
             return Ok(new SaveJobResult
             {
                 Type = allowance.Type, BWBalanceRemaining = allowance.BWBalanceRemaining, ColorBalanceRemaining = allowance.ColorBalanceRemaining,
                 BWBalanceOverdraft = allowance.BWBalanceOverdraft, ColorBalanceOverdraft = allowance.ColorBalanceOverdraft,
-                Valid = true, DataKey = request.Token, KeyValue = Data.LastJobId.ToString(),
-                XAction = job.TransactionFrom == PATransactionFrom.Copier ? ExtraTypes.StartCopy : ExtraTypes.None
+                Valid = valid, DataKey = request.Token, KeyValue = valid ? Data.LastJobId.ToString() : null,
+                XAction = valid && job.TransactionFrom == PATransactionFrom.Copier ? ExtraTypes.StartCopy : ExtraTypes.None
             });
         }
 

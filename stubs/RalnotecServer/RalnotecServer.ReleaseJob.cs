@@ -2,6 +2,7 @@
 // BaseReleaseJobAPIService calls: count, list (paged), get, release (one, several, all, by code, anonymously by
 // code) and delete (one, several, all) the signed-in user's held jobs; see RalnotecServer.cs. Releasing a job
 // takes one of its releases and makes a print job in the queue; a job with no releases left leaves the held list.
+// A release by code, selection or all that finds no job answers a result that released nothing.
 using BrareTra.RALNOTEC.ClientServices;
 using BrareTra.RALNOTEC.Models;
 using System;
@@ -136,8 +137,7 @@ namespace RalnotecServer
         {
             if (request.User == null)
                 return NoUser();
-            var held = HeldJobsOf(request.User).Where(h => h.ReleaseCode == request["code"]).ToList();
-            return held.Count == 0 ? NoJob("has the release code " + request["code"]) : ReleaseTo(request.Int("queueId"), held);
+            return ReleaseTo(request.Int("queueId"), HeldJobsOf(request.User).Where(h => h.ReleaseCode == request["code"]));
         }
 
         [Route("GET", "ReleaseJob/AnonymousReleaseJobForCode/{queueId}/{code}")]
@@ -145,8 +145,7 @@ namespace RalnotecServer
         {
             if (!Data.Settings.AllowAnonymousRelease)
                 return Fail(HttpStatusCode.Forbidden, "Anonymous release is not allowed.");
-            var held = Data.HeldJobs.Where(h => h.ReleaseCode == request["code"]).ToList();
-            return held.Count == 0 ? NoJob("has the release code " + request["code"]) : ReleaseTo(request.Int("queueId"), held);
+            return ReleaseTo(request.Int("queueId"), Data.HeldJobs.Where(h => h.ReleaseCode == request["code"]));
         }
 
         [Route("GET", "ReleaseJob/DeleteJob/{jobId}", Auth = true)]

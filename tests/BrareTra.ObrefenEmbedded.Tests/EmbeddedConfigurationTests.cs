@@ -26,7 +26,6 @@ namespace BrareTra.ObrefenEmbedded.Tests
                 new Activity(ActivityTypes.Scanning),
             };
             config.Restrictions = new List<Restriction> { new Restriction { UserGroupID = 1, AccessOptions = { ActivityTypes.Copy }, Functions = { RestrictionFunctionType.CopyBW } } };
-            config.LimitSettings = new LimitSettings { Limits = new List<Limit>() };
             return config;
         }
 
@@ -158,12 +157,15 @@ namespace BrareTra.ObrefenEmbedded.Tests
             hp.IUMHPServer = "ium.local";
             var lexmark = (LexmarkEmbeddedConfiguration)Configure(PACopierType.LexmarkEmbedded);
             lexmark.MachineId = " ";
-            var konica = Configure(PACopierType.KonicaEmbedded);
+            var konica = EmbeddedConfiguration.Create(PACopierType.KonicaEmbedded);
             konica.AuthOption = (CopierAuthOption)9;
+            var obrefen = EmbeddedConfiguration.Create(PACopierType.ObrefenEmbedded);
 
             Assert.Equal("Invalid IUM HP Server IP Address", hp.Validate().Message);
             Assert.Equal("The 'MachineId' property is required.", lexmark.Validate().Message);
             Assert.Equal("AuthOption", konica.Validate().Errors.Single().Name);
+            Assert.True(obrefen.Validate().Success);
+            Assert.True(new ObrefenEmbeddedCopier { Configuration = obrefen }.HasPermission(RestrictionFunctionType.Copy, new List<int>()));
         }
 
         [Fact]

@@ -46,6 +46,7 @@ namespace BrareTra.ObrefenEmbedded.Tests
             Assert.IsType<ObrefenEmbeddedCopier>(session.Copier);
             Assert.Equal("OBR1SN0001", session.Copier.SerialNumber);
             Assert.Equal(CopierAuthOption.CardReaderOrPin, session.Copier.Configuration.AuthOption);
+            Assert.True(session.Copier.Configuration.Validate().Success);
             Assert.Equal(new[] { "Client", "Matter", "Comment" }, session.AllFields.Select(f => f.Name));
             Assert.Equal(3, session.AllSizes.Count);
             Assert.Equal("PIN", session.ServerSettings.PINLabel);
@@ -88,6 +89,7 @@ namespace BrareTra.ObrefenEmbedded.Tests
 
             var byCode = await session.ReleaseJobForCodeAsync(copier, "111111");
             Assert.True(server.Data.ReleasedJobs.Single(j => j.Id == byCode.ReleasedJobId).Started);
+            Assert.Equal(0, (await session.ReleaseJobForCodeAsync(copier, "R9999")).ReleasedCount);
             var selected = await session.ReleaseJobsForUserAsync(copier, new List<int> { 102 });
             Assert.True(server.Data.ReleasedJobs.Single(j => j.Id == selected.ReleasedJobId).Started);
             Assert.True((await session.DeleteSecureJobsForUserAsync(copier, new List<int> { 103 })).Success);
@@ -137,6 +139,9 @@ namespace BrareTra.ObrefenEmbedded.Tests
             Assert.True(submitted.Started);
             Assert.Equal(1, submitted.UserId);
             Assert.Equal(2m, submitted.Calculations.TotalCost);
+            job.Costing.PageSets[0].Pages = 5;
+            Assert.False((await session.SaveJobAsync(copier, job)).Object.Valid);
+            Assert.Single(server.Data.SubmittedJobs);
             session.CalcMaxUnitsRemaining(ActivityTypes.Copy, out int bw, out _);
             Assert.Equal(58, bw);
         }

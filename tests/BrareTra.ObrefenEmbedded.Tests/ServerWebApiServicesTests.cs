@@ -159,10 +159,7 @@ namespace BrareTra.ObrefenEmbedded.Tests
         private static JobSubmission LetterJob(int userId, int colorPages)
         {
             var job = new JobSubmission { UserId = userId, DocumentName = "Brochure.pdf", Costing = new JobCostDrivers { Copies = 2 } };
-            for (var i = 0; i < colorPages; i++)
-            {
-                job.Costing.PageSets.Add(new PageSet { PaperSize = "Letter", IsColor = true, Pages = 1, Sheets = 1 });
-            }
+            job.Costing.PageSets.Add(new PageSet { PaperSize = "Letter", IsColor = true, Pages = colorPages, Sheets = colorPages });
             return job;
         }
 
@@ -171,7 +168,7 @@ namespace BrareTra.ObrefenEmbedded.Tests
         {
             var rules = factory.CreateRulesService(server.BaseAddress);
             var affordable = LetterJob(1, 3);
-            var tooDear = LetterJob(2, 1);
+            var tooDear = LetterJob(1, 11);
 
             var processed = await rules.ProcessJobAsync(affordable, PAJobProcessingStage.JobInitialization, PAJobProcessingStage.JobSave);
             Assert.True(processed.Success);

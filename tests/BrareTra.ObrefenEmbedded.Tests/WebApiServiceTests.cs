@@ -203,14 +203,20 @@ namespace BrareTra.ObrefenEmbedded.Tests
         {
             var alice = await SignedIn("alice", "alice-pw");
             var job = new Job { DocumentName = "Copy", Costing = new JobCostDrivers { Copies = 2 } };
-            job.Costing.PageSets.Add(new PageSet { PricingPaperSize = "Letter" });
-            job.Costing.PageSets.Add(new PageSet { PricingPaperSize = "Letter", IsColor = true });
+            job.Costing.PageSets.Add(new PageSet { PricingPaperSize = "Letter", Pages = 4 });
+            job.Costing.PageSets.Add(new PageSet { PricingPaperSize = "Letter", Pages = 1, IsColor = true });
 
             var saved = await alice.SaveJobAsync(job);
-            Assert.Equal(8.80m, saved.Data.BWBalanceRemaining);
+            Assert.True(saved.Data.Valid);
+            Assert.Equal(8.20m, saved.Data.BWBalanceRemaining);
             var refreshed = await alice.RefreshUserRestrictionAsync(1);
-            Assert.Equal(8.80m, refreshed.Data.Allowance.BWBalanceRemaining);
-            Assert.Equal(8.80m, refreshed.Data.Restriction.Balances.Single(b => !b.IsColor).Balance);
+            Assert.Equal(8.20m, refreshed.Data.Allowance.BWBalanceRemaining);
+            Assert.Equal(8.20m, refreshed.Data.Restriction.Balances.Single(b => !b.IsColor).Balance);
+
+            job.Costing.PageSets[0].Pages = 40;
+            var beyond = await alice.SaveJobAsync(job);
+            Assert.False(beyond.Data.Valid);
+            Assert.Equal(8.20m, beyond.Data.BWBalanceRemaining);
 
             var jobId = server.Data.SubmittedJobs.Single().Id;
             Assert.True((await alice.StartJob(jobId)).Success);
@@ -252,7 +258,7 @@ namespace BrareTra.ObrefenEmbedded.Tests
             Assert.True((await alice.ReleaseJobForUserAsync(101, 2)).Data.Success);
             Assert.False((await alice.ReleaseJobForUserAsync(101, 2)).Success);
             Assert.Equal(1, (await alice.ReleaseJobForCodeAsync(1, "333333")).Data.ReleasedCount);
-            Assert.False((await alice.ReleaseJobForCodeAsync(1, "444444")).Success);
+            Assert.Equal(PAReleaseJobResult.Cancel, (await alice.ReleaseJobForCodeAsync(1, "444444")).Data.Result);
             Assert.Equal(1, (await alice.GetReleaseJobCountForUserAsync()).Data);
             Assert.Equal(1, (await alice.ReleaseAllJobsForUserAsync(1)).Data.ReleasedCount);
             Assert.Equal(0, (await alice.ReleaseJobsForUserAsync(new List<int> { 101 }, 1)).Data.ReleasedCount);

@@ -287,6 +287,9 @@ namespace BrareTra.RALNOTEC.Embedded
           throw new NotSupportedException(copierType + " has no embedded configuration.");
       }
 
+      configuration.Activities = new List<Activity>();
+      configuration.Restrictions = new List<Restriction>();
+      configuration.LimitSettings = new LimitSettings { Limits = new List<Limit>() };
       return configuration;
     }
 
