@@ -22,7 +22,7 @@ namespace BrareTra.RALNOTEC.ClientServices
         /// <summary>
         /// The registry key of the product's settings, under HKEY_LOCAL_MACHINE
         /// </summary>
-        public const string KeyPath = @"SOFTWARE\BrareTra\RALNOTEC";
+        private const string KeyPath = @"SOFTWARE\BrareTra\RALNOTEC";
 
         /// <summary>
         /// Reads a setting

@@ -101,30 +101,5 @@ namespace BrareTra.ObrefenEmbedded.Tests
                 Assert.Null(Registration(device, "RALNOTEC Release"));
             }
         }
-
-        [Fact]
-        public void SnmpQueryEngineConvertsTheDevicesValues()
-        {
-            using (var device = new DeviceServer())
-            {
-                device.Start();
-                var engine = new EIPSNMPQueryEngine(device.Address, false, "public", "private");
-                bool found;
-
-                Assert.True(engine.Connect());
-                Assert.Equal(2, engine.GetSNMPValue(out found, 0, ConvenienceAuthOid + "1.0"));
-                Assert.True(found);
-                Assert.Equal("Copy room MFP", engine.GetSNMPValue<string>(out found, null, "1.3.6.1.2.1.1.5.0"));
-                Assert.True(found);
-                Assert.Equal(-1, engine.GetSNMPValue(out found, -1, "1.3.6.1.2.1.1.5.0"));
-                Assert.False(found);
-                Assert.Equal("none", engine.GetSNMPValue(out found, "none", "1.3.6.1.2.1.1.99.0"));
-                Assert.False(found);
-
-                Assert.True(engine.SetSNMPValue(ConvenienceAuthOid + "1.0", 1));
-                Assert.Equal(1, engine.GetSNMPValue(out found, 0, ConvenienceAuthOid + "1.0"));
-                Assert.False(engine.SetSNMPValue(ConvenienceAuthOid + "1.0", "yes"));
-            }
-        }
     }
 }

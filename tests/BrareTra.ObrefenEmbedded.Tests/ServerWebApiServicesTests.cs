@@ -119,7 +119,7 @@ namespace BrareTra.ObrefenEmbedded.Tests
         public async Task SpoolPrintersAreListedFoundAndSearchedAtTheRegistrysRestAddress()
         {
             var spool = factory.CreateSpoolPrinterService("http://127.0.0.1:9/");
-            using (var key = Registry.LocalMachine.CreateSubKey(PARegistry.KeyPath))
+            using (var key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\BrareTra\RALNOTEC"))
             {
                 key.SetValue(RegistryEntry.RALNOTEC_REST_API_URL.ToString(), server.RestAddress);
             }
@@ -149,7 +149,7 @@ namespace BrareTra.ObrefenEmbedded.Tests
             {
                 ApiHelpers.SessionHandler.SessionCredentialVar = null;
                 PAApp.VIEWER = null;
-                using (var key = Registry.LocalMachine.CreateSubKey(PARegistry.KeyPath))
+                using (var key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\BrareTra\RALNOTEC"))
                 {
                     key.DeleteValue(RegistryEntry.RALNOTEC_REST_API_URL.ToString(), false);
                 }
