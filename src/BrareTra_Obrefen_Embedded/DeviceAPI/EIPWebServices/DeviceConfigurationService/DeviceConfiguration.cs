@@ -46,7 +46,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.DeviceConfigurationS
         }
         
         public BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.DeviceConfigurationService.DeviceInformationResponse GetDeviceInformation(BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.DeviceConfigurationService.GetDeviceInformationRequest GetDeviceInformationRequest) {
-            return ((BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.DeviceConfigurationService.DeviceConfigurationPort)(this)).GetDeviceInformation(new BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.DeviceConfigurationService.GetDeviceInformationRequest1(GetDeviceInformationRequest)).DeviceInformationResponse;
+            return ((BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.DeviceConfigurationService.DeviceConfigurationPort)(this)).GetDeviceInformation(new BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.DeviceConfigurationService.GetDeviceInformationRequest1(GetDeviceInformationRequest)).DeviceInformationResponse1;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -205,11 +205,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.DeviceConfigurationS
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public class DeviceInformationResponse1 {
-        
-        /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.obrefen.com/webservices/office/device_configuration/1", Order=0)]
-        public DeviceInformationResponse DeviceInformationResponse;
+    public class DeviceInformationResponse1 : DeviceInformationResponseMessage {
         
         /// <remarks/>
         public DeviceInformationResponse1() {
@@ -217,8 +213,18 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.DeviceConfigurationS
         
         /// <remarks/>
         public DeviceInformationResponse1(DeviceInformationResponse DeviceInformationResponse) {
-            this.DeviceInformationResponse = DeviceInformationResponse;
+            this.DeviceInformationResponse1 = DeviceInformationResponse;
         }
+    }
+
+    /// <summary>
+    /// Body of <see cref="DeviceInformationResponse1"/>: a member can't be named after the class that declares it.
+    /// </summary>
+    public abstract class DeviceInformationResponseMessage {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeviceInformationResponse", Namespace="http://www.obrefen.com/webservices/office/device_configuration/1", Order=0)]
+        public DeviceInformationResponse DeviceInformationResponse1;
     }
 
     /// <remarks/>
