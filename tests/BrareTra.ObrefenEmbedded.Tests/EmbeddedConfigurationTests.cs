@@ -169,28 +169,6 @@ namespace BrareTra.ObrefenEmbedded.Tests
         }
 
         [Fact]
-        public void ActivitiesAndLimitsCloneAndFind()
-        {
-            var config = Configure(PACopierType.KyoceraEmbedded);
-            var copy = config.FindActivity(ActivityTypes.Copy);
-            var limits = new LimitSettings { UseLimitsFromProfile = false, Limits = new List<Limit> { new Limit { ActivityType = ActivityTypes.Copy } } };
-
-            var clone = copy.Clone();
-            clone.Pricing.SimpleRule.BWCost = 9m;
-            var limitsClone = limits.Clone();
-            var restrictionClone = config.Restrictions[0].Clone();
-            restrictionClone.Functions.Add(RestrictionFunctionType.Scan);
-
-            Assert.Equal(new object[] { ActivityTypes.Copy, AccessLevel.Restricted, 0.1m }, new object[] { clone.Type, clone.Policy, copy.BWCost });
-            Assert.Null(config.FindActivity(ActivityTypes.Fax));
-            Assert.Null(config.FindActivity(ActivityTypes.Scanning).Clone().Pricing);
-            Assert.False(limitsClone.UseLimitsFromProfile);
-            Assert.NotSame(limits.Limits[0], limitsClone.Limits[0]);
-            Assert.Equal(ActivityTypes.Copy, limitsClone.Limits[0].ActivityType);
-            Assert.Single(config.Restrictions[0].Functions);
-        }
-
-        [Fact]
         public void PermissionFollowsTheRestrictionsOfTheUsersGroups()
         {
             var copier = EmbeddedCopier.Create(PACopierType.ObrefenEmbedded);

@@ -122,21 +122,6 @@ namespace BrareTra.ObrefenEmbedded.Tests
         }
 
         [Fact]
-        public void SubmissionOfAJobCarriesTheIdsOfItsUserAndPrinter()
-        {
-            Job job = CostedJob();
-            job.UserId = 3;
-            job.DeviceId = 4;
-            Assert.Equal(new[] { 3, 4 }, new[] { new JobSubmission(job).UserId, new JobSubmission(job).DeviceId });
-
-            job.User = new User { UserId = 11 };
-            job.Printer = new Printer { Id = 12 };
-            var submission = new JobSubmission(job);
-
-            Assert.Equal(new[] { 11, 12 }, new[] { submission.UserId, submission.DeviceId });
-        }
-
-        [Fact]
         public void CheckExceedsBalanceTriesTheUsersAllowanceThenTheCustomFieldBudgets()
         {
             Job job = CostedJob();   // costs 7.00

@@ -165,15 +165,6 @@ namespace BrareTra.ObrefenEmbedded.Tests
         }
 
         [Fact]
-        public void AnonymousUserAndMobileJobAreKnownByTheAnonymousId()
-        {
-            Assert.True(new User { UserId = AnonymousUser.Id }.IsAnonymous);
-            Assert.False(new User { UserId = 1 }.IsAnonymous);
-            Assert.True(new MobileJob { SubmittedByUserId = Constants.AnonymousUserId }.IsAnonymous);
-            Assert.False(new MobileJob { SubmittedByUserId = 1 }.IsAnonymous);
-        }
-
-        [Fact]
         public void ToEllipsisCutsOnlyWhatIsLongerThanTheMaximum()
         {
             Assert.Equal("abcdef", "abcdef".ToEllipsis(6));

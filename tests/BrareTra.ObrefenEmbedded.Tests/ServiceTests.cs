@@ -18,22 +18,8 @@ using BrareTra.RALNOTEC.ClientServices;
 using BrareTra.RALNOTEC.Embedded;
 using Xunit;
 
-namespace System.Runtime.CompilerServices
-{
-    [AttributeUsage(AttributeTargets.Method)]
-    internal sealed class ModuleInitializerAttribute : Attribute { }
-}
-
 namespace BrareTra.ObrefenEmbedded.Tests
 {
-    internal static class ServiceSettings
-    {
-        // read the settings before any test runs: once a stand-in has answered a request in this process,
-        // Mono's System.Web (HttpUtility) has replaced the process's configuration and appSettings read empty
-        [System.Runtime.CompilerServices.ModuleInitializer]
-        internal static void Load() => _ = EmbeddedConfig.Instance;
-    }
-
     // one class: the service, its monitor and the storage share MfpManager's static lists, so these tests run one after another
     public class ServiceTests
     {

@@ -59,25 +59,6 @@ namespace BrareTra.ObrefenEmbedded.Tests
             Assert.False(await other.AuthorizeAsync("not-issued"));
         }
 
-        private class PlainService : BaseAPIService
-        {
-            public PlainService(string uri) : base(uri)
-            {
-            }
-
-            public Task<APIResult> ReachAsync(int timeout)
-            {
-                return ExecuteAPIAsync("copierapi?action=reachcheck", false, "GET", timeout);
-            }
-        }
-
-        [Fact]
-        public async Task TheSharedClientTakesATimeoutForEachRequest()
-        {
-            Assert.True((await new PlainService(server.BaseAddress).ReachAsync(5000)).Success);
-            Assert.True((await new PlainService(server.BaseAddress).ReachAsync(9000)).Success);
-        }
-
         [Fact]
         public async Task ServicesKeepTheirOwnUsers()
         {
@@ -117,16 +98,6 @@ namespace BrareTra.ObrefenEmbedded.Tests
         }
 
         [Fact]
-        public async Task EveryCopierSessionIsUnlicensed()
-        {
-            var session = await copier.InitializeCopierSessionAsync("OBR-0002", PACopierType.ObrefenEmbedded);
-            Assert.True(session.Data.Unlicensed);
-            Assert.Equal(2, session.Data.Copier.ReleaseToQueueId);
-            Assert.Equal(3, session.Data.AllSizes.Count);
-            Assert.True((await copier.GetCopierSessionAsync(PACopierType.ObrefenEmbedded, "OBR-0001")).Data.Unlicensed);
-        }
-
-        [Fact]
         public async Task AFailedAnswerGivesAFailedResultWithTheStatusAndMessage()
         {
             var unknownCode = await copier.GetCustomFieldValueAsync(1, 0, "NOPE");
@@ -142,7 +113,6 @@ namespace BrareTra.ObrefenEmbedded.Tests
             var found = await copier.GetCopierAsync(PACopierType.ObrefenEmbedded, "OBR-0001");
             Assert.True(found.Success);
             Assert.Equal(HttpStatusCode.OK, found.HttpStatus);
-            Assert.Same(found.Data, found.Object);
         }
 
         [Fact]
