@@ -157,7 +157,7 @@ namespace BrareTra.RALNOTEC.ClientServices
         }
 
         /// <summary>
-        /// Adds an empty page set for an activity to the job; it starts at 1 for its page and sheet count
+        /// Adds an empty page set for an activity to the job
         /// </summary>
         /// <param name="forActivityType">The activity the page set is used for</param>
         /// <param name="forSize">The paper size of the page set, if known</param>
@@ -170,8 +170,8 @@ namespace BrareTra.RALNOTEC.ClientServices
         /// <summary>
         /// Adds an empty page set for an activity to the job, priced at a pricing level of the copier
         /// </summary>
-        /// <param name="forActivityType">The activity the page set is used for; the colour activities give colour pages</param>
-        /// <param name="pricingLevel">The pricing level of the paper size, if any: it gives the pricing size and the unit cost</param>
+        /// <param name="forActivityType">The activity the page set is used for</param>
+        /// <param name="pricingLevel">The pricing level of the paper size, if any</param>
         /// <param name="forSize">The paper size of the page set, if known</param>
         /// <returns>The page set added</returns>
         public Models.PageSet AddPageSetToJob(ActivityTypes forActivityType, PricingLevel pricingLevel, PricingPaperSize forSize)

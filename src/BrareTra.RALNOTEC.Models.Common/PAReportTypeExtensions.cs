@@ -14,9 +14,6 @@ namespace BrareTra.RALNOTEC.Models
             return reportType == PAReportType.AdHoc ? PATaskClass.AdhocReportBuild : PATaskClass.CannedReportBuild;
         }
 
-        /// <summary>
-        /// The report type that a report task builds or schedules
-        /// </summary>
         public static PAReportType ToReportType(this PATaskClass taskClass)
         {
             switch (taskClass)

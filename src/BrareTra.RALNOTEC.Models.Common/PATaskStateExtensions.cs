@@ -4,11 +4,6 @@ namespace BrareTra.RALNOTEC.Models
 {
     public static class PATaskStateExtensions
     {
-        /// <summary>
-        /// Whether a task may go from one state to another: a waiting task runs, or is cancelled or deleted; a running
-        /// task completes or has its cancellation requested; a cancellation goes on to cancelling and cancelled unless
-        /// the task completes first; a completed task runs again or is deleted; a deleted task stays deleted.
-        /// </summary>
         public static bool CanTransitionTo(this PATaskState fromState, PATaskState toState)
         {
             switch (fromState)

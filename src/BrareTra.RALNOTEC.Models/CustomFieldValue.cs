@@ -99,24 +99,12 @@ namespace BrareTra.RALNOTEC.Models
             }
         }
 
-        /// <summary>
-        /// The name of the custom field the value belongs to
-        /// </summary>
         public string Name { get; set; }
 
-        /// <summary>
-        /// Whether the value is entered by its code
-        /// </summary>
         public bool UseCodes { get; set; }
 
-        /// <summary>
-        /// The identifier of the value shown to users when it is entered by its code
-        /// </summary>
         public int DisplayFriendlyID { get; set; }
 
-        /// <summary>
-        /// The value as entered at a prompt: its code, or its description when it has no code
-        /// </summary>
         public string Value => string.IsNullOrEmpty(this.code) ? this.description : this.code;
 
         public string Description

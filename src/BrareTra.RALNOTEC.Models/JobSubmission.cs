@@ -80,9 +80,6 @@ namespace BrareTra.RALNOTEC.Models
       this.PAJobStatus = copyFrom.PAJobStatus;
     }
 
-    /// <summary>
-    /// Processing status of the job on the server
-    /// </summary>
     [XmlIgnore]
     public PAJobStatus PAJobStatus { get; set; } = new PAJobStatus();
 
@@ -538,16 +535,6 @@ namespace BrareTra.RALNOTEC.Models
       set { this.pCustomValues = value; }
     }
 
-    /// <summary>
-    /// Works out the job's pages, units and costs from its costing. Each page set counts its pages (logical) and sheets
-    /// (physical) once per copy and is priced at its own unit cost, or at the base unit cost of its colour when it has
-    /// none; units are the physical pages when the costing counts them, the logical pages otherwise. The user's, the
-    /// process's and the custom field values' modifiers apply in that order: unit cost modifiers add to the unit costs,
-    /// added cost modifiers to the added costs, then percentage modifiers scale them as the costing's percentage option
-    /// says (UseHighest / UseLowest keep the one modifier that leaves the highest / lowest cost, any other option applies
-    /// each in turn). Overridden unit and added costs replace the adjusted ones. The minimum cost is that of one copy.
-    /// </summary>
-    /// <returns>The calculations of the job</returns>
     public JobCalculations RefreshCalcs()
     {
       JobCalculations calcs = new JobCalculations();

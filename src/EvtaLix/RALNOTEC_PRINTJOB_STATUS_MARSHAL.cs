@@ -16,9 +16,6 @@ namespace BrareTra.RALNOTEC.Common
     public uint DevModeSize;
     public uint Status;
 
-    /// <summary>
-    /// Copies the marshalled status into a managed status, reading the device mode bytes.
-    /// </summary>
     public RALNOTEC_PRINTJOB_STATUS copy()
     {
       byte[] devMode = null;

@@ -6,26 +6,6 @@
 // Tests: using (var server = new RalnotecServer.RalnotecServer()) { server.Start(0, null); ... server.BaseAddress ... }
 //        (port 0 picks a free port; a null data file takes data.json as copied beside the assembly,
 //        under the name RalnotecServer.data.json).
-//
-// Adding handlers: put them in another file of this folder, `partial class RalnotecServer`, one file per
-// area, as instance methods `ApiReply Name(ApiRequest request)` marked with one or more [Route]s:
-//     [Route("GET", "release/queue/{id}")]                       // {name} matches one path segment
-//     [Route("GET", "copierapi?action=settings")]                // query values in the pattern must match
-//     [Route("POST", "ReleaseJob/DeleteAllJobs", Auth = true)]   // Auth: 401 unless a token issued here is sent
-// The routes are found by reflection; matching ignores case, repeated slashes and a trailing slash; the most
-// specific route wins (query values, then literal segments).
-// In a handler: request["id"] (route value, then query, then form field), request.Int("id"), request.Query,
-// request.Form, request.Body, request.BodyAs<T>() (read with the client's Serializer settings),
-// request.Authorized / request.User (a token issued here was sent / its user, null for a server token).
-// Answers: Ok(data) (an APIResult<T> with Data), Ok() (an APIResult), Fail(status, message) (a failed
-// APIResult with the message, also as its one error), Json(object[, status]) (any object as is), Bytes(byte[]).
-// Handlers that issue tokens or check credentials: IssueToken(user), IsIssued(token), CheckCredentials(name, pw).
-// Every handler runs under lock(Data), so it may change the state freely.
-// Keep System.Web (HttpUtility) out of the stand-in: under Mono its loading replaces the configuration system of
-// the process, and the tests that host the stand-in then read an empty appSettings; use RalnotecServer.ParseQuery.
-//
-// Adding state: add properties to `partial class ServerData` in another file (ServerData.<Area>.cs) and
-// their seed under the same names in data.json; the file is read with the client's Serializer settings.
 using BrareTra.PPC;
 using BrareTra.RALNOTEC.Models;
 using System;

@@ -9,9 +9,6 @@ namespace BrareTra.RALNOTEC.Models.Enums
             return type.GetSystemType().IsEnum;
         }
 
-        /// <summary>
-        /// The type of the values of a column
-        /// </summary>
         public static Type GetSystemType(this PAColumnType type)
         {
             switch (type)

@@ -5,16 +5,6 @@ namespace BrareTra.RALNOTEC.Models
 {
     public static class DateRangeExtensions
     {
-        /// <summary>
-        /// Works out the first and last moment of a date range as it stands today in a time zone. Weeks start on the
-        /// current culture's first day of the week, quarters on January, April, July and October; the last 30 days end
-        /// today. All and Custom have no bounds of their own and give the whole date range.
-        /// </summary>
-        /// <param name="rangeType">The date range</param>
-        /// <param name="forTimeZone">The time zone whose today the range follows</param>
-        /// <param name="fromDate">The first moment of the range</param>
-        /// <param name="toDate">The last moment of the range</param>
-        /// <param name="returnUTC">True to give both moments in UTC, false to give them in the time zone</param>
         public static void Range(this PADateRangeType rangeType, TimeZoneInfo forTimeZone, out DateTime fromDate, out DateTime toDate, bool returnUTC)
         {
             DateTime today = TimeZoneInfo.ConvertTimeFromUtc(DateTime.UtcNow, forTimeZone).Date;

@@ -10,9 +10,6 @@ namespace BrareTra.RALNOTEC.Models
 
         }
 
-        /// <summary>
-        /// The number of pages a number of items fill; with no page size all items are on one page
-        /// </summary>
         public int PageCount(int totalItemCount)
         {
             if (this.PageSize <= 0)
@@ -42,9 +39,6 @@ namespace BrareTra.RALNOTEC.Models
 
         #region Consumers
 
-        /// <summary>
-        /// The items of the page at the (zero-based) page index; with no page size, all items
-        /// </summary>
         public IEnumerable<T> PageFromList<T>(IEnumerable<T> fullList, out int pageCount)
         {
             List<T> items = fullList.ToList();

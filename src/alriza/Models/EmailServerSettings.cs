@@ -116,7 +116,7 @@ namespace BrareTra.RALNOTEC.Models
         }
 
         /// <summary>
-        /// Checks that the e-mail addresses given are well formed; blank settings are fine
+        /// Checks that the e-mail addresses given are well formed
         /// </summary>
         public ValidateResult Validate()
         {
@@ -129,7 +129,7 @@ namespace BrareTra.RALNOTEC.Models
         }
 
         /// <summary>
-        /// Checks that the settings can send e-mail: well formed, with a server, a port, a system address and at least one notification address
+        /// Checks that the settings can send e-mail
         /// </summary>
         public ValidateResult ValidateForSend()
         {

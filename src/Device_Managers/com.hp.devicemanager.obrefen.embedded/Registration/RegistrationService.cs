@@ -13,17 +13,10 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
 {
     public class RegistrationService : BaseService, IRegistrationService
     {
-        /// <summary>
-        /// Creates the registration service, reaching the devices' web services over https.
-        /// </summary>
         public RegistrationService()
         {
         }
 
-        /// <summary>
-        /// Creates the registration service.
-        /// </summary>
-        /// <param name="sslServices">Whether the devices' web services are reached over https</param>
         public RegistrationService(bool sslServices)
             : base(sslServices)
         {

@@ -32,10 +32,6 @@ namespace BrareTra.RALNOTEC.Models
             return GetManager(toTranslate.GetType());
         }
 
-        /// <summary>
-        /// The resources of the EnumTranslate resource class beside an enum (in the Resources namespace under the enum's
-        /// namespace), or null when there is none
-        /// </summary>
         public static ResourceManager GetManager(Type enumType)
         {
             Type resourceClass = enumType.Assembly.GetType(enumType.Namespace + ".Resources.EnumTranslate");
@@ -43,11 +39,6 @@ namespace BrareTra.RALNOTEC.Models
             return manager?.GetValue(null) as ResourceManager;
         }
 
-        /// <summary>
-        /// The text of an enum value, each flag of a combination in turn: the resource named after the enum type (less a
-        /// trailing "Status") and the value, with the postfix appended ("SpoolPrinter_Busy" for SpoolPrinterStatus.Busy),
-        /// else the value's name
-        /// </summary>
         static string Translate(Type enumType, dynamic toTranslate, dynamic resources, dynamic postfix)
         {
             string prefix = enumType.Name.EndsWith("Status") ? enumType.Name.Substring(0, enumType.Name.Length - "Status".Length) : enumType.Name;

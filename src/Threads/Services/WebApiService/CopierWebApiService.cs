@@ -138,9 +138,6 @@ namespace BrareTra.RALNOTEC.ClientServices
             return result;
         }
 
-        /// <summary>
-        /// The queue that jobs released at the copier go to: the release queue of the copier whose session was last initialized
-        /// </summary>
         public int ReleaseToQueueId { get; private set; }
 
         public async Task<APIResult<CopierSession>> InitializeCopierSessionAsync(string copierKey, PACopierType copierType)
