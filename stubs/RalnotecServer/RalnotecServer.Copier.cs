@@ -44,46 +44,20 @@ namespace RalnotecServer
         }
 
         /// <summary>
-        /// The costs and units of a job, priced by its page sets: each counts its pages and sheets once per copy, its
-        /// units are the sheets when the costing counts physical pages and the pages otherwise (as JobSubmission.RefreshCalcs
-        /// counts them), at the page set's unit cost or else the price of its paper size; overridden unit and added costs
-        /// replace the prices
+        /// The costs and units of a job as JobSubmission.RefreshCalcs works them out; a page set without a unit cost of
+        /// its own is priced at its paper size
         /// </summary>
         private JobCalculations Price(JobSubmission job)
         {
-            var costing = job.Costing ?? new JobCostDrivers();
-            var copies = Math.Max(1, costing.Copies);
-            var calcs = new JobCalculations();
-            foreach (var set in costing.PageSets ?? new List<PageSet>())
+            job.Costing = job.Costing ?? new JobCostDrivers();
+            job.Costing.PageSets = job.Costing.PageSets ?? new List<PageSet>();
+            foreach (var set in job.Costing.PageSets.Where(s => s.UnitCost == 0))
             {
                 var size = Data.PaperSizes.FirstOrDefault(p => string.Equals(p.SizeName, set.PricingPaperSize ?? set.PaperSize, StringComparison.OrdinalIgnoreCase));
-                var unitCost = costing.OverrodeCostPerUnit ? (set.IsColor ? costing.OverriddenColorUnitCost : costing.OverriddenBWUnitCost)
-                    : set.UnitCost > 0 ? set.UnitCost
-                    : size == null ? 0 : set.IsColor ? size.ColorCost : size.BWCost;
-                var units = (costing.CountAsPhysical ? set.Sheets : set.Pages) * copies;
-                if (set.IsColor)
-                {
-                    calcs.LogicalColorPages += set.Pages * copies;
-                    calcs.PhysicalColorPages += set.Sheets * copies;
-                    calcs.TotalColorUnits += units;
-                }
-                else
-                {
-                    calcs.LogicalBWPages += set.Pages * copies;
-                    calcs.PhysicalBWPages += set.Sheets * copies;
-                    calcs.TotalBWUnits += units;
-                }
-                calcs.TotalCost += unitCost * units;
+                if (size != null)
+                    set.UnitCost = set.IsColor ? size.ColorCost : size.BWCost;
             }
-            calcs.LogicalPages = calcs.LogicalBWPages + calcs.LogicalColorPages;
-            calcs.PhysicalPages = calcs.PhysicalBWPages + calcs.PhysicalColorPages;
-            calcs.TotalUnits = calcs.TotalBWUnits + calcs.TotalColorUnits;
-            if (costing.OverrodeAddedCosts)
-            {
-                calcs.ActualAddedCosts = costing.OverriddenAddedCosts;
-                calcs.TotalCost += costing.OverriddenAddedCosts;
-            }
-            return calcs;
+            return job.RefreshCalcs();
         }
 
         /// <summary>
