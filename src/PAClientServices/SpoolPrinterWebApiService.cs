@@ -2,6 +2,7 @@ using Newtonsoft.Json;
 using BrareTra.Common.Utils;
 using BrareTra.RALNOTEC.Common;
 using BrareTra.RALNOTEC.Models;
+using System;
 using System.Collections.Generic;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
@@ -97,12 +98,12 @@ namespace BrareTra.RALNOTEC.ClientServices
                 string session = ApiHelpers.SessionHandler.SessionCredentialVar;
                 if (session.IsNullOrEmpty() || (PAApp.VIEWER == null))
                 {
-                    appUrl = appUrl + "SearchPrinters/" + criteria.SearchString + "/";
+                    appUrl = appUrl + "SearchPrinters/" + Uri.EscapeDataString(criteria.SearchString) + "/";
                 }
                 else
                 {
                     string credSession = session;
-                    appUrl = appUrl + "SearchPrinters/" + PAApp.ENV_USERNAME + "/" + credSession + "/" + criteria.SearchString + "/";
+                    appUrl = appUrl + "SearchPrinters/" + PAApp.ENV_USERNAME + "/" + credSession + "/" + Uri.EscapeDataString(criteria.SearchString) + "/";
                 }
             }
 

@@ -220,7 +220,7 @@ namespace RalnotecServer
 
         private RouteEntry Match(ApiRequest request, out Dictionary<string, string> values)
         {
-            var segments = SplitPath(request.Path);
+            var segments = SplitPath(request.Path).Select(Uri.UnescapeDataString).ToArray();
             foreach (var entry in routes)
             {
                 values = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
@@ -395,7 +395,7 @@ namespace RalnotecServer
             Verb = request.HttpMethod;
             var raw = request.RawUrl;
             var q = raw.IndexOf('?');
-            Path = Uri.UnescapeDataString(q < 0 ? raw : raw.Substring(0, q));
+            Path = q < 0 ? raw : raw.Substring(0, q);
             Query = RalnotecServer.ParseQuery(q < 0 ? string.Empty : raw.Substring(q + 1));
             ContentType = request.ContentType ?? string.Empty;
             Headers = request.Headers;

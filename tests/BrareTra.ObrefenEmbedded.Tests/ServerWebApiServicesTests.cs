@@ -72,6 +72,15 @@ namespace BrareTra.ObrefenEmbedded.Tests
             Assert.False(download.Success);
             Assert.Equal("Not Found", download.Message);
             Assert.Equal(0, payload.Length);
+
+            // a failed download gives its connection back, so the requests after a few are still answered
+            var later = Task.Run(async () =>
+            {
+                for (var i = 0; i < 3; i++)
+                    await release.GetPayloadForJobAsync("nosuchjob", new MemoryStream());
+                return await release.GetReleaseQueueAsync(99);
+            });
+            Assert.Same(later, await Task.WhenAny(later, Task.Delay(10000)));
         }
 
         [Fact]
@@ -144,6 +153,9 @@ namespace BrareTra.ObrefenEmbedded.Tests
                 Assert.Equal(4, found.ROW_COUNT);
                 Assert.False(found.HAS_MORE_ROWS);
                 Assert.Equal(new[] { "Floor 1 LaserJet" }, found.Data.PageResults.Select(p => p.Name));
+                server.Data.SpoolPrinters[3].Location = "Floor 2 A/B?";
+                criteria = new SpoolPrinterSearchCriteria { SearchString = "A/B?", PagingInfo = new PagingInfo { SortColumn = "Name", SortDirection = "asc", PageSize = 10 } };
+                Assert.Equal(new[] { "Floor 2 Mono" }, (await spool.SearchPrintersAsync(criteria)).Data.PageResults.Select(p => p.Name));
             }
             finally
             {

@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Security;
 using System.Reflection;
 using System.ServiceModel;
 using System.Threading;
@@ -35,6 +37,12 @@ namespace BrareTra.ObrefenEmbedded.Tests
             Assert.Equal(CommunicationState.Opened, host.State);
             Assert.False(EmbeddedConfig.Instance.SSLServices);   // App.config's value, not the default
             Assert.IsType<CopierWebApiService>(Field(Field(service, "mfpJobMonitor"), "copierService"));
+
+            // a certificate with errors is taken only from an MFP with a stored session, not from the server
+            new MfpManager().Store("127.0.1.2", Session("kim"));
+            var check = ServicePointManager.ServerCertificateValidationCallback;
+            Assert.True(check(WebRequest.Create("https://127.0.1.2/"), null, null, SslPolicyErrors.RemoteCertificateChainErrors));
+            Assert.False(check(WebRequest.Create(EmbeddedConfig.Instance.ClientServicesAddress), null, null, SslPolicyErrors.RemoteCertificateChainErrors));
 
             // an MFP whose session is gone (none stored for a user) is dropped by the monitor's next poll
             new MfpManager().Store("127.0.1.1", new ObrefenEmbeddedSession());

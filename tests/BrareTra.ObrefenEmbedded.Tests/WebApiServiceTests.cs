@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
+using System.Net.Security;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -52,6 +53,11 @@ namespace BrareTra.ObrefenEmbedded.Tests
 
             Assert.True(await copier.AuthorizeAsync(PAAuthenticationOption.UserName, "alice", "alice-pw"));
             Assert.Equal("alice", (await copier.GetUserAsync()).Data.UserName);
+            // the services leave the process's certificate check as it was: a server's bad certificate is refused
+            Assert.False(ServicePointManager.ServerCertificateValidationCallback?.Invoke(WebRequest.Create(server.BaseAddress), null, null, SslPolicyErrors.RemoteCertificateChainErrors) ?? false);
+
+            server.Data.FindUser("bob").Password = "b&b=1 +ü";
+            Assert.True(await new WebApiServiceFactory().CreateCopierService(server.BaseAddress).AuthorizeAsync(PAAuthenticationOption.UserName, "bob", "b&b=1 +ü"));
 
             var other = new WebApiServiceFactory().CreateCopierService(server.BaseAddress);
             Assert.True(await other.AuthorizeAsync(copier.Token, "ticket"));

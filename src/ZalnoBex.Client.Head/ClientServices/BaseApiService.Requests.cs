@@ -286,9 +286,9 @@ namespace BrareTra.RALNOTEC.ClientServices
 
         private static HttpMessageHandler BuildHandler()
         {
-            ServicePointManager.ServerCertificateValidationCallback = RemoteCertificateValidationCallback;
             return new WebRequestHandler
             {
+                ServerCertificateValidationCallback = RemoteCertificateValidationCallback,
                 UseDefaultCredentials = true,
                 AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate,
                 CachePolicy = new System.Net.Cache.RequestCachePolicy(System.Net.Cache.RequestCacheLevel.NoCacheNoStore)

@@ -145,7 +145,7 @@ namespace BrareTra.RALNOTEC.ClientServices
 
             var encoding = System.Text.UnicodeEncoding.UTF8;
             if (!cardEncoded) { encoding = System.Text.Encoding.ASCII; }
-            request.Content = new StringContent(string.Format("username={0}&password={1}&client_id={2}&grant_type={3}&response_type=token", userName, password, "PASDK", "password"), encoding);
+            request.Content = new StringContent(string.Format("username={0}&password={1}&client_id={2}&grant_type={3}&response_type=token", WebUtility.UrlEncode(userName), WebUtility.UrlEncode(password), "PASDK", "password"), encoding, "application/x-www-form-urlencoded");
 
             return await ExecuteAuth(request);
         }
@@ -183,7 +183,7 @@ namespace BrareTra.RALNOTEC.ClientServices
             {
                 request.Headers.Add("api-key", _api_key);
             }
-            if (requireAuth)
+            else if (requireAuth)
             {
                 AddAuthorization(request);
             }
@@ -247,7 +247,7 @@ namespace BrareTra.RALNOTEC.ClientServices
                     request.Headers.Add("api-key", _api_key);
                 }
 
-                if (requireAuth)
+                else if (requireAuth)
                 {
                     AddAuthorization(request);
                 }
@@ -296,7 +296,7 @@ namespace BrareTra.RALNOTEC.ClientServices
                     request.Headers.Add("api-key", _api_key);
                 }
 
-                if (requireAuth)
+                else if (requireAuth)
                 {
                     AddAuthorization(request);
                 }
@@ -343,7 +343,7 @@ namespace BrareTra.RALNOTEC.ClientServices
             }
 
 
-            if (requireAuth)
+            else if (requireAuth)
             {
                 AddAuthorization(request);
             }
@@ -392,7 +392,7 @@ namespace BrareTra.RALNOTEC.ClientServices
                 request.Headers.Add("api-key", _api_key);
             }
 
-            if (requireAuth)
+            else if (requireAuth)
             {
                 AddAuthorization(request);
             }
@@ -499,9 +499,9 @@ namespace BrareTra.RALNOTEC.ClientServices
         {
             if (client == null)
             {
-                ServicePointManager.ServerCertificateValidationCallback = RemoteCertificateValidationCallback;
                 client = new HttpClient(new HttpClientTimeoutHandler { InnerHandler = new WebRequestHandler
                 {
+                    ServerCertificateValidationCallback = RemoteCertificateValidationCallback,
                     UseDefaultCredentials = true,
                     CachePolicy = new System.Net.Cache.RequestCachePolicy(System.Net.Cache.RequestCacheLevel.NoCacheNoStore)
                 } })
@@ -524,10 +524,9 @@ namespace BrareTra.RALNOTEC.ClientServices
         private HttpClient BuildAuthHttpClient()
         {
 
-            ServicePointManager.ServerCertificateValidationCallback =
-            RemoteCertificateValidationCallback;
             _clientAuth = new HttpClient(new WebRequestHandler
             {
+                ServerCertificateValidationCallback = RemoteCertificateValidationCallback,
                 UseDefaultCredentials = true,
                 CachePolicy = new System.Net.Cache.RequestCachePolicy(System.Net.Cache.RequestCacheLevel.NoCacheNoStore)
             })
@@ -630,11 +629,11 @@ namespace BrareTra.RALNOTEC.ClientServices
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        //require our own SSL Validation Callback as local servers may not be trusted
+        //the SSL Validation Callback of our own clients: the server's certificate must be valid
         private static bool RemoteCertificateValidationCallback
             (object sender, object certificate, object chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
         {
-            return true; // **** Always accept
+            return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -652,7 +651,7 @@ namespace BrareTra.RALNOTEC.ClientServices
                 return;
             }
 
-            if (!response.IsSuccessStatusCode)
+            if (!response.IsSuccessStatusCode && response.StatusCode != System.Net.HttpStatusCode.BadRequest)
             {
                 _lastStatus = response.StatusCode;
                 if (result != null) { result.Success = false; }
@@ -679,7 +678,7 @@ namespace BrareTra.RALNOTEC.ClientServices
                 }
                 return;
             }
-            else { if (result != null) result.Success = true; result.Errors = new List<ValidationError>(); }
+            else { if (result != null) result.Success = response.IsSuccessStatusCode; result.Errors = new List<ValidationError>(); }
         }
 
 

@@ -50,9 +50,9 @@ namespace BrareTra.RALNOTEC.ClientServices
 
         private async Task<T> ReadAsync<T>(string address, MediaTypeHeaderValue mediaType)
         {
-            var request = new HttpRequestMessage(HttpMethod.Get, address);
+            using var request = new HttpRequestMessage(HttpMethod.Get, address);
             request.Headers.Accept.Add(new MediaTypeWithQualityHeaderValue(mediaType.MediaType));
-            var response = await client.SendAsync(request).ConfigureAwait(false);
+            using var response = await client.SendAsync(request).ConfigureAwait(false);
             var body = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
             return string.IsNullOrWhiteSpace(body) ? default(T) : Serializer.Deserialize<T>(body);
         }

@@ -31,7 +31,7 @@ namespace BrareTra.RALNOTEC.ClientServices
             APIResult toReturn = new APIResult();
 
 
-            HttpResponseMessage response = await httpClient.GetAsync(WebApiBaseUri + "release/getpayloadforjob/" + jobIdentifier, HttpCompletionOption.ResponseHeadersRead).ConfigureAwait(false);
+            using HttpResponseMessage response = await httpClient.GetAsync(WebApiBaseUri + "release/getpayloadforjob/" + jobIdentifier, HttpCompletionOption.ResponseHeadersRead).ConfigureAwait(false);
             if (response.IsSuccessStatusCode == true)
             {
                 await response.Content.CopyToAsync(destination);

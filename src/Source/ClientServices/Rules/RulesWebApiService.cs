@@ -48,7 +48,7 @@ namespace BrareTra.RALNOTEC.ClientServices
         public async Task<APIResult> AddJobCancelEventAsync(JobSubmission job, PAJobCancellationReason cancelReason, string customCancelEvent)
         {
             return await ParseAPIResponseAsync<APIResult>(await httpClient
-                    .PostAsync(WebApiBaseUri + "rules/canceljob/" + job.PAJobStatus.TrackingNumber + "/" + Enum.GetName(typeof(PAJobCancellationReason), cancelReason) + "/" + customCancelEvent,
+                    .PostAsync(WebApiBaseUri + "rules/canceljob/" + job.PAJobStatus.TrackingNumber + "/" + Enum.GetName(typeof(PAJobCancellationReason), cancelReason) + "/" + Uri.EscapeDataString(customCancelEvent),
                     new StringContent(string.Empty))
                     .ConfigureAwait(false))
                     .ConfigureAwait(false);

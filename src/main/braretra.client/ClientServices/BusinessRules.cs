@@ -65,7 +65,7 @@ namespace BrareTra.RALNOTEC.ClientServices
             if (convert)
             {
                 width = PAPaperSizeUtils.Convert(width, pageUnits);
-                height = PAPaperSizeUtils.Convert(height);
+                height = PAPaperSizeUtils.Convert(height, pageUnits);
             }
             this.Width = (int)width;
             this.Height = (int)height;
@@ -98,7 +98,7 @@ namespace BrareTra.RALNOTEC.ClientServices
             {
                 return true;
             }
-            else
+            else if (matchToList.Count > 0)
             {                                
                 //Check if the units match the units of the paper sizes, we might need to convert them
                 PAPaperSizeUnits compareUnits = (PAPaperSizeUnits)matchToList[0].PageUnits;

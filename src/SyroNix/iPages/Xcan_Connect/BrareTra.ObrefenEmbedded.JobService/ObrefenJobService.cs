@@ -38,9 +38,9 @@ namespace BrareTra.ObrefenEmbedded.JobService
             NLogCommonHelper.InitializeLogging("PaObrefenJobMonitoringService");
 
             //Do not remove the below statement it allows us to connect
-            //to Obrefen Embedded Hosts will self signed certificates
-            ServicePointManager.ServerCertificateValidationCallback += delegate
-            { return true; };
+            //to Obrefen Embedded Hosts will self signed certificates (the MFPs with a stored session; other hosts need a valid one)
+            ServicePointManager.ServerCertificateValidationCallback += (sender, certificate, chain, errors) =>
+                errors == SslPolicyErrors.None || (sender is HttpWebRequest request && mfpManager != null && mfpManager.Retrieve(request.RequestUri.Host) != null);
             //This is the only way to enable Tls12 as Obrefen Devices'
             //firmware is so out of date it does not have Tls12 
             //support in the .NET framework :-(
