@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace BrareTra.RALNOTEC.Models
@@ -72,7 +74,7 @@ namespace BrareTra.RALNOTEC.Models
 
       using (var bytes = new MemoryStream(reader.ReadBytes(reader.ReadInt32())))
       {
-        return (T)new BinaryFormatter().Deserialize(bytes);
+        return (T)new BinaryFormatter { Binder = new ModelBinder() }.Deserialize(bytes);
       }
     }
 
@@ -86,6 +88,31 @@ namespace BrareTra.RALNOTEC.Models
       for (int i = 0; i < count; i++)
         list.Add(reader.ReadObject<T>());
       return list;
+    }
+
+    /// <summary>
+    /// Lets the formatter make only the models' types, plain values and the framework's generic collections of them
+    /// </summary>
+    private class ModelBinder : SerializationBinder
+    {
+      public override Type BindToType(string assemblyName, string typeName)
+      {
+        var type = Type.GetType(typeName + ", " + assemblyName, true);
+        if (!IsModel(type))
+          throw new SerializationException("The type " + type.FullName + " is not a model type.");
+        return type;
+      }
+
+      private static bool IsModel(Type type)
+      {
+        if (type.IsArray)
+          return IsModel(type.GetElementType());
+        if (type.Assembly != typeof(object).Assembly)
+          return type.Namespace == typeof(BinaryExtensions).Namespace;
+        if (type.IsGenericType)
+          return (type.Namespace == "System.Collections.Generic" || type.GetGenericTypeDefinition() == typeof(Nullable<>)) && type.GetGenericArguments().All(IsModel);
+        return type.IsValueType || type == typeof(string);
+      }
     }
   }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using BrareTra.RALNOTEC.Models;
 
@@ -64,6 +65,9 @@ namespace BrareTra.RALNOTEC.Embedded
             Activity retval = new Activity(this.Type);
             retval.Policy = Policy;
             retval.Pricing = Pricing?.Clone<PriceProfile>();
+            retval.Limits = Limits?.Select(l => l.Clone()).ToList();
+            retval.DefaultPaperSizeId = DefaultPaperSizeId;
+            retval.Track = Track;
             return retval;
         }
     }

@@ -63,7 +63,7 @@ namespace BrareTra.RALNOTEC.Embedded
             device.DeviceId = this.DeviceId;
             device.CopierProfileId = ProfileId;
 
-            device.Config = this.Configuration.ToDeviceConfiguration();
+            device.Config = this.Configuration?.ToDeviceConfiguration() ?? new CopierConfiguration();
             device.Config.Name = this.Name;
             device.Config.SerialNumber = this.SerialNumber;
             device.Config.ReportAsPrinterID = ReportAsPrinterId;

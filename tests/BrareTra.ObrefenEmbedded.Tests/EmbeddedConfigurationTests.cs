@@ -61,6 +61,9 @@ namespace BrareTra.ObrefenEmbedded.Tests
             var bad = copier.Validate();
             Assert.False(bad.Success);
             Assert.Contains(error, Errors(bad));
+
+            copier.Configuration = null;
+            Assert.Equal("Lobby", copier.ToDevice().Config.Name);
         }
 
         [Fact]
@@ -132,9 +135,10 @@ namespace BrareTra.ObrefenEmbedded.Tests
 
             rules.AuthOption = CopierAuthOption.PIN;
             rules.ReleaseListSort = ReleaseSortOption.BySubmission;
+            rules.RequirePassword = false;
             var other = EmbeddedConfiguration.Create(PACopierType.KonicaEmbedded);
             other.FromBasicRulesOwner(rules);
-            Assert.Equal(new object[] { CopierAuthOption.PIN, ReleaseSortOption.BySubmission, "corp|lab" }, new object[] { other.AuthOption, other.ReleaseListOrder, other.Domains });
+            Assert.Equal(new object[] { CopierAuthOption.PIN, ReleaseSortOption.BySubmission, "corp|lab", false }, new object[] { other.AuthOption, other.ReleaseListOrder, other.Domains, other.RequirePassword });
 
             other.UpdateSettings(config);
             Assert.Equal(CopierAuthOption.CardReaderOrPin, other.AuthOption);

@@ -47,7 +47,7 @@ namespace BrareTra.ObrefenEmbedded.Tests
             session.ClearUser();
 
             session.CalcMaxUnitsRemaining(ActivityTypes.Copy, out bw, out color);
-            Assert.True(session.ActivityAvailable(ActivityTypes.Copy, out allowBW, out allowColor));
+            Assert.False(session.ActivityAvailable(ActivityTypes.Copy, out allowBW, out allowColor));
             Assert.False(allowBW || allowColor);
             Assert.Equal(0, bw + color);
         }

@@ -108,6 +108,11 @@ namespace BrareTra.ObrefenEmbedded.Tests
         [Fact]
         public async Task CopyJobPromptsAreAnsweredAndTheSavedJobIsChargedAndStarted()
         {
+            var bob = server.Data.FindUser("bob").User;
+            bob.UseLastEntries = true;
+            bob.UserActivities = null;
+            await LogIn("bob", "bob-pw");
+            Assert.True(session.ApplyLastUsedValues().Success);   // bob has no last used values
             await LogIn("alice", "alice-pw");
             var prompts = session.CopyJobPrompts;
             Assert.Equal(new[] { 1, 2, 3 }, prompts.CustomFields.Select(f => f.CustomFieldId));
@@ -133,6 +138,13 @@ namespace BrareTra.ObrefenEmbedded.Tests
             session.DeviceInformation = new EmbeddedDeviceInformation { DeviceId = 1, CopierInformation = new CopierInformation { MonoUnitPrice = 2m } };
             var job = session.JobFromSession(ActivityTypes.Copy);
             Assert.Equal(2m, job.AddPageSetToJob(session, ActivityTypes.SESSION_COPY_MONO).UnitCost);
+            // the level of the session's mono paper size prices a page set
+            var a4 = new PricingPaperSize("A4", 210m, 297m, PAPaperSizeUnits.Millimetres, true) { Id = 2 };
+            Assert.Equal(new[] { 2100, 2970 }, new[] { a4.Width, a4.Height });
+            var levels = new CopierInformation { PricingLevels = new Dictionary<int, PricingLevel> { { 2, new PricingLevel { PricingPaperSizeId = 2, PricingPaperSize = a4, UnitCostMono = 0.07m } } } };
+            var priced = new ObrefenEmbeddedSession { FinalMonoPaperSize = "A4", DeviceInformation = new EmbeddedDeviceInformation { CopierInformation = levels } };
+            Assert.Equal(new object[] { "A4", 0.07m }, new object[] { job.AddPageSetToJob(priced, ActivityTypes.SESSION_COPY_MONO).PricingPaperSize, job.Costing.PageSets.Last().UnitCost });
+            job.Costing.PageSets.RemoveAt(1);
 
             Assert.True((await session.SaveJobAsync(copier, job)).Success);
             var submitted = server.Data.SubmittedJobs.Single();

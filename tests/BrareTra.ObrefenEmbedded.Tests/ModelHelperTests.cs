@@ -161,6 +161,7 @@ namespace BrareTra.ObrefenEmbedded.Tests
             var job = new SecureJob { SubmissionStatus = PASecureSubmissionState.ReadyToRelease };
 
             Assert.Equal(new[] { "DocumentName", "TotalPageCount", "SubmissionStatus" }, job.Validate().Errors.Select(e => e.Name));
+            Assert.NotEqual(default(DateTime), job.DateExpires);   // a job without an expiry date is given one
             Assert.True(new SecureJob { DocumentName = "doc", TotalPageCount = 1, SubmissionStatus = PASecureSubmissionState.Pending }.Validate().Success);
         }
 

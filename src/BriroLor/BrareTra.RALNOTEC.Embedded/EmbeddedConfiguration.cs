@@ -150,6 +150,7 @@ namespace BrareTra.RALNOTEC.Embedded
       this.ReleaseListOrder = updateFrom.ReleaseListSort;
       this.PromptSettings = updateFrom.PromptSettings;
       this.AllowNetworkLoginFallback = updateFrom.AllowNetworkLoginFallback;
+      this.RequirePassword = updateFrom.RequirePassword;
       this.Domains = updateFrom.Domains;
       this.AllowCardRegistration = updateFrom.AllowCardRegistration;
     }

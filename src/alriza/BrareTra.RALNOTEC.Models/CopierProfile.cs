@@ -41,7 +41,7 @@ namespace BrareTra.RALNOTEC.Models
             {
                 validateResult1.Add("Copier Type", "Copier Type", ValidateTopics.Have, ValidateStatus.Error, "");
             }
-            if (this.Name == "")
+            if (string.IsNullOrEmpty(this.Name))
             {
                 validateResult1.Add("Name", "Name", ValidateTopics.Have, ValidateStatus.Error, "");
             }

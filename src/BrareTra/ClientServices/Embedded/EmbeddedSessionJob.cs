@@ -92,7 +92,7 @@ namespace BrareTra.RALNOTEC.Embedded
                     //Different Logic for most of these, so allow them to pass straight through to AddPageSetToJob.
                     return AddPageSetToJob(forActivityType, forSize);
             }
-            PageSet set = base.AddPageSetToJob(forActivityType, forSize != null ? session.DeviceInformation.CopierInformation.PricingLevels.Values.ToList().First(p => p.PricingPaperSizeId == forSize.Id) : null, forSize);
+            PageSet set = base.AddPageSetToJob(forActivityType, forSize != null ? session.DeviceInformation.CopierInformation.PricingLevels.Values.ToList().FirstOrDefault(p => p.PricingPaperSizeId == forSize.Id) : null, forSize);
             if (set.PricingPaperSize == null)
             {
                 //Unable to find size
@@ -126,6 +126,11 @@ namespace BrareTra.RALNOTEC.Embedded
                             set.PricingPaperSize = size.PricingPaperSize.SizeName;
                             set.UnitCost = colour ? size.UnitCostColor : size.UnitCostMono;
                             DiagnosticsEngine.LogWarning("Session uses unknown paperType.", "AddPageSetToJob", new Exception("Session uses unknown paperType for the current pricing."), "RALNOTEC", new Dictionary<string, object> { { "SessionJob", session.Job }, { "PricingLevels", session.DeviceInformation.CopierInformation.PricingLevels } });
+                        }
+                        else
+                        {
+                            set.PricingPaperSize = level.PricingPaperSize.SizeName;
+                            set.UnitCost = colour ? level.UnitCostColor : level.UnitCostMono;
                         }
                     }
                     else

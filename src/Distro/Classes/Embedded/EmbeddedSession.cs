@@ -423,7 +423,7 @@ namespace BrareTra.RALNOTEC.Embedded
             {
                 allowBW = false;
                 allowColor = false;
-                return true;
+                return false;
             }
             if (this.CurrentUser.Restriction == null || this.CurrentUser.Restriction.Allowance.AllowanceType == PAAllowanceType.Unlimited) return true;
             if (this.ServerSettings.ReleaseUnitsOnCompletion && this.Unlicensed)
@@ -570,7 +570,7 @@ namespace BrareTra.RALNOTEC.Embedded
             //Check if UseLastUsedCodes is set on the prompts collection
             // then locate a matching record in the UserActivities collection.
             // if successful, cascade the default values into the CopyJobPrompts collection            
-            if (prompts.UseLastUsedCodes)
+            if (prompts.UseLastUsedCodes && this.CurrentUser.UserActivities != null)
             {
                 UserActivity matchingActivity = GetMatchingUserActivity(this.CurrentUser.UserActivities, prompts.CustomFields, activity);
                 if (matchingActivity != null)

@@ -72,7 +72,7 @@ namespace BrareTra.RALNOTEC.Models
                 {
                     res.AddErrorFor(o => o.SubmissionStatus, "Invalid state", ValidationErrorType.IntegratedSystem);
                 }
-                this.DateExpires = DateExpires == null ? DateTime.Now : this.DateExpires;
+                this.DateExpires = DateExpires == default(DateTime) ? DateTime.Now : this.DateExpires;
             }
             catch (Exception ex)
             {
