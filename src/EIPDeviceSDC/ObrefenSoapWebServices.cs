@@ -303,7 +303,7 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.AccessConfigurationS
 	public class GetAccessConfigurationRequest
 	{
 
-		[global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.obrefen.com/webservices/office/accessconfig/1", Order=0)]
+		[global::System.ServiceModel.MessageBodyMemberAttribute(Name="VoidRequest", Namespace="http://www.obrefen.com/webservices/office/accessconfig/1", Order=0)]
 		public BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.AccessConfigurationService.VoidRequest GetAccessConfigurationVoidRequest;
 
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -28,7 +28,7 @@ namespace BrareTra.RALNOTEC.Common
         [DllImport("gardevex.dll", SetLastError = true, CharSet = CharSet.Unicode, EntryPoint = "ScheduleRawJob")]
         static extern bool _ScheduleRawJob([MarshalAs(UnmanagedType.LPWStr)] string printerName, [MarshalAs(UnmanagedType.LPWStr)] string documentName, [MarshalAs(UnmanagedType.LPWStr)] string pathToData, out UInt32 spoolJobId);
 
-        [DllImport("gardevex.dll", SetLastError = true, CharSet = CharSet.Unicode, EntryPoint = "ScheduleRawJob")]
+        [DllImport("gardevex.dll", SetLastError = true, CharSet = CharSet.Unicode, EntryPoint = "ScheduleEMFJob")]
         static extern bool _ScheduleEMFJob([MarshalAs(UnmanagedType.LPWStr)] string printerName, [MarshalAs(UnmanagedType.LPWStr)] string documentName, [MarshalAs(UnmanagedType.LPWStr)] string pathToData, out UInt32 spoolJobId, IntPtr devModeData);
 
         [DllImport("gardevex.dll", SetLastError = true, CharSet = CharSet.Unicode, EntryPoint = "GetJobStatus")]
@@ -175,23 +175,28 @@ namespace BrareTra.RALNOTEC.Common
         {
             IntPtr ptr = Marshal.AllocHGlobal(devModeData.Length);
             Marshal.Copy(devModeData, 0, ptr, devModeData.Length);
-            return _ScheduleEMFJob(
-                printerName,
-                documentName,
-                pathToData,
-                out spoolJobId,
-                ptr);
+            try
+            {
+                return _ScheduleEMFJob(
+                    printerName,
+                    documentName,
+                    pathToData,
+                    out spoolJobId,
+                    ptr);
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(ptr);
+            }
         }
 
         public bool GetJobStatus(string printerName, UInt32 spoolJobId, bool needDevMode, out RALNOTEC_PRINTJOB_STATUS jobStatus)
         {
             RALNOTEC_PRINTJOB_STATUS_MARSHAL jobMarshal = new RALNOTEC_PRINTJOB_STATUS_MARSHAL();
-            Nullable<bool> hres = _GetJobstatus(printerName, spoolJobId, (needDevMode == false), out jobMarshal);
+            Nullable<bool> hres = _GetJobstatus(printerName, spoolJobId, needDevMode, out jobMarshal);
             if (hres == false)
             {
-                jobStatus = (RALNOTEC_PRINTJOB_STATUS)Marshal.PtrToStructure(
-                        Marshal.AllocHGlobal(Marshal.SizeOf(typeof(RALNOTEC_PRINTJOB_STATUS))),
-                        typeof(RALNOTEC_PRINTJOB_STATUS));
+                jobStatus = default(RALNOTEC_PRINTJOB_STATUS);
                 return false;
             }
             else

@@ -36,8 +36,9 @@ namespace BrareTra.RALNOTEC.Common
             if (timeSpan == TimeSpan.MaxValue)
                 return CancellationTokenSource.CreateLinkedTokenSource(cancellationToken);           // No timeout
 
-            var timeoutCancellationTokenSource = new CancellationTokenSource(timeSpan);
-            return CancellationTokenSource.CreateLinkedTokenSource(cancellationToken, timeoutCancellationTokenSource.Token);
+            var timeoutCancellationTokenSource = CancellationTokenSource.CreateLinkedTokenSource(cancellationToken);
+            timeoutCancellationTokenSource.CancelAfter(timeSpan);
+            return timeoutCancellationTokenSource;
         }
     }
 

@@ -76,7 +76,7 @@ namespace BrareTra.RALNOTEC.Common
             }
 
             Logger lLogger = LogManager.GetCurrentClassLogger();
-            lLogger.Info( "Started running {0} in '{1}'", moduleName, Assembly.GetAssembly( lLogger.GetType() ).Location );
+            lLogger.Info( "Started running {0} in '{1}'", moduleName, Assembly.GetExecutingAssembly().Location );
             lLogger.Info( System.Environment.NewLine + "{0}" + System.Environment.NewLine + "{0}", "********** PROCESS START ***********" );
         }
 
