@@ -246,7 +246,6 @@ namespace BrareTra.RALNOTEC.ClientServices
                 {
                     request.Headers.Add("api-key", _api_key);
                 }
-
                 else if (requireAuth)
                 {
                     AddAuthorization(request);
@@ -295,7 +294,6 @@ namespace BrareTra.RALNOTEC.ClientServices
                 {
                     request.Headers.Add("api-key", _api_key);
                 }
-
                 else if (requireAuth)
                 {
                     AddAuthorization(request);
@@ -341,8 +339,6 @@ namespace BrareTra.RALNOTEC.ClientServices
             {
                 request.Headers.Add("api-key", _api_key);
             }
-
-
             else if (requireAuth)
             {
                 AddAuthorization(request);
@@ -391,7 +387,6 @@ namespace BrareTra.RALNOTEC.ClientServices
             {
                 request.Headers.Add("api-key", _api_key);
             }
-
             else if (requireAuth)
             {
                 AddAuthorization(request);
