@@ -1,4 +1,4 @@
-// Stand-in for the obfuscator's runtime members that src/EvtaLix/en.cs and the RuntimeSupport.*
+// Stand-in for the obfuscator's runtime members that src/RuntimeSupport/StaticInitializer.cs and the RuntimeSupport.*
 // files call. Nothing in the service calls these classes; this is the smallest code that compiles.
 namespace btFy13pd5uf4WC4h18
 {
