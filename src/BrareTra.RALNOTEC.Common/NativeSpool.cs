@@ -32,7 +32,7 @@ namespace BrareTra.RALNOTEC.Common
         static extern bool _ScheduleEMFJob([MarshalAs(UnmanagedType.LPWStr)] string printerName, [MarshalAs(UnmanagedType.LPWStr)] string documentName, [MarshalAs(UnmanagedType.LPWStr)] string pathToData, out UInt32 spoolJobId, IntPtr devModeData);
 
         [DllImport("gardevex.dll", SetLastError = true, CharSet = CharSet.Unicode, EntryPoint = "GetJobStatus")]
-        static extern bool _GetJobstatus([MarshalAs(UnmanagedType.LPWStr)] string printerName, UInt32 spoolJobId, [MarshalAs(UnmanagedType.U1)] bool needDevMode, out RALNOTEC_PRINTJOB_STATUS_MARSHAL jobStatus);
+        static extern bool _GetJobStatus([MarshalAs(UnmanagedType.LPWStr)] string printerName, UInt32 spoolJobId, [MarshalAs(UnmanagedType.U1)] bool needDevMode, out RALNOTEC_PRINTJOB_STATUS_MARSHAL jobStatus);
 
         [DllImport("gardevex.dll", SetLastError = true, CharSet = CharSet.Unicode, EntryPoint = "StartMonitoringSpooler")]
         static extern bool _StartMonitoringSpooler(SpoolJobCallback callback);
@@ -193,7 +193,7 @@ namespace BrareTra.RALNOTEC.Common
         public bool GetJobStatus(string printerName, UInt32 spoolJobId, bool needDevMode, out RALNOTEC_PRINTJOB_STATUS jobStatus)
         {
             RALNOTEC_PRINTJOB_STATUS_MARSHAL jobMarshal = new RALNOTEC_PRINTJOB_STATUS_MARSHAL();
-            Nullable<bool> hres = _GetJobstatus(printerName, spoolJobId, needDevMode, out jobMarshal);
+            Nullable<bool> hres = _GetJobStatus(printerName, spoolJobId, needDevMode, out jobMarshal);
             if (hres == false)
             {
                 jobStatus = default(RALNOTEC_PRINTJOB_STATUS);
