@@ -201,7 +201,7 @@ namespace BrareTra.RALNOTEC.Common
             }
             else
             {
-                jobStatus = jobMarshal.copy();
+                jobStatus = jobMarshal.Copy();
             }
             return true;
         }

@@ -16,7 +16,7 @@ namespace BrareTra.RALNOTEC.Common
     public uint DevModeSize;
     public uint Status;
 
-    public RALNOTEC_PRINTJOB_STATUS copy()
+    public RALNOTEC_PRINTJOB_STATUS Copy()
     {
       byte[] devMode = null;
       if (this.DevMode != IntPtr.Zero && this.DevModeSize > 0)
