@@ -181,12 +181,12 @@ namespace BrareTra.RALNOTEC.Models
 		{
 			if (showCompanyName)
 			{
-				string text = CompanyName;
-				if (string.IsNullOrWhiteSpace(text))
+				string companyName = CompanyName;
+				if (string.IsNullOrWhiteSpace(companyName))
 				{
-					text = "?";
+					companyName = "?";
 				}
-				return text + " > " + Name;
+				return companyName + " > " + Name;
 			}
 			return Name;
 		}

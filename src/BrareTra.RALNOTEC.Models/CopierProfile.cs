@@ -32,20 +32,20 @@ namespace BrareTra.RALNOTEC.Models
 
         public ValidateResult Validate()
         {
-            ValidateResult validateResult1 = new ValidateResult();
+            ValidateResult result = new ValidateResult();
             if (this.CopierProfileId == 0)
             {
-                validateResult1.Add("Copier Profile Id", "Copier Profile Id", ValidateTopics.Have, ValidateStatus.Error, "");
+                result.Add("Copier Profile Id", "Copier Profile Id", ValidateTopics.Have, ValidateStatus.Error, "");
             }
             if (this.CopierType == PACopierType.Unknown)
             {
-                validateResult1.Add("Copier Type", "Copier Type", ValidateTopics.Have, ValidateStatus.Error, "");
+                result.Add("Copier Type", "Copier Type", ValidateTopics.Have, ValidateStatus.Error, "");
             }
             if (string.IsNullOrEmpty(this.Name))
             {
-                validateResult1.Add("Name", "Name", ValidateTopics.Have, ValidateStatus.Error, "");
+                result.Add("Name", "Name", ValidateTopics.Have, ValidateStatus.Error, "");
             }
-            return validateResult1;
+            return result;
         }
     }
 }

@@ -147,34 +147,34 @@ namespace BrareTra.RALNOTEC.Models
 
         public ValidateResult Validate()
         {
-            ValidateResult validateResult1 = new ValidateResult();
+            ValidateResult result = new ValidateResult();
             if ((int)this.mModifierType < 0 || (int)this.mModifierType > 16)
             {
-                validateResult1.Add("Modifier Type", "Modifier Type", ValidateTopics.Contain, ValidateStatus.Error, this.mModifierType.ToString());
+                result.Add("Modifier Type", "Modifier Type", ValidateTopics.Contain, ValidateStatus.Error, this.mModifierType.ToString());
             }
             if ((int)this.mModifierType >= 5 && (int)this.mModifierType <= 8 || (int)this.mModifierType >= 9 && (int)this.mModifierType <= 16)
             {
                 if (this.mBWModifier < 0)
                 {
-                    validateResult1.Add("B&W Modifier", "B&W Modifier", ValidateTopics.Less, ValidateStatus.Error, this.mBWModifier.ToString());
+                    result.Add("B&W Modifier", "B&W Modifier", ValidateTopics.Less, ValidateStatus.Error, this.mBWModifier.ToString());
                 }
                 if (this.mBWModifier > 100)
                 {
-                    validateResult1.Add("B&W Modifier", "B&W Modifier", ValidateTopics.Greater, ValidateStatus.Error, this.mBWModifier.ToString());
+                    result.Add("B&W Modifier", "B&W Modifier", ValidateTopics.Greater, ValidateStatus.Error, this.mBWModifier.ToString());
                 }
             }
             else if (this.mModifierType == PAModifierOption.Add_Aggregate || this.mModifierType == PAModifierOption.Add_Per_Page)
             {
                 if (this.mBWModifier < Decimal.MinValue)
                 {
-                    validateResult1.Add("B&W Modifier", "B&W Modifier", ValidateTopics.Less, ValidateStatus.Error, this.mBWModifier.ToString());
+                    result.Add("B&W Modifier", "B&W Modifier", ValidateTopics.Less, ValidateStatus.Error, this.mBWModifier.ToString());
                 }
                 if (this.mBWModifier > Decimal.MaxValue)
                 {
-                    validateResult1.Add("B&W Modifier", "B&W Modifier", ValidateTopics.Greater, ValidateStatus.Error, this.mBWModifier.ToString());
+                    result.Add("B&W Modifier", "B&W Modifier", ValidateTopics.Greater, ValidateStatus.Error, this.mBWModifier.ToString());
                 }
             }
-            return validateResult1;
+            return result;
         }
 
     }

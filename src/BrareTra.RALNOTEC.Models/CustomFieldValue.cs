@@ -282,13 +282,13 @@ namespace BrareTra.RALNOTEC.Models
 
         public string GetTruncatedCodeDescription(int maxCodeLength, int maxCodeDescriptionLength)
         {
-            string empty = string.Empty;
-            int num = maxCodeLength + maxCodeDescriptionLength + 2;
+            string text = string.Empty;
+            int maxLength = maxCodeLength + maxCodeDescriptionLength + 2;
             if (code.Length > 0 && description.Length > 0)
             {
                 if (code != description)
                 {
-                    empty = code + " - " + description;
+                    text = code + " - " + description;
                 }
                 else if (code.Length > maxCodeLength)
                 {
@@ -296,18 +296,18 @@ namespace BrareTra.RALNOTEC.Models
                 }
                 else
                 {
-                    empty = code;
+                    text = code;
                 }
             }
             else
             {
-                empty = code.Length > 0 ? code : description;
+                text = code.Length > 0 ? code : description;
             }
-            if (empty.Length > num)
+            if (text.Length > maxLength)
             {
-                empty = empty.Substring(0, num);
+                text = text.Substring(0, maxLength);
             }
-            return empty;
+            return text;
         }
 
         public ValidateResult Validate()

@@ -139,9 +139,9 @@ namespace BrareTra.RALNOTEC.Models
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool TryParseDateTime(string toParse, CultureInfo culture, out DateTime parsed)
 		{
-			if (DateTime.TryParse(toParse, culture.DateTimeFormat, DateTimeStyles.AdjustToUniversal, out var parsed2))
+			if (DateTime.TryParse(toParse, culture.DateTimeFormat, DateTimeStyles.AdjustToUniversal, out var result))
 			{
-				parsed = TimeZoneInfo.ConvertTimeFromUtc(DateTime.SpecifyKind(parsed2, DateTimeKind.Utc), TimeZoneInfo.Local);
+				parsed = TimeZoneInfo.ConvertTimeFromUtc(DateTime.SpecifyKind(result, DateTimeKind.Utc), TimeZoneInfo.Local);
 				return true;
 			}
 			string toParseExact = string.IsNullOrEmpty(toParse) ? toParse : toParse.Replace("января", "01").Replace("февраля", "02").Replace("марта", "03")
@@ -154,9 +154,9 @@ namespace BrareTra.RALNOTEC.Models
 				.Replace("октября", "10")
 				.Replace("ноября", "11")
 				.Replace("декабря", "12");
-			if (DateTime.TryParseExact(toParseExact, DateFormat + " " + TimeFormat, culture.DateTimeFormat, DateTimeStyles.AssumeUniversal, out parsed2))
+			if (DateTime.TryParseExact(toParseExact, DateFormat + " " + TimeFormat, culture.DateTimeFormat, DateTimeStyles.AssumeUniversal, out result))
 			{
-				parsed = parsed2;
+				parsed = result;
 				return true;
 			}
 			parsed = default(DateTime);
