@@ -68,13 +68,12 @@ namespace BrareTra.RALNOTEC.Models
 
         public CostModifier Clone()
         {
-            CostModifier result = new CostModifier
+            return new CostModifier
             {
                 mBWModifier = this.mBWModifier,
                 mColorModifier = this.mColorModifier,
                 mModifierType = this.mModifierType
             };
-            return result;
         }
         public void AddCostModifiers(ref decimal bwCost, ref decimal colorCost, ref decimal addedCosts)
         {

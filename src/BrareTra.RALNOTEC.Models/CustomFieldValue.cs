@@ -28,8 +28,7 @@ namespace BrareTra.RALNOTEC.Models
 
         public CustomFieldValue Clone()
         {
-            CostModifier modifier = this.modifier;
-            CustomFieldValue result = new CustomFieldValue
+            return new CustomFieldValue
             {
                 valueId = this.valueId,
                 fieldId = this.fieldId,
@@ -38,7 +37,7 @@ namespace BrareTra.RALNOTEC.Models
                 description = this.description,
                 useBudget = this.useBudget,
                 budgetRemaining = this.budgetRemaining,
-                modifier = ((modifier != null) ? modifier.Clone() : null),
+                modifier = this.modifier?.Clone(),
                 isActive = this.isActive,
                 dateModified = this.dateModified,
                 userModified = this.userModified,
@@ -47,7 +46,6 @@ namespace BrareTra.RALNOTEC.Models
                 UseCodes = this.UseCodes,
                 DisplayFriendlyID = this.DisplayFriendlyID
             };
-            return result;
         }
 
         public int ValueId

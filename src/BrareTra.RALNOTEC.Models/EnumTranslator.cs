@@ -39,11 +39,11 @@ namespace BrareTra.RALNOTEC.Models
             return manager?.GetValue(null) as ResourceManager;
         }
 
-        static string Translate(Type enumType, dynamic toTranslate, dynamic resources, dynamic postfix)
+        static string Translate(Type enumType, Enum toTranslate, ResourceManager resources, string postfix)
         {
             string prefix = enumType.Name.EndsWith("Status") ? enumType.Name.Substring(0, enumType.Name.Length - "Status".Length) : enumType.Name;
             string[] names = Enum.Format(enumType, toTranslate, "G").Split(new[] { ", " }, StringSplitOptions.None);
-            return string.Join(", ", names.Select(name => (resources == null ? null : (string)resources.GetString(prefix + "_" + name + postfix)) ?? name));
+            return string.Join(", ", names.Select(name => (resources == null ? null : resources.GetString(prefix + "_" + name + postfix)) ?? name));
         }
     }
 }

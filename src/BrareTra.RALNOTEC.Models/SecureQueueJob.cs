@@ -119,7 +119,7 @@ namespace BrareTra.RALNOTEC.Models
         public int CancelReasonSerialize
         {
             get { return (int)this.cancelReason; }
-            set { this.cancelReason = (PAJobCancellationReason)(int)value; }
+            set { this.cancelReason = (PAJobCancellationReason)value; }
         }
     }
 }
