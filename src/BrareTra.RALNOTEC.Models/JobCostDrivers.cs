@@ -23,7 +23,7 @@ namespace BrareTra.RALNOTEC.Models
                 if (Enum.IsDefined(typeof (PAPriceOption), value))
                     PriceOption = (PAPriceOption) value;
                 else
-                    PriceOption = new PAPriceOption();
+                    PriceOption = PAPriceOption.ByPage;
             }
         }
 
@@ -55,7 +55,7 @@ namespace BrareTra.RALNOTEC.Models
                 if (Enum.IsDefined(typeof (PAPercentageModifierOption), value))
                     PercentageModifierOption = (PAPercentageModifierOption) value;
                 else
-                    PercentageModifierOption = new PAPercentageModifierOption();
+                    PercentageModifierOption = PAPercentageModifierOption.Legacy;
             }
         }
 
