@@ -28,8 +28,7 @@ namespace BrareTra.RALNOTEC.Models
 
         public CustomFieldValue Clone()
         {
-            CostModifier modifier = this.modifier;
-            CustomFieldValue result = new CustomFieldValue
+            return new CustomFieldValue
             {
                 valueId = this.valueId,
                 fieldId = this.fieldId,
@@ -38,7 +37,7 @@ namespace BrareTra.RALNOTEC.Models
                 description = this.description,
                 useBudget = this.useBudget,
                 budgetRemaining = this.budgetRemaining,
-                modifier = ((modifier != null) ? modifier.Clone() : null),
+                modifier = this.modifier?.Clone(),
                 isActive = this.isActive,
                 dateModified = this.dateModified,
                 userModified = this.userModified,
@@ -47,7 +46,6 @@ namespace BrareTra.RALNOTEC.Models
                 UseCodes = this.UseCodes,
                 DisplayFriendlyID = this.DisplayFriendlyID
             };
-            return result;
         }
 
         public int ValueId
@@ -282,13 +280,13 @@ namespace BrareTra.RALNOTEC.Models
 
         public string GetTruncatedCodeDescription(int maxCodeLength, int maxCodeDescriptionLength)
         {
-            string empty = string.Empty;
-            int num = maxCodeLength + maxCodeDescriptionLength + 2;
+            string text = string.Empty;
+            int maxLength = maxCodeLength + maxCodeDescriptionLength + 2;
             if (code.Length > 0 && description.Length > 0)
             {
                 if (code != description)
                 {
-                    empty = code + " - " + description;
+                    text = code + " - " + description;
                 }
                 else if (code.Length > maxCodeLength)
                 {
@@ -296,18 +294,18 @@ namespace BrareTra.RALNOTEC.Models
                 }
                 else
                 {
-                    empty = code;
+                    text = code;
                 }
             }
             else
             {
-                empty = code.Length > 0 ? code : description;
+                text = code.Length > 0 ? code : description;
             }
-            if (empty.Length > num)
+            if (text.Length > maxLength)
             {
-                empty = empty.Substring(0, num);
+                text = text.Substring(0, maxLength);
             }
-            return empty;
+            return text;
         }
 
         public ValidateResult Validate()
