@@ -18,7 +18,7 @@ namespace BrareTra.ObrefenEmbedded.JobService
     public partial class ObrefenJobService : ServiceBase
     {
         private bool _initializing = false;
-        static ILogger logger = LogManager.GetCurrentClassLogger() as ILogger;
+        static ILogger logger = LogManager.GetCurrentClassLogger();
         private ServiceHost serviceHost;
         private MfpJobMonitor mfpJobMonitor = null;
         private MfpManager mfpManager = null;
@@ -85,7 +85,7 @@ namespace BrareTra.ObrefenEmbedded.JobService
                     serviceHost.Open();
 
                     var deviceService = new DeviceService(EmbeddedConfig.Instance.SSLServices);
-                    ICopierWebApiService copierService = (ICopierWebApiService)new WebApiServiceFactory().CreateCopierService(EmbeddedConfig.Instance.ClientServicesAddress);
+                    ICopierWebApiService copierService = new WebApiServiceFactory().CreateCopierService(EmbeddedConfig.Instance.ClientServicesAddress);
                     mfpManager = new MfpManager();
 
                     // "job monitoring" service
