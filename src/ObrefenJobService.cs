@@ -46,7 +46,7 @@ namespace BrareTra.ObrefenEmbedded.JobService
             //support in the .NET framework :-(
             ServicePointManager.SecurityProtocol = ServicePointManager.SecurityProtocol | SecurityProtocolType.Tls12 | SecurityProtocolType.Tls11;
 
-            Task.Run(() => MfpManager());
+            Task.Run(() => InitializeServiceWorkers());
         }
 			
         protected override void OnStop()
@@ -67,7 +67,7 @@ namespace BrareTra.ObrefenEmbedded.JobService
             logger.Info("Shutdown signal received.");
         }
 
-        private void MfpManager()
+        private void InitializeServiceWorkers()
         {
             if (!_initializing)
             {
