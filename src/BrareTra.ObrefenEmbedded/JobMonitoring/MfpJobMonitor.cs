@@ -20,7 +20,7 @@ namespace BrareTra.ObrefenEmbedded.JobMonitoring
         {
             this.mfpManager = mfpStorage;
             this.sessionStorage = sessionStorage;
-            this.unitOfWork = deviceService;
+            this.deviceService = deviceService;
             this.copierService = copierService;
         }
 
@@ -39,7 +39,7 @@ namespace BrareTra.ObrefenEmbedded.JobMonitoring
         private static long taskCounter = 0;  // the keys of the concurrent dictionary    
 
         private IMfpListManager mfpManager;
-        private IDeviceService unitOfWork;
+        private IDeviceService deviceService;
         private ICopierWebApiService copierService;
         private ISessionStorage sessionStorage;
 
