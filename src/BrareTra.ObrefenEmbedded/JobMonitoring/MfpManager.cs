@@ -10,14 +10,14 @@ namespace BrareTra.ObrefenEmbedded.JobMonitoring
     public class MfpManager : ISessionStorage, IMfpListManager
     {
         private static ConcurrentDictionary<string, Mfp> mfps;        
-        private static ConcurrentDictionary<string, ObrefenEmbeddedSession> mfpLists;
+        private static ConcurrentDictionary<string, ObrefenEmbeddedSession> sessions;
         private static object syncRoot;
         private static NLog.ILogger logger;
 
         static MfpManager()
         {
             mfps = new ConcurrentDictionary<string, Mfp>();
-            mfpLists = new ConcurrentDictionary<string, ObrefenEmbeddedSession>();
+            sessions = new ConcurrentDictionary<string, ObrefenEmbeddedSession>();
             syncRoot = new object();
             logger = NLog.LogManager.GetCurrentClassLogger();
         }        
@@ -96,9 +96,9 @@ namespace BrareTra.ObrefenEmbedded.JobMonitoring
 
         private void RemoveSessions(string ipAddress)
         {
-            var sessionKeys = mfpLists.Where(o => o.Key.StartsWith(ipAddress + "__")).Select(o => o.Key).ToList();
+            var sessionKeys = sessions.Where(o => o.Key.StartsWith(ipAddress + "__")).Select(o => o.Key).ToList();
             foreach (var sessionKey in sessionKeys)
-                mfpLists.TryRemove(sessionKey, out ObrefenEmbeddedSession session);
+                sessions.TryRemove(sessionKey, out ObrefenEmbeddedSession session);
         }
 
         private void UpdateMfp(string ipAddress)
@@ -123,7 +123,7 @@ namespace BrareTra.ObrefenEmbedded.JobMonitoring
         {
             if (!string.IsNullOrEmpty(session.JobUserName))
             {
-                mfpLists[this.GetSessionKey(ipAddress, session.JobUserName)] = session;
+                sessions[this.GetSessionKey(ipAddress, session.JobUserName)] = session;
             }
         }
 
@@ -133,7 +133,7 @@ namespace BrareTra.ObrefenEmbedded.JobMonitoring
                 return this.Lookup(this.GetSessionKey(ipAddress, userName));
 
             var prefix = this.GetSessionKey(ipAddress);
-            foreach (var key in mfpLists.Keys)
+            foreach (var key in sessions.Keys)
             {
                 if (key.StartsWith(prefix))
                     return this.Lookup(key);
@@ -149,7 +149,7 @@ namespace BrareTra.ObrefenEmbedded.JobMonitoring
 
         private ObrefenEmbeddedSession Lookup(string sessionKey)
         {
-            return mfpLists.TryGetValue(sessionKey, out ObrefenEmbeddedSession session) ? session : null;
+            return sessions.TryGetValue(sessionKey, out ObrefenEmbeddedSession session) ? session : null;
         }
     }
 }
