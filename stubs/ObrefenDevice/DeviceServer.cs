@@ -158,13 +158,13 @@ namespace ObrefenDevice
                 else if (context.Request.HttpMethod == "POST")
                     ServeSoap(context);
                 else
-                    WriteText(context, 404, "text/plain", "Not found");
+                    WriteText(context, HttpStatusCode.NotFound, "text/plain", "Not found");
             }
             catch (Exception ex)
             {
                 try
                 {
-                    WriteText(context, 500, "text/plain", ex.ToString());
+                    WriteText(context, HttpStatusCode.InternalServerError, "text/plain", ex.ToString());
                 }
                 catch (Exception)
                 {
@@ -192,7 +192,7 @@ namespace ObrefenDevice
             };
 
             XElement replyBody;
-            int status = 200;
+            HttpStatusCode status = HttpStatusCode.OK;
             try
             {
                 replyBody = FindSoapHandler(request)(request);
@@ -200,10 +200,10 @@ namespace ObrefenDevice
             catch (SoapFault fault)
             {
                 replyBody = CreateFault(soap, fault);
-                status = 500;
+                status = HttpStatusCode.InternalServerError;
             }
             // Mono's client sends and binds un-namespaced body roots; answer a namespaced request in kind.
-            if (status == 200 && replyBody != null && replyBody.Name.Namespace == XNamespace.None &&
+            if (status == HttpStatusCode.OK && replyBody != null && replyBody.Name.Namespace == XNamespace.None &&
                 request.Body != null && request.Body.Name.Namespace != XNamespace.None)
                 replyBody.Name = request.Body.Name.Namespace + replyBody.Name.LocalName;
 
@@ -267,10 +267,10 @@ namespace ObrefenDevice
         /// <summary>
         /// Writes a text reply.
         /// </summary>
-        protected static void WriteText(HttpListenerContext context, int status, string contentType, string text)
+        protected static void WriteText(HttpListenerContext context, HttpStatusCode status, string contentType, string text)
         {
             byte[] bytes = Encoding.UTF8.GetBytes(text);
-            context.Response.StatusCode = status;
+            context.Response.StatusCode = (int)status;
             context.Response.ContentType = contentType;
             context.Response.ContentLength64 = bytes.Length;
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);

@@ -32,7 +32,7 @@ namespace ObrefenDevice
                     text.Append('\n');
                 }
             }
-            WriteText(context, 200, "text/plain; charset=utf-8", text.ToString());
+            WriteText(context, HttpStatusCode.OK, "text/plain; charset=utf-8", text.ToString());
         }
 
         private static string Format(JToken value)
