@@ -277,9 +277,9 @@ namespace ObrefenDevice
         }
 
         /// <summary>
-        /// Child element of a request body by local name, whatever its namespace.
+        /// First descendant of a request body by local name, whatever its namespace; null when absent.
         /// </summary>
-        protected static XElement Child(XElement element, string localName)
+        protected static XElement Descendant(XElement element, string localName)
         {
             return element == null ? null : element.Descendants().FirstOrDefault(e => e.Name.LocalName == localName);
         }
@@ -289,8 +289,8 @@ namespace ObrefenDevice
         /// </summary>
         protected static string Value(XElement element, string localName)
         {
-            XElement child = Child(element, localName);
-            return child == null ? null : child.Value;
+            XElement descendant = Descendant(element, localName);
+            return descendant == null ? null : descendant.Value;
         }
     }
 

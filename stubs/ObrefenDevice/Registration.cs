@@ -122,7 +122,7 @@ namespace ObrefenDevice
         private static JObject ReadEntry(XElement body)
         {
             var entry = new JObject();
-            foreach (XElement field in Child(body, "entry").Elements().Where(e => !e.HasElements))
+            foreach (XElement field in Descendant(body, "entry").Elements().Where(e => !e.HasElements))
                 entry[field.Name.LocalName] = field.Value;
             return entry;
         }
@@ -146,7 +146,7 @@ namespace ObrefenDevice
         /// </summary>
         protected void CheckAdministrator(SoapRequest request)
         {
-            XElement token = Child(Child(request.Header, "Security"), "UsernameToken");
+            XElement token = Descendant(Descendant(request.Header, "Security"), "UsernameToken");
             if (token == null)
                 throw new SoapFault("Sender", "FailedNoAuthenticationProvided");
             string password;
@@ -156,7 +156,7 @@ namespace ObrefenDevice
                     throw new SoapFault("Sender", "FailedAuthentication");
                 password = (string)State["admin"]["password"];
             }
-            XElement sent = Child(token, "Password");
+            XElement sent = Descendant(token, "Password");
             string type = (string)sent.Attribute("Type") ?? string.Empty;
             string expected = password;
             if (type.EndsWith("#PasswordDigest", StringComparison.Ordinal))
