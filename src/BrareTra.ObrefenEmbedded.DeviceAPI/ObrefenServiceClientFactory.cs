@@ -104,16 +104,16 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static EndpointAddress CreateEndpointAddress(object service, object device, bool useSSL)
+        private static EndpointAddress CreateEndpointAddress(string servicePath, string hostAddress, bool useSSL)
         {
-            return new EndpointAddress(BuildServiceUrl(service, device, useSSL));
+            return new EndpointAddress(BuildServiceUrl(servicePath, hostAddress, useSSL));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static string BuildServiceUrl(object service, object device, bool useSSL)
+        internal static string BuildServiceUrl(string servicePath, string hostAddress, bool useSSL)
         {
-            // The device is a host name or address, with a port when the services are not on the scheme's default port.
-            return string.Format(CultureInfo.InvariantCulture, "{0}://{1}/{2}", useSSL ? Uri.UriSchemeHttps : Uri.UriSchemeHttp, device, service);
+            // The host address is a host name or IP address, with a port when the services are not on the scheme's default port.
+            return string.Format(CultureInfo.InvariantCulture, "{0}://{1}/{2}", useSSL ? Uri.UriSchemeHttps : Uri.UriSchemeHttp, hostAddress, servicePath);
         }
     }
 
