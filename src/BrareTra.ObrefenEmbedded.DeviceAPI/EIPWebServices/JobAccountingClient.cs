@@ -9,12 +9,12 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices
 {
     internal class JobAccountingClient
     {
-        private string hostname;
+        private string hostAddress;
         private bool useSSL;
-        public JobAccountingClient(string hostAddress, bool useSSL = true) { hostname = hostAddress; this.useSSL = useSSL; }
+        public JobAccountingClient(string hostAddress, bool useSSL = true) { this.hostAddress = hostAddress; this.useSSL = useSSL; }
         public List<AccountingJob> GetJobAccountingInformation()
         {
-            WebRequest request = WebRequest.Create(ObrefenServiceClientFactory.BuildServiceUrl(ObrefenServiceClientFactory.JobAccountingPath, hostname, useSSL));
+            WebRequest request = WebRequest.Create(ObrefenServiceClientFactory.BuildServiceUrl(ObrefenServiceClientFactory.JobAccountingPath, hostAddress, useSSL));
             using (WebResponse response = request.GetResponse())
             using (var reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
             {
