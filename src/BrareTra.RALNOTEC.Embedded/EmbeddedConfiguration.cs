@@ -219,7 +219,7 @@ namespace BrareTra.RALNOTEC.Embedded
       this.AllowNetworkLoginFallback = copyFrom.AllowNetworkLoginFallback;
       if (copyFrom.Activities != null)
       {
-        this.Activities = copyFrom.Activities.Select(a => (Activity)a.Clone()).ToList();
+        this.Activities = copyFrom.Activities.Select(a => a.Clone()).ToList();
       }
 
       if (copyFrom.Restrictions != null)

@@ -123,7 +123,7 @@ namespace BrareTra.RALNOTEC.Embedded
             if (ProfileId != null)
             {
 
-                var profileResult = PriceRules.ValidateNotSet((PriceProfile)null);
+                var profileResult = PriceRules.ValidateNotSet(null);
                 if (!profileResult.Success) { retval.Combine(this.Name, profileResult); }
             }
             if (Configuration != null)
@@ -149,16 +149,16 @@ namespace BrareTra.RALNOTEC.Embedded
             if (retval == null)
                 throw new ArgumentOutOfRangeException();
 
-            return (EmbeddedCopier)retval;
+            return retval;
         }
         public static EmbeddedCopier Create(Copier copier, string mfpAdminPassword = null)
         {
-            var retval = (EmbeddedCopier)Create(copier.CopierType);
+            var retval = Create(copier.CopierType);
 
             retval.DeviceId = copier.DeviceId;
             retval.ProfileId = copier.CopierProfileId;
 
-            retval.Configuration = EmbeddedConfiguration.Create(copier.CopierType, (CopierConfiguration)copier.Config, mfpAdminPassword);
+            retval.Configuration = EmbeddedConfiguration.Create(copier.CopierType, copier.Config, mfpAdminPassword);
             retval.Name = copier.Config.Name;
             retval.SerialNumber = copier.Config.SerialNumber;
             retval.ReportAsPrinterId = copier.Config.ReportAsPrinterID;

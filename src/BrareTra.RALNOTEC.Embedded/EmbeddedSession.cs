@@ -216,7 +216,7 @@ namespace BrareTra.RALNOTEC.Embedded
 			SecureQueueJob result = null;
 			if (await EmbeddedServerStatus.CanListJobsAsync(copierService))
 			{
-				result = (await copierService.GetJobsReleasableAsync(CurrentUser.UserId, CurrentUserToken)).Data.Find((SecureQueueJob j) => j.SecureJobId == secureJobId);
+				result = (await copierService.GetJobsReleasableAsync(CurrentUser.UserId, CurrentUserToken)).Data.Find(j => j.SecureJobId == secureJobId);
 			}
 			return result;
 		}
