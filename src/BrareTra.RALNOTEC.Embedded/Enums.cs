@@ -114,7 +114,7 @@ namespace BrareTra.RALNOTEC.Embedded
         ScanBW,
         ScanColor,
         Email,
-        PrintColorAny13
+        PrintColorAny
     }
 
     public enum RicohEmbeddedLogLevel

@@ -42,7 +42,7 @@ namespace BrareTra.RALNOTEC.Embedded
       {
         var funcs = base.SupportedRestrictions ?? new List<RestrictionFunctionType>();
         funcs.AddRange(new[] { RestrictionFunctionType.Copy, RestrictionFunctionType.CopyBW, RestrictionFunctionType.CopyColor, RestrictionFunctionType.Scan, RestrictionFunctionType.ScanBW, RestrictionFunctionType.ScanColor, RestrictionFunctionType.Print, RestrictionFunctionType.PrintBW, RestrictionFunctionType.PrintColor, RestrictionFunctionType.Fax, RestrictionFunctionType.Email });
-        return funcs.Where(f => f != RestrictionFunctionType.PrintColorAny13).ToList();
+        return funcs.Where(f => f != RestrictionFunctionType.PrintColorAny).ToList();
       }
     }
 
