@@ -69,11 +69,11 @@ namespace BrareTra.RALNOTEC.Embedded
                 }
                 aesProvider.IV = iv;
 
-                using (var descriptorStream = new CryptoStream(new MemoryStream(configBytes, SaltLength + IvLength, configBytes.Length - SaltLength - IvLength), aesProvider.CreateDecryptor(), System.Security.Cryptography.CryptoStreamMode.Read))
+                using (var cryptoStream = new CryptoStream(new MemoryStream(configBytes, SaltLength + IvLength, configBytes.Length - SaltLength - IvLength), aesProvider.CreateDecryptor(), CryptoStreamMode.Read))
                 {
-                    using (var descriptorReader = new StreamReader(descriptorStream))
+                    using (var decryptionReader = new StreamReader(cryptoStream))
                     {
-                        var config = SimpleJsonConvert.Deserialize<ObrefenEmbeddedConfiguration>(Base64UrlEncoder.Decode(descriptorReader.ReadToEnd()));
+                        var config = SimpleJsonConvert.Deserialize<ObrefenEmbeddedConfiguration>(Base64UrlEncoder.Decode(decryptionReader.ReadToEnd()));
                         config.MFPAdminPassword = this.MFPAdminPassword;
                         return config;
                     }
