@@ -333,7 +333,7 @@ namespace BrareTra.RALNOTEC.Embedded
       if (limits != null)
       {
         // We have limits to append.
-        var dela = new List<ActivityTypes>();
+        var typesToRemove = new List<ActivityTypes>();
 
         foreach (var chkLimit in limits)
         {
@@ -342,13 +342,13 @@ namespace BrareTra.RALNOTEC.Embedded
           {
             foreach (var ma in matchingActivities)
             {
-              dela.Add(ma.Type);
+              typesToRemove.Add(ma.Type);
             }
           }
         }
 
         // Rebuild
-        this.Activities = this.Activities.Where(a => !dela.Contains(a.Type)).ToList();
+        this.Activities = this.Activities.Where(a => !typesToRemove.Contains(a.Type)).ToList();
         foreach (var l in limits)
         {
           var current = this.FindActivity(l.ActivityType);
