@@ -24,15 +24,15 @@ namespace BrareTra.RALNOTEC.ClientServices
 
     Task<APIResult<List<CustomField>>> GetCustomFieldsAsync();
 
-    Task<APIResult<List<BrareTra.RALNOTEC.Models.CustomFieldValue>>> GetCustomFieldValuesAsync(
+    Task<APIResult<List<CustomFieldValue>>> GetCustomFieldValuesAsync(
       int fieldId,
       int parentValueId);
 
-    Task<APIResult<BrareTra.RALNOTEC.Models.CustomFieldValue>> GetCustomFieldValueAsync(
+    Task<APIResult<CustomFieldValue>> GetCustomFieldValueAsync(
       int fieldId,
       int valueId);
 
-    Task<APIResult<BrareTra.RALNOTEC.Models.CustomFieldValue>> GetCustomFieldValueAsync(
+    Task<APIResult<CustomFieldValue>> GetCustomFieldValueAsync(
       int fieldId,
       int parentValueId,
       string code);
@@ -40,13 +40,13 @@ namespace BrareTra.RALNOTEC.ClientServices
     Task<APIResult<CustomFieldValueSearch>> GetCustomFieldValuesAsync(
       CustomFieldValueSearch search);
 
-    Task<APIResult<BrareTra.RALNOTEC.Models.Copier>> GetCopierAsync(
+    Task<APIResult<Copier>> GetCopierAsync(
       PACopierType copierType,
       string copierKey);
 
     Task<APIResult<CopierSession>> GetCopierSessionAsync(PACopierType copierType, string copierKey);
 
-    Task<APIResult<List<BrareTra.RALNOTEC.Models.Copier>>> GetCopiersAsync(
+    Task<APIResult<List<Copier>>> GetCopiersAsync(
       PACopierType copierType,
       string parentName);
 
@@ -84,9 +84,9 @@ namespace BrareTra.RALNOTEC.ClientServices
 
     Task<APIResult> DeleteSecureJobsForUser(int userId, List<int> secureJobIds, string userToken);
 
-    Task<APIResult<BrareTra.RALNOTEC.Models.CustomFieldValue>> ValidateEncodedFieldValueAsync(int fieldId, string code);
+    Task<APIResult<CustomFieldValue>> ValidateEncodedFieldValueAsync(int fieldId, string code);
 
-    Task<APIResult<BrareTra.RALNOTEC.Models.CustomFieldValue>> ValidateFieldValueAsync(int fieldId, int valueId);
+    Task<APIResult<CustomFieldValue>> ValidateFieldValueAsync(int fieldId, int valueId);
 
     Task<APIResult> StartJob(int jobId);
 
