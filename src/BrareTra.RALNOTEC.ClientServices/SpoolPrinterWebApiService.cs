@@ -38,8 +38,7 @@ namespace BrareTra.RALNOTEC.ClientServices
                 }
                 else
                 {
-                    string credSession = session;
-                    appUrl = appUrl + "GetPrintersBasic/" + PAApp.ENV_USERNAME + "/" + credSession;
+                    appUrl = appUrl + "GetPrintersBasic/" + PAApp.ENV_USERNAME + "/" + session;
                 }
             }
 
@@ -70,8 +69,7 @@ namespace BrareTra.RALNOTEC.ClientServices
                 }
                 else
                 {
-                    string credSession = session;
-                    appUrl = appUrl + "GetPrinter/" + PAApp.ENV_USERNAME + "/" + credSession + "/";
+                    appUrl = appUrl + "GetPrinter/" + PAApp.ENV_USERNAME + "/" + session + "/";
                 }
             }
 
@@ -102,12 +100,11 @@ namespace BrareTra.RALNOTEC.ClientServices
                 }
                 else
                 {
-                    string credSession = session;
-                    appUrl = appUrl + "SearchPrinters/" + PAApp.ENV_USERNAME + "/" + credSession + "/" + Uri.EscapeDataString(criteria.SearchString) + "/";
+                    appUrl = appUrl + "SearchPrinters/" + PAApp.ENV_USERNAME + "/" + session + "/" + Uri.EscapeDataString(criteria.SearchString) + "/";
                 }
             }
 
-            appUrl = appUrl + criteria.PagingInfo.SortColumn + "/" + criteria.PagingInfo.SortDirection + "/" + ((int)criteria.PagingInfo.PageIndex).ToString() + "/" + ((int)criteria.PagingInfo.PageSize).ToString();
+            appUrl = appUrl + criteria.PagingInfo.SortColumn + "/" + criteria.PagingInfo.SortDirection + "/" + criteria.PagingInfo.PageIndex.ToString() + "/" + criteria.PagingInfo.PageSize.ToString();
 
             var webApiService = GetWebApiService(appUrl, false);
             APIResult<RALNOTEC_WINDOWS_PRINTER_BASIC[]> result = await webApiService.GetAsync<APIResult<RALNOTEC_WINDOWS_PRINTER_BASIC[]>>(new MediaTypeHeaderValue("application/json"));
