@@ -101,7 +101,7 @@ namespace BrareTra.RALNOTEC.ClientServices
             else if (matchToList.Count > 0)
             {                                
                 //Check if the units match the units of the paper sizes, we might need to convert them
-                PAPaperSizeUnits compareUnits = (PAPaperSizeUnits)matchToList[0].PageUnits;
+                PAPaperSizeUnits compareUnits = matchToList[0].PageUnits;
                 if (compareUnits != matchTo.PageUnits)
                 {
                     //Convert our page set units to match the printer's units
