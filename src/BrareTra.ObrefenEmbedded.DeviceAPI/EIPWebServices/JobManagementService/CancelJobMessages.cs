@@ -6,37 +6,11 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.JobManagementService
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.namespaces.obrefen.com/enterprise/JobManagement/1")]
     public class CancelJobResponseType : object, System.ComponentModel.INotifyPropertyChanged {
         
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(propertyChanged2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, value2, propertyChanged2);
-                }
-                while ((object)propertyChanged != (object)propertyChanged2);
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(propertyChanged2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, value2, propertyChanged2);
-                }
-                while ((object)propertyChanged != (object)propertyChanged2);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

@@ -118,9 +118,6 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService 
         
         private string nameField;
         
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string name {
             get {
@@ -131,31 +128,10 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService 
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, value2, propertyChanged2);
-                }
-                while ((object)propertyChanged != propertyChanged2);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, value2, propertyChanged2);
-                }
-                while ((object)propertyChanged != propertyChanged2);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -177,9 +153,6 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService 
         
         private string browserTypeField;
         
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public Registration entry {
             get {
@@ -220,31 +193,10 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService 
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, value2, propertyChanged2);
-                }
-                while ((object)propertyChanged != propertyChanged2);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, value2, propertyChanged2);
-                }
-                while ((object)propertyChanged != propertyChanged2);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -258,34 +210,10 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obrefen.com/webservices/office/cuiregistration/1")]
     public class ListRegistrationsRequest : object, System.ComponentModel.INotifyPropertyChanged {
 
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, value2, propertyChanged2);
-                }
-                while ((object)propertyChanged != propertyChanged2);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, value2, propertyChanged2);
-                }
-                while ((object)propertyChanged != propertyChanged2);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -303,9 +231,6 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService 
         
         private int checksumField;
         
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string name {
             get {
@@ -326,31 +251,10 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService 
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, value2, propertyChanged2);
-                }
-                while ((object)propertyChanged != propertyChanged2);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, value2, propertyChanged2);
-                }
-                while ((object)propertyChanged != propertyChanged2);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -366,9 +270,6 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService 
         
         private byte[] webletFileField;
         
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] WebletFile {
             get {
@@ -379,31 +280,10 @@ namespace BrareTra.ObrefenEmbedded.DeviceAPI.EIPWebServices.RegistrationService 
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, value2, propertyChanged2);
-                }
-                while ((object)propertyChanged != propertyChanged2);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, value2, propertyChanged2);
-                }
-                while ((object)propertyChanged != propertyChanged2);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
